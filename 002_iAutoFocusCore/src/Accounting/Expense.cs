@@ -1,0 +1,9 @@
+namespace iAutoFocus.Core.Accounting
+{
+    /// <summary>
+    /// Has no members yet; any instance carries no data.
+    /// </summary>
+    public class Expense
+    {
+    }
+}

@@ -1,0 +1,1132 @@
+namespace torbeLia {
+    internal partial class strings_fr_CABEFORETRANSLATED {
+        
+        internal static string frmSetupPrivilege_Okay {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilege_Okay", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilege_Print {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilege_Print", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilege_Privilege {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilege_Privilege", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilege_Select {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilege_Select", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilege_SetDefaults {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilege_SetDefaults", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilege_TotalLogins {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilege_TotalLogins", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilege_UserID {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilege_UserID", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilege_UserName {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilege_UserName", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilege_UserPrivileges {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilege_UserPrivileges", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilege_View {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilege_View", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilegeChangePassword {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilegeChangePassword", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilegeChangePassword_Cancel {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilegeChangePassword_Cancel", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilegeChangePassword_Change {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilegeChangePassword_Change", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilegeChangePassword_ConfirmPassword {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilegeChangePassword_ConfirmPassword", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilegeChangePassword_NewPassword {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilegeChangePassword_NewPassword", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilegeChangePassword_OldPassword {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilegeChangePassword_OldPassword", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilegeCreateUser {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilegeCreateUser", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilegeCreateUser_ConfirmPassword {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilegeCreateUser_ConfirmPassword", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilegeCreateUser_Create {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilegeCreateUser_Create", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilegeCreateUser_Done {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilegeCreateUser_Done", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilegeCreateUser_FullName {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilegeCreateUser_FullName", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilegeCreateUser_Password {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilegeCreateUser_Password", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupPrivilegeCreateUser_UserID {
+            get {
+                return ResourceManager.GetString("frmSetupPrivilegeCreateUser_UserID", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Add {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Add", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Body {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Body", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_BodyLoadAtHoursDay {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_BodyLoadAtHoursDay", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_CalculateScheduledInDate {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_CalculateScheduledInDate", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_CalculateScheduledOutDate {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_CalculateScheduledOutDate", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_CarLoadDay {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_CarLoadDay", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_CarsWeek {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_CarsWeek", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Date {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Date", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Day {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Day", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Delete {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Delete", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Efficiency {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Efficiency", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Employee {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Employee", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Fri {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Fri", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Holiday {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Holiday", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Hours {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Hours", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_HoursDay {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_HoursDay", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_HoursWeek {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_HoursWeek", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_IncludeRefinishHoursInJobFlow {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_IncludeRefinishHoursInJobFlow", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_JobFlowHoursDayFactor {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_JobFlowHoursDayFactor", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_LoadAdjustments {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_LoadAdjustments", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_LoadHours {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_LoadHours", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Mon {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Mon", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Months {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Months", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Name {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Name", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_NewHoliday {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_NewHoliday", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Ok {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Ok", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Other {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Other", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Refinish {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Refinish", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_RefinishLoadAtHoursDay {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_RefinishLoadAtHoursDay", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Return {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Return", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_ReturnDate {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_ReturnDate", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Sat {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Sat", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Save {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Save", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_SchedulerFuture {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_SchedulerFuture", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_SchedulerHistorical {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_SchedulerHistorical", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_SchedulingThreshold {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_SchedulingThreshold", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_SelectedLabor {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_SelectedLabor", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_StandardHoursWorkDay {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_StandardHoursWorkDay", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Start {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Start", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_StartDate {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_StartDate", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Sun {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Sun", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Thu {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Thu", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Tue {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Tue", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Type {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Type", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_UseCalculatedEmployeeEfficiency {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_UseCalculatedEmployeeEfficiency", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Vacation {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Vacation", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_VacationHoliday {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_VacationHoliday", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_ViewAll {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_ViewAll", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_Wed {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_Wed", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_WorkDaysWeek {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_WorkDaysWeek", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupSchedulingLoad_WorkWeek {
+            get {
+                return ResourceManager.GetString("frmSetupSchedulingLoad_WorkWeek", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_Address1Description {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_Address1Description", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_Address2Description {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_Address2Description", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_Apply {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_Apply", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_Cancel {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_Cancel", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_Counter {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_Counter", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_Description {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_Description", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_GridTrackingSymbols {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_GridTrackingSymbols", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_IdentificationDates {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_IdentificationDates", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_IdentificationNumbers {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_IdentificationNumbers", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_Note {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_Note", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_Okay {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_Okay", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_Other {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_Other", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_Phone3Description {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_Phone3Description", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_Phone4Description {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_Phone4Description", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_Phone5Description {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_Phone5Description", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_Phone6Description {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_Phone6Description", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_ResetDefaults {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_ResetDefaults", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_ServiceItemTitle {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_ServiceItemTitle", resourceCulture);
+            }
+        }
+        
+        internal static string frmSetupUserFields_Sortable {
+            get {
+                return ResourceManager.GetString("frmSetupUserFields_Sortable", resourceCulture);
+            }
+        }
+        
+        internal static string frmStatements {
+            get {
+                return ResourceManager.GetString("frmStatements", resourceCulture);
+            }
+        }
+        
+        internal static string frmStatements_AccountsReceivableStatements {
+            get {
+                return ResourceManager.GetString("frmStatements_AccountsReceivableStatements", resourceCulture);
+            }
+        }
+        
+        internal static string frmStatements_Cancel {
+            get {
+                return ResourceManager.GetString("frmStatements_Cancel", resourceCulture);
+            }
+        }
+        
+        internal static string frmStatements_ClearAll {
+            get {
+                return ResourceManager.GetString("frmStatements_ClearAll", resourceCulture);
+            }
+        }
+        
+        internal static string frmStatements_Customers {
+            get {
+                return ResourceManager.GetString("frmStatements_Customers", resourceCulture);
+            }
+        }
+        
+        internal static string frmStatements_InsuranceCompanies {
+            get {
+                return ResourceManager.GetString("frmStatements_InsuranceCompanies", resourceCulture);
+            }
+        }
+        
+        internal static string frmStatements_Process {
+            get {
+                return ResourceManager.GetString("frmStatements_Process", resourceCulture);
+            }
+        }
+        
+        internal static string frmStatements_SelectAll {
+            get {
+                return ResourceManager.GetString("frmStatements_SelectAll", resourceCulture);
+            }
+        }
+        
+        internal static string frmStatements_SelectStatementsFor {
+            get {
+                return ResourceManager.GetString("frmStatements_SelectStatementsFor", resourceCulture);
+            }
+        }
+        
+        internal static string frmStatements_StatementEndingDate {
+            get {
+                return ResourceManager.GetString("frmStatements_StatementEndingDate", resourceCulture);
+            }
+        }
+        
+        internal static string frmStatements_StatementSelection {
+            get {
+                return ResourceManager.GetString("frmStatements_StatementSelection", resourceCulture);
+            }
+        }
+        
+        internal static string frmStatements_To {
+            get {
+                return ResourceManager.GetString("frmStatements_To", resourceCulture);
+            }
+        }
+        
+        internal static string frmUnlockWorkOrder {
+            get {
+                return ResourceManager.GetString("frmUnlockWorkOrder", resourceCulture);
+            }
+        }
+        
+        internal static string frmUnlockWorkOrder_Password {
+            get {
+                return ResourceManager.GetString("frmUnlockWorkOrder_Password", resourceCulture);
+            }
+        }
+        
+        internal static string frmUnlockWorkOrder_Unlock {
+            get {
+                return ResourceManager.GetString("frmUnlockWorkOrder_Unlock", resourceCulture);
+            }
+        }
+        
+        internal static string frmViewINIFiles {
+            get {
+                return ResourceManager.GetString("frmViewINIFiles", resourceCulture);
+            }
+        }
+        
+        internal static string frmViewINIFiles_Close {
+            get {
+                return ResourceManager.GetString("frmViewINIFiles_Close", resourceCulture);
+            }
+        }
+        
+        internal static string frmViewINIFiles_Global {
+            get {
+                return ResourceManager.GetString("frmViewINIFiles_Global", resourceCulture);
+            }
+        }
+        
+        internal static string frmViewINIFiles_Local {
+            get {
+                return ResourceManager.GetString("frmViewINIFiles_Local", resourceCulture);
+            }
+        }
+        
+        internal static string frmViewINIFiles_Save {
+            get {
+                return ResourceManager.GetString("frmViewINIFiles_Save", resourceCulture);
+            }
+        }
+        
+        internal static string frmViewINIFiles_SQL {
+            get {
+                return ResourceManager.GetString("frmViewINIFiles_SQL", resourceCulture);
+            }
+        }
+        
+        internal static string frmWackAMole {
+            get {
+                return ResourceManager.GetString("frmWackAMole", resourceCulture);
+            }
+        }
+        
+        internal static string frmWackAMole_Cancel {
+            get {
+                return ResourceManager.GetString("frmWackAMole_Cancel", resourceCulture);
+            }
+        }
+        
+        internal static string frmWackAMole_Customer {
+            get {
+                return ResourceManager.GetString("frmWackAMole_Customer", resourceCulture);
+            }
+        }
+        
+        internal static string frmWackAMole_GLCode {
+            get {
+                return ResourceManager.GetString("frmWackAMole_GLCode", resourceCulture);
+            }
+        }
+        
+        internal static string frmWackAMole_Labor {
+            get {
+                return ResourceManager.GetString("frmWackAMole_Labor", resourceCulture);
+            }
+        }
+        
+        internal static string frmWackAMole_Line {
+            get {
+                return ResourceManager.GetString("frmWackAMole_Line", resourceCulture);
+            }
+        }
+        
+        internal static string frmWackAMole_Match {
+            get {
+                return ResourceManager.GetString("frmWackAMole_Match", resourceCulture);
+            }
+        }
+        
+        internal static string frmWackAMole_Mismatched {
+            get {
+                return ResourceManager.GetString("frmWackAMole_Mismatched", resourceCulture);
+            }
+        }
+        
+        internal static string frmWackAMole_Operation {
+            get {
+                return ResourceManager.GetString("frmWackAMole_Operation", resourceCulture);
+            }
+        }
+        
+        internal static string frmWackAMole_PartNumber {
+            get {
+                return ResourceManager.GetString("frmWackAMole_PartNumber", resourceCulture);
+            }
+        }
+        
+        internal static string frmWackAMole_Price {
+            get {
+                return ResourceManager.GetString("frmWackAMole_Price", resourceCulture);
+            }
+        }
+        
+        internal static string frmWackAMole_Qty {
+            get {
+                return ResourceManager.GetString("frmWackAMole_Qty", resourceCulture);
+            }
+        }
+        
+        internal static string frmWackAMole_Refinish {
+            get {
+                return ResourceManager.GetString("frmWackAMole_Refinish", resourceCulture);
+            }
+        }
+        
+        internal static string frmWackAMole_RO {
+            get {
+                return ResourceManager.GetString("frmWackAMole_RO", resourceCulture);
+            }
+        }
+        
+        internal static string frmWackAMole_Vehicle {
+            get {
+                return ResourceManager.GetString("frmWackAMole_Vehicle", resourceCulture);
+            }
+        }
+        
+        internal static string frmWhatsNew {
+            get {
+                return ResourceManager.GetString("frmWhatsNew", resourceCulture);
+            }
+        }
+        
+        internal static string frmWhatsNew_Close {
+            get {
+                return ResourceManager.GetString("frmWhatsNew_Close", resourceCulture);
+            }
+        }
+        
+        internal static string frmWhatsNew_Show {
+            get {
+                return ResourceManager.GetString("frmWhatsNew_Show", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder {
+            get {
+                return ResourceManager.GetString("frmWorkOrder", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Address {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Address", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Adj {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Adj", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_AdjusterInformation {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_AdjusterInformation", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Amount {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Amount", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_ArrivedAtShop {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_ArrivedAtShop", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Assigned {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Assigned", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Authorized {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Authorized", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_BalanceDue {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_BalanceDue", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Billed {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Billed", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Cancel {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Cancel", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Category {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Category", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Check {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Check", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_City {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_City", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_CityStZipPostal {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_CityStZipPostal", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_ClaimNumber {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_ClaimNumber", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Code {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Code", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Color {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Color", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_ColorLegend {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_ColorLegend", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Combined {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Combined", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Company {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Company", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Condition {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Condition", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_CustomerInformation {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_CustomerInformation", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_CustomerPayDeductible {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_CustomerPayDeductible", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_CustPay {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_CustPay", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Date {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Date", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_DateInfo {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_DateInfo", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_DateOfLoss {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_DateOfLoss", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Deductible {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Deductible", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Delivered {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Delivered", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Department {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Department", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Description {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Description", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_DescriptionNote {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_DescriptionNote", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Efficiency {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Efficiency", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Email {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Email", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Engine {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Engine", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Entry {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Entry", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Estimate {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Estimate", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_EstimateWritten {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_EstimateWritten", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_External {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_External", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Fax {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Fax", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_First {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_First", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_General {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_General", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_GrandTotal {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_GrandTotal", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_HrsAlloc {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_HrsAlloc", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_HrsWrk {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_HrsWrk", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_InsertTimeStamp {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_InsertTimeStamp", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_InShop {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_InShop", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_InsPay {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_InsPay", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Inspected {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Inspected", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_Insurance {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_Insurance", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_InsuranceCompany {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_InsuranceCompany", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_InsuranceCompanyInformation {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_InsuranceCompanyInformation", resourceCulture);
+            }
+        }
+        
+        internal static string frmWorkOrder_InsurancePay {
+            get {
+                return ResourceManager.GetString("frmWorkOrder_InsurancePay", resourceCulture);
+            }
+        }
+    }
+}

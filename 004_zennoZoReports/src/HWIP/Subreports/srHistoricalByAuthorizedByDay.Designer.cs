@@ -1,0 +1,981 @@
+namespace zennoZo.Reports.HWIP.Subreports
+{
+    public partial class srHistoricalByAuthorizedByDay
+    {
+        private DataDynamics.ActiveReports.Detail detail;
+        private DataDynamics.ActiveReports.Shape shape1;
+        private DataDynamics.ActiveReports.TextBox lblWO;
+        private DataDynamics.ActiveReports.TextBox lblSchedOut;
+        private DataDynamics.ActiveReports.TextBox lblCustomer;
+        private DataDynamics.ActiveReports.TextBox lblVehicle;
+        private DataDynamics.ActiveReports.TextBox lblInsuranceCo;
+        private DataDynamics.ActiveReports.TextBox lblServiceRep;
+        private DataDynamics.ActiveReports.TextBox lblStatus;
+        private DataDynamics.ActiveReports.TextBox lblDepartment;
+        private DataDynamics.ActiveReports.TextBox lblProgress;
+        private DataDynamics.ActiveReports.TextBox lblBody;
+        private DataDynamics.ActiveReports.TextBox lblBodyHours;
+        private DataDynamics.ActiveReports.TextBox lblBodyTech;
+        private DataDynamics.ActiveReports.TextBox lblPaintTech;
+        private DataDynamics.ActiveReports.TextBox lblPaint;
+        private DataDynamics.ActiveReports.TextBox lblPaintHours;
+        private DataDynamics.ActiveReports.TextBox lblTotal;
+        private DataDynamics.ActiveReports.TextBox lblSchedIn;
+        private DataDynamics.ActiveReports.TextBox txtTotal;
+        private DataDynamics.ActiveReports.TextBox txtPaintTech;
+        private DataDynamics.ActiveReports.TextBox txtPaintHours;
+        private DataDynamics.ActiveReports.TextBox txtBodyTech;
+        private DataDynamics.ActiveReports.TextBox txtBodyHours;
+        private DataDynamics.ActiveReports.TextBox txtProgress;
+        private DataDynamics.ActiveReports.TextBox txtDepartment;
+        private DataDynamics.ActiveReports.TextBox txtStatus;
+        private DataDynamics.ActiveReports.TextBox txtServiceRep;
+        private DataDynamics.ActiveReports.TextBox txtInsuranceCo;
+        private DataDynamics.ActiveReports.TextBox txtVehicle;
+        private DataDynamics.ActiveReports.TextBox txtCustomer;
+        private DataDynamics.ActiveReports.TextBox txtSchedOut;
+        private DataDynamics.ActiveReports.TextBox txtSchedIn;
+        private DataDynamics.ActiveReports.TextBox txtWO;
+        private DataDynamics.ActiveReports.TextBox txtInternalNotes;
+        private DataDynamics.ActiveReports.TextBox txtExternalNotes;
+        private DataDynamics.ActiveReports.TextBox txtBlankSpace;
+        private DataDynamics.ActiveReports.Shape shape2;
+        private DataDynamics.ActiveReports.TextBox txtTotalRecords;
+        private DataDynamics.ActiveReports.TextBox lblTotalRecords;
+        private DataDynamics.ActiveReports.TextBox lblLaborGrandTotal;
+        private DataDynamics.ActiveReports.TextBox txtTotalBodyHours;
+        private DataDynamics.ActiveReports.TextBox txtTotalPaintHours;
+        private DataDynamics.ActiveReports.TextBox txtTotalTotal;
+        private DataDynamics.ActiveReports.GroupHeader groupHeader1;
+        private DataDynamics.ActiveReports.GroupFooter groupFooter1;
+        private DataDynamics.ActiveReports.TextBox txtGroupHeader;
+        private DataDynamics.ActiveReports.TextBox txtGroupFooter;
+        private DataDynamics.ActiveReports.TextBox txtTotalSubtotal;
+        private DataDynamics.ActiveReports.TextBox txtPaintHrsSubtotal;
+        private DataDynamics.ActiveReports.TextBox txtBodyHrsSubtotal;
+        private DataDynamics.ActiveReports.TextBox lblTotalHours;
+        private DataDynamics.ActiveReports.TextBox txtTotalHours;
+        private DataDynamics.ActiveReports.TextBox txtTotalHoursSubtotal;
+        private DataDynamics.ActiveReports.ReportHeader reportHeader1;
+        private DataDynamics.ActiveReports.ReportFooter reportFooter1;
+        private DataDynamics.ActiveReports.Line line1;
+
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+        }
+
+        #region ActiveReport Designer generated code
+        private void InitializeComponent()
+        {
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(srHistoricalByAuthorizedByDay));
+            this.detail = new DataDynamics.ActiveReports.Detail();
+            this.txtTotal = new DataDynamics.ActiveReports.TextBox();
+            this.txtPaintTech = new DataDynamics.ActiveReports.TextBox();
+            this.txtPaintHours = new DataDynamics.ActiveReports.TextBox();
+            this.txtBodyTech = new DataDynamics.ActiveReports.TextBox();
+            this.txtBodyHours = new DataDynamics.ActiveReports.TextBox();
+            this.txtProgress = new DataDynamics.ActiveReports.TextBox();
+            this.txtDepartment = new DataDynamics.ActiveReports.TextBox();
+            this.txtStatus = new DataDynamics.ActiveReports.TextBox();
+            this.txtServiceRep = new DataDynamics.ActiveReports.TextBox();
+            this.txtInsuranceCo = new DataDynamics.ActiveReports.TextBox();
+            this.txtVehicle = new DataDynamics.ActiveReports.TextBox();
+            this.txtCustomer = new DataDynamics.ActiveReports.TextBox();
+            this.txtSchedOut = new DataDynamics.ActiveReports.TextBox();
+            this.txtSchedIn = new DataDynamics.ActiveReports.TextBox();
+            this.txtWO = new DataDynamics.ActiveReports.TextBox();
+            this.txtInternalNotes = new DataDynamics.ActiveReports.TextBox();
+            this.txtExternalNotes = new DataDynamics.ActiveReports.TextBox();
+            this.txtBlankSpace = new DataDynamics.ActiveReports.TextBox();
+            this.txtTotalHours = new DataDynamics.ActiveReports.TextBox();
+            this.shape1 = new DataDynamics.ActiveReports.Shape();
+            this.lblWO = new DataDynamics.ActiveReports.TextBox();
+            this.lblSchedOut = new DataDynamics.ActiveReports.TextBox();
+            this.lblCustomer = new DataDynamics.ActiveReports.TextBox();
+            this.lblVehicle = new DataDynamics.ActiveReports.TextBox();
+            this.lblInsuranceCo = new DataDynamics.ActiveReports.TextBox();
+            this.lblServiceRep = new DataDynamics.ActiveReports.TextBox();
+            this.lblStatus = new DataDynamics.ActiveReports.TextBox();
+            this.lblDepartment = new DataDynamics.ActiveReports.TextBox();
+            this.lblProgress = new DataDynamics.ActiveReports.TextBox();
+            this.lblBody = new DataDynamics.ActiveReports.TextBox();
+            this.lblBodyHours = new DataDynamics.ActiveReports.TextBox();
+            this.lblBodyTech = new DataDynamics.ActiveReports.TextBox();
+            this.lblPaintTech = new DataDynamics.ActiveReports.TextBox();
+            this.lblPaint = new DataDynamics.ActiveReports.TextBox();
+            this.lblPaintHours = new DataDynamics.ActiveReports.TextBox();
+            this.lblTotal = new DataDynamics.ActiveReports.TextBox();
+            this.lblSchedIn = new DataDynamics.ActiveReports.TextBox();
+            this.shape2 = new DataDynamics.ActiveReports.Shape();
+            this.txtTotalRecords = new DataDynamics.ActiveReports.TextBox();
+            this.lblTotalRecords = new DataDynamics.ActiveReports.TextBox();
+            this.lblLaborGrandTotal = new DataDynamics.ActiveReports.TextBox();
+            this.txtTotalBodyHours = new DataDynamics.ActiveReports.TextBox();
+            this.txtTotalPaintHours = new DataDynamics.ActiveReports.TextBox();
+            this.txtTotalTotal = new DataDynamics.ActiveReports.TextBox();
+            this.groupHeader1 = new DataDynamics.ActiveReports.GroupHeader();
+            this.txtGroupHeader = new DataDynamics.ActiveReports.TextBox();
+            this.groupFooter1 = new DataDynamics.ActiveReports.GroupFooter();
+            this.txtGroupFooter = new DataDynamics.ActiveReports.TextBox();
+            this.txtTotalSubtotal = new DataDynamics.ActiveReports.TextBox();
+            this.txtPaintHrsSubtotal = new DataDynamics.ActiveReports.TextBox();
+            this.txtBodyHrsSubtotal = new DataDynamics.ActiveReports.TextBox();
+            this.txtTotalHoursSubtotal = new DataDynamics.ActiveReports.TextBox();
+            this.line1 = new DataDynamics.ActiveReports.Line();
+            this.lblTotalHours = new DataDynamics.ActiveReports.TextBox();
+            this.reportHeader1 = new DataDynamics.ActiveReports.ReportHeader();
+            this.reportFooter1 = new DataDynamics.ActiveReports.ReportFooter();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotal)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPaintTech)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPaintHours)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBodyTech)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBodyHours)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProgress)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDepartment)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtStatus)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtServiceRep)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInsuranceCo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtVehicle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSchedOut)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSchedIn)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtWO)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInternalNotes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtExternalNotes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBlankSpace)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalHours)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblWO)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblSchedOut)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblVehicle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblInsuranceCo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblServiceRep)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblStatus)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblDepartment)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblProgress)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblBody)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblBodyHours)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblBodyTech)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblPaintTech)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblPaint)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblPaintHours)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTotal)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblSchedIn)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalRecords)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTotalRecords)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblLaborGrandTotal)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalBodyHours)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalPaintHours)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalTotal)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGroupHeader)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGroupFooter)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalSubtotal)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPaintHrsSubtotal)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBodyHrsSubtotal)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalHoursSubtotal)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTotalHours)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // detail
+            // 
+            this.detail.CanShrink = true;
+            this.detail.ColumnSpacing = 0F;
+            this.detail.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.txtTotal,
+            this.txtPaintTech,
+            this.txtPaintHours,
+            this.txtBodyTech,
+            this.txtBodyHours,
+            this.txtProgress,
+            this.txtDepartment,
+            this.txtStatus,
+            this.txtServiceRep,
+            this.txtInsuranceCo,
+            this.txtVehicle,
+            this.txtCustomer,
+            this.txtSchedOut,
+            this.txtSchedIn,
+            this.txtWO,
+            this.txtInternalNotes,
+            this.txtExternalNotes,
+            this.txtBlankSpace,
+            this.txtTotalHours});
+            this.detail.Height = 0.8645833F;
+            this.detail.Name = "detail";
+            this.detail.Format += new System.EventHandler(this.detail_Format);
+            // 
+            // txtTotal
+            // 
+            this.txtTotal.CanGrow = false;
+            this.txtTotal.DataField = "GrandTotal";
+            this.txtTotal.Height = 0.15F;
+            this.txtTotal.Left = 9.751F;
+            this.txtTotal.Name = "txtTotal";
+            this.txtTotal.OutputFormat = resources.GetString("txtTotal.OutputFormat");
+            this.txtTotal.Style = "font-size: 8pt; text-align: right";
+            this.txtTotal.Text = "Total";
+            this.txtTotal.Top = 0F;
+            this.txtTotal.Width = 0.6659997F;
+            // 
+            // txtPaintTech
+            // 
+            this.txtPaintTech.CanGrow = false;
+            this.txtPaintTech.DataField = "RLTechName";
+            this.txtPaintTech.Height = 0.15F;
+            this.txtPaintTech.Left = 8.595999F;
+            this.txtPaintTech.Name = "txtPaintTech";
+            this.txtPaintTech.Style = "font-size: 8pt; text-align: left";
+            this.txtPaintTech.Text = "Tech";
+            this.txtPaintTech.Top = 0F;
+            this.txtPaintTech.Width = 0.5510007F;
+            // 
+            // txtPaintHours
+            // 
+            this.txtPaintHours.CanGrow = false;
+            this.txtPaintHours.DataField = "RefinishHours";
+            this.txtPaintHours.Height = 0.15F;
+            this.txtPaintHours.Left = 7.984999F;
+            this.txtPaintHours.Name = "txtPaintHours";
+            this.txtPaintHours.OutputFormat = resources.GetString("txtPaintHours.OutputFormat");
+            this.txtPaintHours.Style = "font-size: 8pt; text-align: right";
+            this.txtPaintHours.Text = "Hrs";
+            this.txtPaintHours.Top = 5.960464E-08F;
+            this.txtPaintHours.Width = 0.5510003F;
+            // 
+            // txtBodyTech
+            // 
+            this.txtBodyTech.CanGrow = false;
+            this.txtBodyTech.DataField = "BLTechName";
+            this.txtBodyTech.Height = 0.15F;
+            this.txtBodyTech.Left = 7.433998F;
+            this.txtBodyTech.Name = "txtBodyTech";
+            this.txtBodyTech.Style = "font-size: 8pt; text-align: left";
+            this.txtBodyTech.Text = "Tech";
+            this.txtBodyTech.Top = 5.960464E-08F;
+            this.txtBodyTech.Width = 0.5510007F;
+            // 
+            // txtBodyHours
+            // 
+            this.txtBodyHours.CanGrow = false;
+            this.txtBodyHours.DataField = "BodyHours";
+            this.txtBodyHours.Height = 0.15F;
+            this.txtBodyHours.Left = 6.822999F;
+            this.txtBodyHours.Name = "txtBodyHours";
+            this.txtBodyHours.OutputFormat = resources.GetString("txtBodyHours.OutputFormat");
+            this.txtBodyHours.Style = "font-size: 8pt; text-align: right";
+            this.txtBodyHours.Text = "Hrs";
+            this.txtBodyHours.Top = 5.960464E-08F;
+            this.txtBodyHours.Width = 0.5510003F;
+            // 
+            // txtProgress
+            // 
+            this.txtProgress.CanGrow = false;
+            this.txtProgress.DataField = "Progress";
+            this.txtProgress.Height = 0.15F;
+            this.txtProgress.Left = 6.157F;
+            this.txtProgress.Name = "txtProgress";
+            this.txtProgress.Style = "font-size: 8pt";
+            this.txtProgress.Text = "Progress";
+            this.txtProgress.Top = 0F;
+            this.txtProgress.Width = 0.6659997F;
+            // 
+            // txtDepartment
+            // 
+            this.txtDepartment.CanGrow = false;
+            this.txtDepartment.DataField = "Department";
+            this.txtDepartment.Height = 0.15F;
+            this.txtDepartment.Left = 5.355998F;
+            this.txtDepartment.Name = "txtDepartment";
+            this.txtDepartment.Style = "font-size: 8pt";
+            this.txtDepartment.Text = "Department";
+            this.txtDepartment.Top = 0F;
+            this.txtDepartment.Width = 0.8009999F;
+            // 
+            // txtStatus
+            // 
+            this.txtStatus.CanGrow = false;
+            this.txtStatus.DataField = "Status";
+            this.txtStatus.Height = 0.15F;
+            this.txtStatus.Left = 4.857F;
+            this.txtStatus.Name = "txtStatus";
+            this.txtStatus.Style = "font-size: 8pt";
+            this.txtStatus.Text = "Status";
+            this.txtStatus.Top = 0F;
+            this.txtStatus.Width = 0.4989997F;
+            // 
+            // txtServiceRep
+            // 
+            this.txtServiceRep.CanGrow = false;
+            this.txtServiceRep.DataField = "ServiceRep";
+            this.txtServiceRep.Height = 0.15F;
+            this.txtServiceRep.Left = 4.285F;
+            this.txtServiceRep.Name = "txtServiceRep";
+            this.txtServiceRep.Style = "font-size: 8pt";
+            this.txtServiceRep.Text = "Service Rep";
+            this.txtServiceRep.Top = 0F;
+            this.txtServiceRep.Width = 0.5720001F;
+            // 
+            // txtInsuranceCo
+            // 
+            this.txtInsuranceCo.CanGrow = false;
+            this.txtInsuranceCo.DataField = "InsuranceDescriptionL1";
+            this.txtInsuranceCo.Height = 0.15F;
+            this.txtInsuranceCo.Left = 3.39F;
+            this.txtInsuranceCo.Name = "txtInsuranceCo";
+            this.txtInsuranceCo.Style = "font-size: 8pt";
+            this.txtInsuranceCo.Text = "Insurance Co.";
+            this.txtInsuranceCo.Top = 0F;
+            this.txtInsuranceCo.Width = 0.895F;
+            // 
+            // txtVehicle
+            // 
+            this.txtVehicle.CanGrow = false;
+            this.txtVehicle.DataField = "ServiceItemDescriptionL1";
+            this.txtVehicle.Height = 0.15F;
+            this.txtVehicle.Left = 2.463F;
+            this.txtVehicle.Name = "txtVehicle";
+            this.txtVehicle.Style = "font-size: 8pt";
+            this.txtVehicle.Text = "Vehicle";
+            this.txtVehicle.Top = 0F;
+            this.txtVehicle.Width = 0.927F;
+            // 
+            // txtCustomer
+            // 
+            this.txtCustomer.CanGrow = false;
+            this.txtCustomer.DataField = "ProfileDescriptionL1";
+            this.txtCustomer.Height = 0.15F;
+            this.txtCustomer.Left = 1.463F;
+            this.txtCustomer.Name = "txtCustomer";
+            this.txtCustomer.Style = "font-size: 8pt";
+            this.txtCustomer.Text = "Customer";
+            this.txtCustomer.Top = 0F;
+            this.txtCustomer.Width = 1F;
+            // 
+            // txtSchedOut
+            // 
+            this.txtSchedOut.CanGrow = false;
+            this.txtSchedOut.DataField = "ScheduledOut";
+            this.txtSchedOut.Height = 0.15F;
+            this.txtSchedOut.Left = 0.974F;
+            this.txtSchedOut.Name = "txtSchedOut";
+            this.txtSchedOut.Style = "font-size: 8pt";
+            this.txtSchedOut.Text = "Sched. Out";
+            this.txtSchedOut.Top = 0F;
+            this.txtSchedOut.Width = 0.489F;
+            // 
+            // txtSchedIn
+            // 
+            this.txtSchedIn.CanGrow = false;
+            this.txtSchedIn.DataField = "ScheduledIn";
+            this.txtSchedIn.Height = 0.15F;
+            this.txtSchedIn.Left = 0.4530003F;
+            this.txtSchedIn.Name = "txtSchedIn";
+            this.txtSchedIn.Style = "font-size: 8pt";
+            this.txtSchedIn.Text = "Sched. In";
+            this.txtSchedIn.Top = 0F;
+            this.txtSchedIn.Width = 0.5210001F;
+            // 
+            // txtWO
+            // 
+            this.txtWO.CanGrow = false;
+            this.txtWO.DataField = "WorkOrderNumber";
+            this.txtWO.Height = 0.15F;
+            this.txtWO.Left = 0.07400024F;
+            this.txtWO.Name = "txtWO";
+            this.txtWO.Style = "font-size: 8pt";
+            this.txtWO.Text = "WO #";
+            this.txtWO.Top = 0F;
+            this.txtWO.Width = 0.379F;
+            // 
+            // txtInternalNotes
+            // 
+            this.txtInternalNotes.DataField = "InternalNotes";
+            this.txtInternalNotes.Height = 0.15F;
+            this.txtInternalNotes.Left = 0.393F;
+            this.txtInternalNotes.Name = "txtInternalNotes";
+            this.txtInternalNotes.Style = "font-size: 8pt; text-align: left";
+            this.txtInternalNotes.Text = "Internal Notes";
+            this.txtInternalNotes.Top = 0.429F;
+            this.txtInternalNotes.Visible = false;
+            this.txtInternalNotes.Width = 9.704F;
+            // 
+            // txtExternalNotes
+            // 
+            this.txtExternalNotes.DataField = "ExternalNotes";
+            this.txtExternalNotes.Height = 0.15F;
+            this.txtExternalNotes.Left = 0.393F;
+            this.txtExternalNotes.Name = "txtExternalNotes";
+            this.txtExternalNotes.Style = "font-size: 8pt; text-align: left";
+            this.txtExternalNotes.Text = "External Notes";
+            this.txtExternalNotes.Top = 0.635F;
+            this.txtExternalNotes.Visible = false;
+            this.txtExternalNotes.Width = 9.704F;
+            // 
+            // txtBlankSpace
+            // 
+            this.txtBlankSpace.CanGrow = false;
+            this.txtBlankSpace.Height = 0.15F;
+            this.txtBlankSpace.Left = 0.393F;
+            this.txtBlankSpace.Name = "txtBlankSpace";
+            this.txtBlankSpace.Style = "font-size: 8pt; text-align: left";
+            this.txtBlankSpace.Text = null;
+            this.txtBlankSpace.Top = 0.222F;
+            this.txtBlankSpace.Visible = false;
+            this.txtBlankSpace.Width = 9.704F;
+            // 
+            // txtTotalHours
+            // 
+            this.txtTotalHours.CanGrow = false;
+            this.txtTotalHours.DataField = "TotalHours";
+            this.txtTotalHours.Height = 0.15F;
+            this.txtTotalHours.Left = 9.147F;
+            this.txtTotalHours.Name = "txtTotalHours";
+            this.txtTotalHours.OutputFormat = resources.GetString("txtTotalHours.OutputFormat");
+            this.txtTotalHours.Style = "font-size: 8pt; text-align: right";
+            this.txtTotalHours.Text = "Total Hours";
+            this.txtTotalHours.Top = 0F;
+            this.txtTotalHours.Width = 0.6040004F;
+            // 
+            // shape1
+            // 
+            this.shape1.BackColor = System.Drawing.Color.FromArgb(192, 192, 192);
+            this.shape1.Height = 0.35F;
+            this.shape1.Left = 0F;
+            this.shape1.Name = "shape1";
+            this.shape1.RoundingRadius = 9.999999F;
+            this.shape1.Top = 0F;
+            this.shape1.Width = 10.489F;
+            // 
+            // lblWO
+            // 
+            this.lblWO.CanGrow = false;
+            this.lblWO.Height = 0.3F;
+            this.lblWO.Left = 0.07350029F;
+            this.lblWO.Name = "lblWO";
+            this.lblWO.Style = "font-size: 8pt";
+            this.lblWO.Text = "WO #";
+            this.lblWO.Top = 0.02000007F;
+            this.lblWO.Width = 0.379F;
+            // 
+            // lblSchedOut
+            // 
+            this.lblSchedOut.CanGrow = false;
+            this.lblSchedOut.Height = 0.3F;
+            this.lblSchedOut.Left = 0.9735F;
+            this.lblSchedOut.Name = "lblSchedOut";
+            this.lblSchedOut.Style = "font-size: 8pt";
+            this.lblSchedOut.Text = "Sched. Out";
+            this.lblSchedOut.Top = 0.02000007F;
+            this.lblSchedOut.Width = 0.489F;
+            // 
+            // lblCustomer
+            // 
+            this.lblCustomer.CanGrow = false;
+            this.lblCustomer.Height = 0.3F;
+            this.lblCustomer.Left = 1.4625F;
+            this.lblCustomer.Name = "lblCustomer";
+            this.lblCustomer.Style = "font-size: 8pt";
+            this.lblCustomer.Text = "Customer";
+            this.lblCustomer.Top = 0.02000007F;
+            this.lblCustomer.Width = 1F;
+            // 
+            // lblVehicle
+            // 
+            this.lblVehicle.CanGrow = false;
+            this.lblVehicle.Height = 0.3F;
+            this.lblVehicle.Left = 2.4625F;
+            this.lblVehicle.Name = "lblVehicle";
+            this.lblVehicle.Style = "font-size: 8pt";
+            this.lblVehicle.Text = "Vehicle";
+            this.lblVehicle.Top = 0.02000007F;
+            this.lblVehicle.Width = 0.927F;
+            // 
+            // lblInsuranceCo
+            // 
+            this.lblInsuranceCo.CanGrow = false;
+            this.lblInsuranceCo.Height = 0.3F;
+            this.lblInsuranceCo.Left = 3.389F;
+            this.lblInsuranceCo.Name = "lblInsuranceCo";
+            this.lblInsuranceCo.Style = "font-size: 8pt";
+            this.lblInsuranceCo.Text = "Insurance Co.";
+            this.lblInsuranceCo.Top = 0.02F;
+            this.lblInsuranceCo.Width = 0.895F;
+            // 
+            // lblServiceRep
+            // 
+            this.lblServiceRep.CanGrow = false;
+            this.lblServiceRep.Height = 0.3F;
+            this.lblServiceRep.Left = 4.283999F;
+            this.lblServiceRep.Name = "lblServiceRep";
+            this.lblServiceRep.Style = "font-size: 8pt";
+            this.lblServiceRep.Text = "Service Rep";
+            this.lblServiceRep.Top = 0.02F;
+            this.lblServiceRep.Width = 0.5720001F;
+            // 
+            // lblStatus
+            // 
+            this.lblStatus.CanGrow = false;
+            this.lblStatus.Height = 0.3F;
+            this.lblStatus.Left = 4.856F;
+            this.lblStatus.Name = "lblStatus";
+            this.lblStatus.Style = "font-size: 8pt";
+            this.lblStatus.Text = "Status";
+            this.lblStatus.Top = 0.02F;
+            this.lblStatus.Width = 0.4989997F;
+            // 
+            // lblDepartment
+            // 
+            this.lblDepartment.CanGrow = false;
+            this.lblDepartment.Height = 0.3F;
+            this.lblDepartment.Left = 5.354999F;
+            this.lblDepartment.Name = "lblDepartment";
+            this.lblDepartment.Style = "font-size: 8pt";
+            this.lblDepartment.Text = "Department";
+            this.lblDepartment.Top = 0.02F;
+            this.lblDepartment.Width = 0.8009999F;
+            // 
+            // lblProgress
+            // 
+            this.lblProgress.CanGrow = false;
+            this.lblProgress.Height = 0.3F;
+            this.lblProgress.Left = 6.155999F;
+            this.lblProgress.Name = "lblProgress";
+            this.lblProgress.Style = "font-size: 8pt";
+            this.lblProgress.Text = "Progress";
+            this.lblProgress.Top = 0.02F;
+            this.lblProgress.Width = 0.6659997F;
+            // 
+            // lblBody
+            // 
+            this.lblBody.CanGrow = false;
+            this.lblBody.Height = 0.15F;
+            this.lblBody.Left = 6.821999F;
+            this.lblBody.Name = "lblBody";
+            this.lblBody.Style = "font-size: 8pt; text-align: center";
+            this.lblBody.Text = "Body";
+            this.lblBody.Top = 0.02F;
+            this.lblBody.Width = 1.161999F;
+            // 
+            // lblBodyHours
+            // 
+            this.lblBodyHours.CanGrow = false;
+            this.lblBodyHours.Height = 0.15F;
+            this.lblBodyHours.Left = 6.821999F;
+            this.lblBodyHours.Name = "lblBodyHours";
+            this.lblBodyHours.Style = "font-size: 8pt; text-align: right";
+            this.lblBodyHours.Text = "Hrs";
+            this.lblBodyHours.Top = 0.18F;
+            this.lblBodyHours.Width = 0.5510003F;
+            // 
+            // lblBodyTech
+            // 
+            this.lblBodyTech.CanGrow = false;
+            this.lblBodyTech.Height = 0.15F;
+            this.lblBodyTech.Left = 7.432999F;
+            this.lblBodyTech.Name = "lblBodyTech";
+            this.lblBodyTech.Style = "font-size: 8pt; text-align: left";
+            this.lblBodyTech.Text = "Tech";
+            this.lblBodyTech.Top = 0.18F;
+            this.lblBodyTech.Width = 0.5510007F;
+            // 
+            // lblPaintTech
+            // 
+            this.lblPaintTech.CanGrow = false;
+            this.lblPaintTech.Height = 0.15F;
+            this.lblPaintTech.Left = 8.594999F;
+            this.lblPaintTech.Name = "lblPaintTech";
+            this.lblPaintTech.Style = "font-size: 8pt; text-align: left";
+            this.lblPaintTech.Text = "Tech";
+            this.lblPaintTech.Top = 0.1799999F;
+            this.lblPaintTech.Width = 0.5510007F;
+            // 
+            // lblPaint
+            // 
+            this.lblPaint.CanGrow = false;
+            this.lblPaint.Height = 0.15F;
+            this.lblPaint.Left = 7.983999F;
+            this.lblPaint.Name = "lblPaint";
+            this.lblPaint.Style = "font-size: 8pt; text-align: center";
+            this.lblPaint.Text = "Paint";
+            this.lblPaint.Top = 0.02F;
+            this.lblPaint.Width = 1.162F;
+            // 
+            // lblPaintHours
+            // 
+            this.lblPaintHours.CanGrow = false;
+            this.lblPaintHours.Height = 0.15F;
+            this.lblPaintHours.Left = 7.983999F;
+            this.lblPaintHours.Name = "lblPaintHours";
+            this.lblPaintHours.Style = "font-size: 8pt; text-align: right";
+            this.lblPaintHours.Text = "Hrs";
+            this.lblPaintHours.Top = 0.18F;
+            this.lblPaintHours.Width = 0.5510003F;
+            // 
+            // lblTotal
+            // 
+            this.lblTotal.CanGrow = false;
+            this.lblTotal.Height = 0.3F;
+            this.lblTotal.Left = 9.7505F;
+            this.lblTotal.Name = "lblTotal";
+            this.lblTotal.Style = "font-size: 8pt; text-align: right";
+            this.lblTotal.Text = "Total";
+            this.lblTotal.Top = 0.02000007F;
+            this.lblTotal.Width = 0.6659997F;
+            // 
+            // lblSchedIn
+            // 
+            this.lblSchedIn.CanGrow = false;
+            this.lblSchedIn.Height = 0.3F;
+            this.lblSchedIn.Left = 0.453F;
+            this.lblSchedIn.Name = "lblSchedIn";
+            this.lblSchedIn.Style = "font-size: 8pt";
+            this.lblSchedIn.Text = "Sched. In";
+            this.lblSchedIn.Top = 0.02F;
+            this.lblSchedIn.Width = 0.489F;
+            // 
+            // shape2
+            // 
+            this.shape2.BackColor = System.Drawing.Color.FromArgb(192, 192, 192);
+            this.shape2.Height = 0.2F;
+            this.shape2.Left = 0F;
+            this.shape2.Name = "shape2";
+            this.shape2.RoundingRadius = 9.999999F;
+            this.shape2.Top = 0.05F;
+            this.shape2.Width = 10.49F;
+            // 
+            // txtTotalRecords
+            // 
+            this.txtTotalRecords.CanGrow = false;
+            this.txtTotalRecords.DataField = "WorkOrderNumber";
+            this.txtTotalRecords.Height = 0.15F;
+            this.txtTotalRecords.Left = 0.074F;
+            this.txtTotalRecords.Name = "txtTotalRecords";
+            this.txtTotalRecords.Style = "font-size: 8pt; font-weight: bold; text-align: right";
+            this.txtTotalRecords.SummaryFunc = DataDynamics.ActiveReports.SummaryFunc.Count;
+            this.txtTotalRecords.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+            this.txtTotalRecords.SummaryType = DataDynamics.ActiveReports.SummaryType.GrandTotal;
+            this.txtTotalRecords.Text = "999";
+            this.txtTotalRecords.Top = 0.07F;
+            this.txtTotalRecords.Width = 0.379F;
+            // 
+            // lblTotalRecords
+            // 
+            this.lblTotalRecords.CanGrow = false;
+            this.lblTotalRecords.Height = 0.15F;
+            this.lblTotalRecords.Left = 0.503F;
+            this.lblTotalRecords.Name = "lblTotalRecords";
+            this.lblTotalRecords.Style = "font-size: 8pt; font-weight: bold";
+            this.lblTotalRecords.Text = "Total Records";
+            this.lblTotalRecords.Top = 0.07F;
+            this.lblTotalRecords.Width = 1.01F;
+            // 
+            // lblLaborGrandTotal
+            // 
+            this.lblLaborGrandTotal.CanGrow = false;
+            this.lblLaborGrandTotal.Height = 0.15F;
+            this.lblLaborGrandTotal.Left = 5.297999F;
+            this.lblLaborGrandTotal.Name = "lblLaborGrandTotal";
+            this.lblLaborGrandTotal.Style = "font-size: 8pt; font-weight: bold; text-align: right";
+            this.lblLaborGrandTotal.Text = "Labor & Grand Total:";
+            this.lblLaborGrandTotal.Top = 0.07F;
+            this.lblLaborGrandTotal.Width = 1.467F;
+            // 
+            // txtTotalBodyHours
+            // 
+            this.txtTotalBodyHours.CanGrow = false;
+            this.txtTotalBodyHours.DataField = "BodyHours";
+            this.txtTotalBodyHours.Height = 0.15F;
+            this.txtTotalBodyHours.Left = 6.815F;
+            this.txtTotalBodyHours.Name = "txtTotalBodyHours";
+            this.txtTotalBodyHours.OutputFormat = resources.GetString("txtTotalBodyHours.OutputFormat");
+            this.txtTotalBodyHours.Style = "font-size: 8pt; text-align: right";
+            this.txtTotalBodyHours.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+            this.txtTotalBodyHours.SummaryType = DataDynamics.ActiveReports.SummaryType.GrandTotal;
+            this.txtTotalBodyHours.Text = "999.99";
+            this.txtTotalBodyHours.Top = 0.07F;
+            this.txtTotalBodyHours.Width = 0.6110008F;
+            // 
+            // txtTotalPaintHours
+            // 
+            this.txtTotalPaintHours.CanGrow = false;
+            this.txtTotalPaintHours.DataField = "RefinishHours";
+            this.txtTotalPaintHours.Height = 0.15F;
+            this.txtTotalPaintHours.Left = 7.977F;
+            this.txtTotalPaintHours.Name = "txtTotalPaintHours";
+            this.txtTotalPaintHours.OutputFormat = resources.GetString("txtTotalPaintHours.OutputFormat");
+            this.txtTotalPaintHours.Style = "font-size: 8pt; text-align: right";
+            this.txtTotalPaintHours.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+            this.txtTotalPaintHours.SummaryType = DataDynamics.ActiveReports.SummaryType.GrandTotal;
+            this.txtTotalPaintHours.Text = "999.99";
+            this.txtTotalPaintHours.Top = 0.07F;
+            this.txtTotalPaintHours.Width = 0.6110008F;
+            // 
+            // txtTotalTotal
+            // 
+            this.txtTotalTotal.CanGrow = false;
+            this.txtTotalTotal.DataField = "GrandTotal";
+            this.txtTotalTotal.Height = 0.15F;
+            this.txtTotalTotal.Left = 9.66F;
+            this.txtTotalTotal.Name = "txtTotalTotal";
+            this.txtTotalTotal.OutputFormat = resources.GetString("txtTotalTotal.OutputFormat");
+            this.txtTotalTotal.Style = "font-size: 8pt; font-weight: bold; text-align: right";
+            this.txtTotalTotal.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+            this.txtTotalTotal.SummaryType = DataDynamics.ActiveReports.SummaryType.GrandTotal;
+            this.txtTotalTotal.Text = "999.99";
+            this.txtTotalTotal.Top = 0.07F;
+            this.txtTotalTotal.Width = 0.7570007F;
+            // 
+            // groupHeader1
+            // 
+            this.groupHeader1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.txtGroupHeader});
+            this.groupHeader1.DataField = "Authorized";
+            this.groupHeader1.Height = 0.15F;
+            this.groupHeader1.Name = "groupHeader1";
+            this.groupHeader1.Format += new System.EventHandler(this.groupHeader1_Format);
+            // 
+            // txtGroupHeader
+            // 
+            this.txtGroupHeader.CanGrow = false;
+            this.txtGroupHeader.DataField = "Authorized";
+            this.txtGroupHeader.Height = 0.15F;
+            this.txtGroupHeader.Left = 0F;
+            this.txtGroupHeader.Name = "txtGroupHeader";
+            this.txtGroupHeader.Style = "font-size: 8pt; font-weight: bold";
+            this.txtGroupHeader.Text = "Monday, January 01, 2011";
+            this.txtGroupHeader.Top = 0F;
+            this.txtGroupHeader.Width = 2.463F;
+            // 
+            // groupFooter1
+            // 
+            this.groupFooter1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.txtGroupFooter,
+            this.txtTotalSubtotal,
+            this.txtPaintHrsSubtotal,
+            this.txtBodyHrsSubtotal,
+            this.txtTotalHoursSubtotal,
+            this.line1});
+            this.groupFooter1.Height = 0.2333333F;
+            this.groupFooter1.Name = "groupFooter1";
+            this.groupFooter1.Format += new System.EventHandler(this.groupFooter1_Format);
+            // 
+            // txtGroupFooter
+            // 
+            this.txtGroupFooter.CanGrow = false;
+            this.txtGroupFooter.DataField = "WorkOrderNumber";
+            this.txtGroupFooter.Height = 0.15F;
+            this.txtGroupFooter.Left = 2.394F;
+            this.txtGroupFooter.Name = "txtGroupFooter";
+            this.txtGroupFooter.Style = "font-size: 8pt; font-weight: bold";
+            this.txtGroupFooter.Text = "Subtotals for Monday, January 01, 2011";
+            this.txtGroupFooter.Top = 0.05F;
+            this.txtGroupFooter.Width = 2.463F;
+            // 
+            // txtTotalSubtotal
+            // 
+            this.txtTotalSubtotal.CanGrow = false;
+            this.txtTotalSubtotal.DataField = "GrandTotal";
+            this.txtTotalSubtotal.Height = 0.15F;
+            this.txtTotalSubtotal.Left = 9.75F;
+            this.txtTotalSubtotal.Name = "txtTotalSubtotal";
+            this.txtTotalSubtotal.OutputFormat = resources.GetString("txtTotalSubtotal.OutputFormat");
+            this.txtTotalSubtotal.Style = "font-size: 8pt; font-weight: normal; text-align: right";
+            this.txtTotalSubtotal.SummaryGroup = "groupHeader1";
+            this.txtTotalSubtotal.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
+            this.txtTotalSubtotal.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+            this.txtTotalSubtotal.Text = "999.99";
+            this.txtTotalSubtotal.Top = 0.05F;
+            this.txtTotalSubtotal.Width = 0.6660013F;
+            // 
+            // txtPaintHrsSubtotal
+            // 
+            this.txtPaintHrsSubtotal.CanGrow = false;
+            this.txtPaintHrsSubtotal.DataField = "RefinishHours";
+            this.txtPaintHrsSubtotal.Height = 0.15F;
+            this.txtPaintHrsSubtotal.Left = 7.977F;
+            this.txtPaintHrsSubtotal.Name = "txtPaintHrsSubtotal";
+            this.txtPaintHrsSubtotal.OutputFormat = resources.GetString("txtPaintHrsSubtotal.OutputFormat");
+            this.txtPaintHrsSubtotal.Style = "font-size: 8pt; text-align: right";
+            this.txtPaintHrsSubtotal.SummaryGroup = "groupHeader1";
+            this.txtPaintHrsSubtotal.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
+            this.txtPaintHrsSubtotal.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+            this.txtPaintHrsSubtotal.Text = "999.99";
+            this.txtPaintHrsSubtotal.Top = 0.05F;
+            this.txtPaintHrsSubtotal.Width = 0.5580006F;
+            // 
+            // txtBodyHrsSubtotal
+            // 
+            this.txtBodyHrsSubtotal.CanGrow = false;
+            this.txtBodyHrsSubtotal.DataField = "BodyHours";
+            this.txtBodyHrsSubtotal.Height = 0.15F;
+            this.txtBodyHrsSubtotal.Left = 6.815001F;
+            this.txtBodyHrsSubtotal.Name = "txtBodyHrsSubtotal";
+            this.txtBodyHrsSubtotal.OutputFormat = resources.GetString("txtBodyHrsSubtotal.OutputFormat");
+            this.txtBodyHrsSubtotal.Style = "font-size: 8pt; text-align: right";
+            this.txtBodyHrsSubtotal.SummaryGroup = "groupHeader1";
+            this.txtBodyHrsSubtotal.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
+            this.txtBodyHrsSubtotal.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+            this.txtBodyHrsSubtotal.Text = "999.99";
+            this.txtBodyHrsSubtotal.Top = 0.05F;
+            this.txtBodyHrsSubtotal.Width = 0.558001F;
+            // 
+            // txtTotalHoursSubtotal
+            // 
+            this.txtTotalHoursSubtotal.CanGrow = false;
+            this.txtTotalHoursSubtotal.DataField = "TotalHours";
+            this.txtTotalHoursSubtotal.Height = 0.15F;
+            this.txtTotalHoursSubtotal.Left = 9.147F;
+            this.txtTotalHoursSubtotal.Name = "txtTotalHoursSubtotal";
+            this.txtTotalHoursSubtotal.OutputFormat = resources.GetString("txtTotalHoursSubtotal.OutputFormat");
+            this.txtTotalHoursSubtotal.Style = "font-size: 8pt; text-align: right";
+            this.txtTotalHoursSubtotal.SummaryGroup = "groupHeader1";
+            this.txtTotalHoursSubtotal.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
+            this.txtTotalHoursSubtotal.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+            this.txtTotalHoursSubtotal.Text = "999.99";
+            this.txtTotalHoursSubtotal.Top = 0.05F;
+            this.txtTotalHoursSubtotal.Width = 0.6040004F;
+            // 
+            // line1
+            // 
+            this.line1.Height = 0F;
+            this.line1.Left = 6.822917F;
+            this.line1.LineColor = System.Drawing.Color.Silver;
+            this.line1.LineWeight = 1F;
+            this.line1.Name = "line1";
+            this.line1.Top = 0.02F;
+            this.line1.Width = 3.593083F;
+            this.line1.X1 = 10.416F;
+            this.line1.X2 = 6.822917F;
+            this.line1.Y1 = 0.02F;
+            this.line1.Y2 = 0.02F;
+            // 
+            // lblTotalHours
+            // 
+            this.lblTotalHours.CanGrow = false;
+            this.lblTotalHours.Height = 0.3F;
+            this.lblTotalHours.Left = 9.147F;
+            this.lblTotalHours.Name = "lblTotalHours";
+            this.lblTotalHours.Style = "font-size: 8pt; text-align: right";
+            this.lblTotalHours.Text = "Total Hours";
+            this.lblTotalHours.Top = 0.02F;
+            this.lblTotalHours.Width = 0.6040004F;
+            // 
+            // reportHeader1
+            // 
+            this.reportHeader1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.shape1,
+            this.lblTotal,
+            this.lblPaintHours,
+            this.lblPaint,
+            this.lblPaintTech,
+            this.lblBodyTech,
+            this.lblBodyHours,
+            this.lblBody,
+            this.lblProgress,
+            this.lblDepartment,
+            this.lblStatus,
+            this.lblServiceRep,
+            this.lblInsuranceCo,
+            this.lblVehicle,
+            this.lblCustomer,
+            this.lblSchedOut,
+            this.lblWO,
+            this.lblSchedIn,
+            this.lblTotalHours});
+            this.reportHeader1.Height = 0.35F;
+            this.reportHeader1.Name = "reportHeader1";
+            this.reportHeader1.Visible = false;
+            this.reportHeader1.Format += new System.EventHandler(this.reportHeader1_Format);
+            // 
+            // reportFooter1
+            // 
+            this.reportFooter1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.shape2,
+            this.txtTotalRecords,
+            this.lblTotalRecords,
+            this.lblLaborGrandTotal,
+            this.txtTotalBodyHours,
+            this.txtTotalPaintHours,
+            this.txtTotalTotal});
+            this.reportFooter1.Height = 0.25F;
+            this.reportFooter1.Name = "reportFooter1";
+            this.reportFooter1.Format += new System.EventHandler(this.reportFooter1_Format);
+            // 
+            // srHistoricalByAuthorizedByDay
+            // 
+            this.MasterReport = false;
+            this.PageSettings.Margins.Bottom = 0.2F;
+            this.PageSettings.Margins.Left = 0.25F;
+            this.PageSettings.Margins.Right = 0.25F;
+            this.PageSettings.Margins.Top = 0.2F;
+            this.PageSettings.Orientation = DataDynamics.ActiveReports.Document.PageOrientation.Landscape;
+            this.PageSettings.PaperHeight = 11F;
+            this.PageSettings.PaperWidth = 8.5F;
+            this.PrintWidth = 10.5F;
+            this.Sections.Add(this.reportHeader1);
+            this.Sections.Add(this.groupHeader1);
+            this.Sections.Add(this.detail);
+            this.Sections.Add(this.groupFooter1);
+            this.Sections.Add(this.reportFooter1);
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Arial; font-style: normal; text-decoration: none; font-weight: normal; font-size: 10pt; color: Black", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srHistoricalByAuthorizedByDay_FetchData);
+            this.ReportStart += new System.EventHandler(this.srHistoricalByAuthorizedByDay_ReportStart);
+            this.NoData += new System.EventHandler(this.srHistoricalByAuthorizedByDay_NoData);
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotal)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPaintTech)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPaintHours)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBodyTech)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBodyHours)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProgress)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDepartment)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtStatus)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtServiceRep)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInsuranceCo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtVehicle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSchedOut)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSchedIn)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInternalNotes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtExternalNotes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBlankSpace)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalHours)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblSchedOut)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblVehicle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblInsuranceCo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblServiceRep)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblStatus)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblDepartment)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblProgress)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblBody)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblBodyHours)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblBodyTech)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblPaintTech)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblPaint)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblPaintHours)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTotal)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblSchedIn)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalRecords)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTotalRecords)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblLaborGrandTotal)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalBodyHours)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalPaintHours)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalTotal)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGroupHeader)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGroupFooter)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalSubtotal)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPaintHrsSubtotal)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBodyHrsSubtotal)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalHoursSubtotal)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTotalHours)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+        #endregion
+    }
+}

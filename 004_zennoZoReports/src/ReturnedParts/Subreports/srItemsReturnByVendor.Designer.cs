@@ -1,0 +1,733 @@
+namespace zennoZo.Reports.ReturnedParts.Subreports
+{
+    public partial class srItemsReturnByVendor
+    {
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+        }
+
+        #region ActiveReport Designer generated code
+        private DataDynamics.ActiveReports.Detail detail;
+        private DataDynamics.ActiveReports.ReportHeader reportHeader1;
+        private DataDynamics.ActiveReports.TextBox lblVendorID;
+        private DataDynamics.ActiveReports.ReportFooter reportFooter1;
+        private DataDynamics.ActiveReports.Shape shape1;
+        private DataDynamics.ActiveReports.TextBox lblVendorName;
+        private DataDynamics.ActiveReports.TextBox lblInvoiceDate;
+        private DataDynamics.ActiveReports.GroupHeader groupHeader1;
+        private DataDynamics.ActiveReports.GroupFooter groupFooter1;
+        private DataDynamics.ActiveReports.TextBox lblInvoiceNbr;
+        private DataDynamics.ActiveReports.TextBox lblWONbr;
+        private DataDynamics.ActiveReports.TextBox lblLineNbr;
+        private DataDynamics.ActiveReports.TextBox lblPartNbr;
+        private DataDynamics.ActiveReports.TextBox lblDescription;
+        private DataDynamics.ActiveReports.TextBox lblReturnType;
+        private DataDynamics.ActiveReports.TextBox lblQty;
+        private DataDynamics.ActiveReports.TextBox lblCost;
+        private DataDynamics.ActiveReports.TextBox lblList;
+        private DataDynamics.ActiveReports.TextBox lblLineAmt;
+        private DataDynamics.ActiveReports.Line line1;
+        private DataDynamics.ActiveReports.TextBox txtInvoiceNbr;
+        private DataDynamics.ActiveReports.TextBox txtWONbr;
+        private DataDynamics.ActiveReports.TextBox txtLineNbr;
+        private DataDynamics.ActiveReports.TextBox txtPartNbr;
+        private DataDynamics.ActiveReports.TextBox txtDescription;
+        private DataDynamics.ActiveReports.TextBox txtReturnType;
+        private DataDynamics.ActiveReports.TextBox txtQty;
+        private DataDynamics.ActiveReports.TextBox txtCost;
+        private DataDynamics.ActiveReports.TextBox txtList;
+        private DataDynamics.ActiveReports.TextBox txtLineAmt;
+        private DataDynamics.ActiveReports.Shape shape2;
+        private DataDynamics.ActiveReports.TextBox txtTotalQty;
+        private DataDynamics.ActiveReports.TextBox txtTotalCost;
+        private DataDynamics.ActiveReports.TextBox txtTotalList;
+        private DataDynamics.ActiveReports.TextBox txtTotalLineAmt;
+        private DataDynamics.ActiveReports.Line line2;
+        private DataDynamics.ActiveReports.TextBox txtGroupQty;
+        private DataDynamics.ActiveReports.TextBox txtGroupCost;
+        private DataDynamics.ActiveReports.TextBox txtGroupList;
+        private DataDynamics.ActiveReports.TextBox txtGroupLineAmt;
+        private DataDynamics.ActiveReports.TextBox lblGrandTotal;
+        private DataDynamics.ActiveReports.TextBox txtVendorID;
+        private DataDynamics.ActiveReports.TextBox txtVendorName;
+        private DataDynamics.ActiveReports.TextBox txtInvoiceDate;
+
+        private void InitializeComponent()
+        {
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(srItemsReturnByVendor));
+            this.detail = new DataDynamics.ActiveReports.Detail();
+            this.txtInvoiceNbr = new DataDynamics.ActiveReports.TextBox();
+            this.txtWONbr = new DataDynamics.ActiveReports.TextBox();
+            this.txtLineNbr = new DataDynamics.ActiveReports.TextBox();
+            this.txtPartNbr = new DataDynamics.ActiveReports.TextBox();
+            this.txtDescription = new DataDynamics.ActiveReports.TextBox();
+            this.txtReturnType = new DataDynamics.ActiveReports.TextBox();
+            this.txtQty = new DataDynamics.ActiveReports.TextBox();
+            this.txtCost = new DataDynamics.ActiveReports.TextBox();
+            this.txtList = new DataDynamics.ActiveReports.TextBox();
+            this.txtLineAmt = new DataDynamics.ActiveReports.TextBox();
+            this.reportHeader1 = new DataDynamics.ActiveReports.ReportHeader();
+            this.shape1 = new DataDynamics.ActiveReports.Shape();
+            this.lblVendorID = new DataDynamics.ActiveReports.TextBox();
+            this.lblVendorName = new DataDynamics.ActiveReports.TextBox();
+            this.lblInvoiceDate = new DataDynamics.ActiveReports.TextBox();
+            this.reportFooter1 = new DataDynamics.ActiveReports.ReportFooter();
+            this.shape2 = new DataDynamics.ActiveReports.Shape();
+            this.txtTotalQty = new DataDynamics.ActiveReports.TextBox();
+            this.txtTotalCost = new DataDynamics.ActiveReports.TextBox();
+            this.txtTotalList = new DataDynamics.ActiveReports.TextBox();
+            this.txtTotalLineAmt = new DataDynamics.ActiveReports.TextBox();
+            this.lblGrandTotal = new DataDynamics.ActiveReports.TextBox();
+            this.groupHeader1 = new DataDynamics.ActiveReports.GroupHeader();
+            this.lblInvoiceNbr = new DataDynamics.ActiveReports.TextBox();
+            this.lblWONbr = new DataDynamics.ActiveReports.TextBox();
+            this.lblLineNbr = new DataDynamics.ActiveReports.TextBox();
+            this.lblPartNbr = new DataDynamics.ActiveReports.TextBox();
+            this.lblDescription = new DataDynamics.ActiveReports.TextBox();
+            this.lblReturnType = new DataDynamics.ActiveReports.TextBox();
+            this.lblQty = new DataDynamics.ActiveReports.TextBox();
+            this.lblCost = new DataDynamics.ActiveReports.TextBox();
+            this.lblList = new DataDynamics.ActiveReports.TextBox();
+            this.lblLineAmt = new DataDynamics.ActiveReports.TextBox();
+            this.line1 = new DataDynamics.ActiveReports.Line();
+            this.txtVendorID = new DataDynamics.ActiveReports.TextBox();
+            this.txtVendorName = new DataDynamics.ActiveReports.TextBox();
+            this.txtInvoiceDate = new DataDynamics.ActiveReports.TextBox();
+            this.groupFooter1 = new DataDynamics.ActiveReports.GroupFooter();
+            this.line2 = new DataDynamics.ActiveReports.Line();
+            this.txtGroupQty = new DataDynamics.ActiveReports.TextBox();
+            this.txtGroupCost = new DataDynamics.ActiveReports.TextBox();
+            this.txtGroupList = new DataDynamics.ActiveReports.TextBox();
+            this.txtGroupLineAmt = new DataDynamics.ActiveReports.TextBox();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInvoiceNbr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtWONbr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtLineNbr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPartNbr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDescription)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReturnType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtQty)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCost)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtLineAmt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblVendorID)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblVendorName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblInvoiceDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalQty)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalCost)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalLineAmt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblGrandTotal)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblInvoiceNbr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblWONbr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblLineNbr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblPartNbr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblDescription)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblReturnType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblQty)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblCost)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblLineAmt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtVendorID)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtVendorName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInvoiceDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGroupQty)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGroupCost)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGroupList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGroupLineAmt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // detail
+            // 
+            this.detail.ColumnSpacing = 0F;
+            this.detail.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.txtInvoiceNbr,
+            this.txtWONbr,
+            this.txtLineNbr,
+            this.txtPartNbr,
+            this.txtDescription,
+            this.txtReturnType,
+            this.txtQty,
+            this.txtCost,
+            this.txtList,
+            this.txtLineAmt});
+            this.detail.Height = 0.15F;
+            this.detail.Name = "detail";
+            this.detail.Format += new System.EventHandler(this.detail_Format);
+            // 
+            // txtInvoiceNbr
+            // 
+            this.txtInvoiceNbr.CanGrow = false;
+            this.txtInvoiceNbr.DataField = "VendorInvoice";
+            this.txtInvoiceNbr.Height = 0.15F;
+            this.txtInvoiceNbr.Left = 0.698F;
+            this.txtInvoiceNbr.Name = "txtInvoiceNbr";
+            this.txtInvoiceNbr.Style = "font-size: 8.25pt; font-weight: normal; ddo-char-set: 0";
+            this.txtInvoiceNbr.Text = "Invoice Nbr.";
+            this.txtInvoiceNbr.Top = 0F;
+            this.txtInvoiceNbr.Width = 0.917F;
+            // 
+            // txtWONbr
+            // 
+            this.txtWONbr.CanGrow = false;
+            this.txtWONbr.DataField = "WorkOrderNumber";
+            this.txtWONbr.Height = 0.15F;
+            this.txtWONbr.Left = 1.615F;
+            this.txtWONbr.Name = "txtWONbr";
+            this.txtWONbr.Style = "font-size: 8.25pt; font-weight: normal; ddo-char-set: 0";
+            this.txtWONbr.Text = "WO Nbr.";
+            this.txtWONbr.Top = 0F;
+            this.txtWONbr.Width = 0.5829999F;
+            // 
+            // txtLineNbr
+            // 
+            this.txtLineNbr.CanGrow = false;
+            this.txtLineNbr.DataField = "LineNumber";
+            this.txtLineNbr.Height = 0.15F;
+            this.txtLineNbr.Left = 2.198F;
+            this.txtLineNbr.Name = "txtLineNbr";
+            this.txtLineNbr.Style = "font-size: 8.25pt; font-weight: normal; ddo-char-set: 0";
+            this.txtLineNbr.Text = "Line Nbr.";
+            this.txtLineNbr.Top = 0F;
+            this.txtLineNbr.Width = 0.6770001F;
+            // 
+            // txtPartNbr
+            // 
+            this.txtPartNbr.CanGrow = false;
+            this.txtPartNbr.DataField = "PartNo";
+            this.txtPartNbr.Height = 0.15F;
+            this.txtPartNbr.Left = 2.875F;
+            this.txtPartNbr.Name = "txtPartNbr";
+            this.txtPartNbr.Style = "font-size: 8.25pt; font-weight: normal; ddo-char-set: 0";
+            this.txtPartNbr.Text = "Part Nbr.";
+            this.txtPartNbr.Top = 0F;
+            this.txtPartNbr.Width = 1.531F;
+            // 
+            // txtDescription
+            // 
+            this.txtDescription.CanGrow = false;
+            this.txtDescription.DataField = "Description";
+            this.txtDescription.Height = 0.15F;
+            this.txtDescription.Left = 4.406F;
+            this.txtDescription.Name = "txtDescription";
+            this.txtDescription.Style = "font-size: 8.25pt; font-weight: normal; ddo-char-set: 0";
+            this.txtDescription.Text = "Description";
+            this.txtDescription.Top = 0F;
+            this.txtDescription.Width = 2.112F;
+            // 
+            // txtReturnType
+            // 
+            this.txtReturnType.CanGrow = false;
+            this.txtReturnType.DataField = "Type";
+            this.txtReturnType.Height = 0.15F;
+            this.txtReturnType.Left = 6.518F;
+            this.txtReturnType.Name = "txtReturnType";
+            this.txtReturnType.Style = "font-size: 8.25pt; font-weight: normal; ddo-char-set: 0";
+            this.txtReturnType.Text = "Return Type";
+            this.txtReturnType.Top = 0F;
+            this.txtReturnType.Width = 1F;
+            // 
+            // txtQty
+            // 
+            this.txtQty.CanGrow = false;
+            this.txtQty.DataField = "Qty";
+            this.txtQty.Height = 0.15F;
+            this.txtQty.Left = 7.518F;
+            this.txtQty.Name = "txtQty";
+            this.txtQty.Style = "font-size: 8.25pt; font-weight: normal; text-align: right; ddo-char-set: 0";
+            this.txtQty.Text = "Qty";
+            this.txtQty.Top = 0F;
+            this.txtQty.Width = 0.5360002F;
+            // 
+            // txtCost
+            // 
+            this.txtCost.CanGrow = false;
+            this.txtCost.DataField = "Cost";
+            this.txtCost.Height = 0.15F;
+            this.txtCost.Left = 8.054F;
+            this.txtCost.Name = "txtCost";
+            this.txtCost.Style = "font-size: 8.25pt; font-weight: normal; text-align: right; ddo-char-set: 0";
+            this.txtCost.Text = "Cost";
+            this.txtCost.Top = 0F;
+            this.txtCost.Width = 0.6610002F;
+            // 
+            // txtList
+            // 
+            this.txtList.CanGrow = false;
+            this.txtList.DataField = "List";
+            this.txtList.Height = 0.15F;
+            this.txtList.Left = 8.705F;
+            this.txtList.Name = "txtList";
+            this.txtList.Style = "font-size: 8.25pt; font-weight: normal; text-align: right; ddo-char-set: 0";
+            this.txtList.Text = "List";
+            this.txtList.Top = 0F;
+            this.txtList.Width = 0.5779991F;
+            // 
+            // txtLineAmt
+            // 
+            this.txtLineAmt.CanGrow = false;
+            this.txtLineAmt.DataField = "LIAmt";
+            this.txtLineAmt.Height = 0.15F;
+            this.txtLineAmt.Left = 9.283F;
+            this.txtLineAmt.Name = "txtLineAmt";
+            this.txtLineAmt.Style = "font-size: 8.25pt; font-weight: normal; text-align: right; ddo-char-set: 0";
+            this.txtLineAmt.Text = "Line Amt.";
+            this.txtLineAmt.Top = 0F;
+            this.txtLineAmt.Width = 0.7959993F;
+            // 
+            // reportHeader1
+            // 
+            this.reportHeader1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.shape1,
+            this.lblVendorID,
+            this.lblVendorName,
+            this.lblInvoiceDate});
+            this.reportHeader1.Height = 0.2604167F;
+            this.reportHeader1.Name = "reportHeader1";
+            this.reportHeader1.Visible = false;
+            this.reportHeader1.Format += new System.EventHandler(this.reportHeader1_Format);
+            // 
+            // shape1
+            // 
+            this.shape1.BackColor = System.Drawing.Color.Silver;
+            this.shape1.Height = 0.2F;
+            this.shape1.Left = 0.2960002F;
+            this.shape1.Name = "shape1";
+            this.shape1.RoundingRadius = 9.999999F;
+            this.shape1.Top = 0F;
+            this.shape1.Width = 10.208F;
+            // 
+            // lblVendorID
+            // 
+            this.lblVendorID.Height = 0.15F;
+            this.lblVendorID.Left = 0.3480002F;
+            this.lblVendorID.Name = "lblVendorID";
+            this.lblVendorID.Style = "font-size: 8.25pt; font-weight: bold; ddo-char-set: 0";
+            this.lblVendorID.Text = "Vendor ID";
+            this.lblVendorID.Top = 0.02F;
+            this.lblVendorID.Width = 0.812F;
+            // 
+            // lblVendorName
+            // 
+            this.lblVendorName.Height = 0.15F;
+            this.lblVendorName.Left = 1.307F;
+            this.lblVendorName.Name = "lblVendorName";
+            this.lblVendorName.Style = "font-size: 8.25pt; font-weight: bold; ddo-char-set: 0";
+            this.lblVendorName.Text = "Vendor Name";
+            this.lblVendorName.Top = 0.02F;
+            this.lblVendorName.Width = 2.271F;
+            // 
+            // lblInvoiceDate
+            // 
+            this.lblInvoiceDate.Height = 0.15F;
+            this.lblInvoiceDate.Left = 5.372001F;
+            this.lblInvoiceDate.Name = "lblInvoiceDate";
+            this.lblInvoiceDate.Style = "font-size: 8.25pt; font-weight: bold; ddo-char-set: 0";
+            this.lblInvoiceDate.Text = "Invoice Date";
+            this.lblInvoiceDate.Top = 0.02F;
+            this.lblInvoiceDate.Width = 1.656F;
+            // 
+            // reportFooter1
+            // 
+            this.reportFooter1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.shape2,
+            this.txtTotalQty,
+            this.txtTotalCost,
+            this.txtTotalList,
+            this.txtTotalLineAmt,
+            this.lblGrandTotal});
+            this.reportFooter1.Height = 0.2666667F;
+            this.reportFooter1.Name = "reportFooter1";
+            this.reportFooter1.Format += new System.EventHandler(this.reportFooter1_Format);
+            // 
+            // shape2
+            // 
+            this.shape2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
+            this.shape2.Height = 0.2F;
+            this.shape2.Left = 0.296F;
+            this.shape2.Name = "shape2";
+            this.shape2.RoundingRadius = 9.999999F;
+            this.shape2.Top = 0F;
+            this.shape2.Width = 10.208F;
+            // 
+            // txtTotalQty
+            // 
+            this.txtTotalQty.CanGrow = false;
+            this.txtTotalQty.DataField = "Qty";
+            this.txtTotalQty.Height = 0.15F;
+            this.txtTotalQty.Left = 7.518F;
+            this.txtTotalQty.Name = "txtTotalQty";
+            this.txtTotalQty.Style = "font-size: 8.25pt; font-weight: bold; text-align: right; ddo-char-set: 0";
+            this.txtTotalQty.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+            this.txtTotalQty.SummaryType = DataDynamics.ActiveReports.SummaryType.GrandTotal;
+            this.txtTotalQty.Text = "Qty";
+            this.txtTotalQty.Top = 0.02F;
+            this.txtTotalQty.Width = 0.5360002F;
+            // 
+            // txtTotalCost
+            // 
+            this.txtTotalCost.CanGrow = false;
+            this.txtTotalCost.DataField = "Cost";
+            this.txtTotalCost.Height = 0.15F;
+            this.txtTotalCost.Left = 8.054F;
+            this.txtTotalCost.Name = "txtTotalCost";
+            this.txtTotalCost.Style = "font-size: 8.25pt; font-weight: bold; text-align: right; ddo-char-set: 0";
+            this.txtTotalCost.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+            this.txtTotalCost.SummaryType = DataDynamics.ActiveReports.SummaryType.GrandTotal;
+            this.txtTotalCost.Text = "Cost";
+            this.txtTotalCost.Top = 0.02F;
+            this.txtTotalCost.Width = 0.6610002F;
+            // 
+            // txtTotalList
+            // 
+            this.txtTotalList.CanGrow = false;
+            this.txtTotalList.DataField = "List";
+            this.txtTotalList.Height = 0.15F;
+            this.txtTotalList.Left = 8.705F;
+            this.txtTotalList.Name = "txtTotalList";
+            this.txtTotalList.Style = "font-size: 8.25pt; font-weight: bold; text-align: right; ddo-char-set: 0";
+            this.txtTotalList.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+            this.txtTotalList.SummaryType = DataDynamics.ActiveReports.SummaryType.GrandTotal;
+            this.txtTotalList.Text = "List";
+            this.txtTotalList.Top = 0.02F;
+            this.txtTotalList.Width = 0.5779991F;
+            // 
+            // txtTotalLineAmt
+            // 
+            this.txtTotalLineAmt.CanGrow = false;
+            this.txtTotalLineAmt.DataField = "LIAmt";
+            this.txtTotalLineAmt.Height = 0.15F;
+            this.txtTotalLineAmt.Left = 9.283F;
+            this.txtTotalLineAmt.Name = "txtTotalLineAmt";
+            this.txtTotalLineAmt.Style = "font-size: 8.25pt; font-weight: bold; text-align: right; ddo-char-set: 0";
+            this.txtTotalLineAmt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.All;
+            this.txtTotalLineAmt.SummaryType = DataDynamics.ActiveReports.SummaryType.GrandTotal;
+            this.txtTotalLineAmt.Text = "Line Amt.";
+            this.txtTotalLineAmt.Top = 0.02F;
+            this.txtTotalLineAmt.Width = 0.7959993F;
+            // 
+            // lblGrandTotal
+            // 
+            this.lblGrandTotal.Height = 0.15F;
+            this.lblGrandTotal.Left = 5.9F;
+            this.lblGrandTotal.Name = "lblGrandTotal";
+            this.lblGrandTotal.Style = "font-size: 8.25pt; font-weight: bold; text-align: right; ddo-char-set: 0";
+            this.lblGrandTotal.Text = "Grand Totals";
+            this.lblGrandTotal.Top = 0.02F;
+            this.lblGrandTotal.Width = 1.531F;
+            // 
+            // groupHeader1
+            // 
+            this.groupHeader1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.lblInvoiceNbr,
+            this.lblWONbr,
+            this.lblLineNbr,
+            this.lblPartNbr,
+            this.lblDescription,
+            this.lblReturnType,
+            this.lblQty,
+            this.lblCost,
+            this.lblList,
+            this.lblLineAmt,
+            this.line1,
+            this.txtVendorID,
+            this.txtVendorName,
+            this.txtInvoiceDate});
+            this.groupHeader1.DataField = "VendorID";
+            this.groupHeader1.Height = 0.5291666F;
+            this.groupHeader1.Name = "groupHeader1";
+            this.groupHeader1.Format += new System.EventHandler(this.groupHeader1_Format);
+            // 
+            // lblInvoiceNbr
+            // 
+            this.lblInvoiceNbr.Height = 0.15F;
+            this.lblInvoiceNbr.Left = 0.698F;
+            this.lblInvoiceNbr.Name = "lblInvoiceNbr";
+            this.lblInvoiceNbr.Style = "font-size: 8.25pt; font-weight: bold; ddo-char-set: 0";
+            this.lblInvoiceNbr.Text = "Invoice Nbr.";
+            this.lblInvoiceNbr.Top = 0.3F;
+            this.lblInvoiceNbr.Width = 0.9170002F;
+            // 
+            // lblWONbr
+            // 
+            this.lblWONbr.Height = 0.15F;
+            this.lblWONbr.Left = 1.615F;
+            this.lblWONbr.Name = "lblWONbr";
+            this.lblWONbr.Style = "font-size: 8.25pt; font-weight: bold; ddo-char-set: 0";
+            this.lblWONbr.Text = "WO Nbr.";
+            this.lblWONbr.Top = 0.3F;
+            this.lblWONbr.Width = 0.5829999F;
+            // 
+            // lblLineNbr
+            // 
+            this.lblLineNbr.Height = 0.15F;
+            this.lblLineNbr.Left = 2.198F;
+            this.lblLineNbr.Name = "lblLineNbr";
+            this.lblLineNbr.Style = "font-size: 8.25pt; font-weight: bold; ddo-char-set: 0";
+            this.lblLineNbr.Text = "Line Nbr.";
+            this.lblLineNbr.Top = 0.3F;
+            this.lblLineNbr.Width = 0.677F;
+            // 
+            // lblPartNbr
+            // 
+            this.lblPartNbr.Height = 0.15F;
+            this.lblPartNbr.Left = 2.875F;
+            this.lblPartNbr.Name = "lblPartNbr";
+            this.lblPartNbr.Style = "font-size: 8.25pt; font-weight: bold; ddo-char-set: 0";
+            this.lblPartNbr.Text = "Part Nbr.";
+            this.lblPartNbr.Top = 0.3F;
+            this.lblPartNbr.Width = 1.531F;
+            // 
+            // lblDescription
+            // 
+            this.lblDescription.Height = 0.15F;
+            this.lblDescription.Left = 4.406F;
+            this.lblDescription.Name = "lblDescription";
+            this.lblDescription.Style = "font-size: 8.25pt; font-weight: bold; ddo-char-set: 0";
+            this.lblDescription.Text = "Description";
+            this.lblDescription.Top = 0.3F;
+            this.lblDescription.Width = 2.112F;
+            // 
+            // lblReturnType
+            // 
+            this.lblReturnType.Height = 0.15F;
+            this.lblReturnType.Left = 6.518F;
+            this.lblReturnType.Name = "lblReturnType";
+            this.lblReturnType.Style = "font-size: 8.25pt; font-weight: bold; ddo-char-set: 0";
+            this.lblReturnType.Text = "Return Type";
+            this.lblReturnType.Top = 0.3F;
+            this.lblReturnType.Width = 1F;
+            // 
+            // lblQty
+            // 
+            this.lblQty.Height = 0.15F;
+            this.lblQty.Left = 7.518F;
+            this.lblQty.Name = "lblQty";
+            this.lblQty.Style = "font-size: 8.25pt; font-weight: bold; text-align: right; ddo-char-set: 0";
+            this.lblQty.Text = "Qty";
+            this.lblQty.Top = 0.3F;
+            this.lblQty.Width = 0.5360003F;
+            // 
+            // lblCost
+            // 
+            this.lblCost.Height = 0.15F;
+            this.lblCost.Left = 8.054001F;
+            this.lblCost.Name = "lblCost";
+            this.lblCost.Style = "font-size: 8.25pt; font-weight: bold; text-align: right; ddo-char-set: 0";
+            this.lblCost.Text = "Cost";
+            this.lblCost.Top = 0.3F;
+            this.lblCost.Width = 0.6610003F;
+            // 
+            // lblList
+            // 
+            this.lblList.Height = 0.15F;
+            this.lblList.Left = 8.705001F;
+            this.lblList.Name = "lblList";
+            this.lblList.Style = "font-size: 8.25pt; font-weight: bold; text-align: right; ddo-char-set: 0";
+            this.lblList.Text = "List";
+            this.lblList.Top = 0.3F;
+            this.lblList.Width = 0.5779991F;
+            // 
+            // lblLineAmt
+            // 
+            this.lblLineAmt.Height = 0.15F;
+            this.lblLineAmt.Left = 9.283F;
+            this.lblLineAmt.Name = "lblLineAmt";
+            this.lblLineAmt.Style = "font-size: 8.25pt; font-weight: bold; text-align: right; ddo-char-set: 0";
+            this.lblLineAmt.Text = "Line Amt.";
+            this.lblLineAmt.Top = 0.3F;
+            this.lblLineAmt.Width = 0.7959995F;
+            // 
+            // line1
+            // 
+            this.line1.Height = 0.001000106F;
+            this.line1.Left = 0.6976666F;
+            this.line1.LineWeight = 1F;
+            this.line1.Name = "line1";
+            this.line1.Top = 0.4900001F;
+            this.line1.Width = 9.381334F;
+            this.line1.X1 = 10.079F;
+            this.line1.X2 = 0.6976666F;
+            this.line1.Y1 = 0.4910002F;
+            this.line1.Y2 = 0.4900001F;
+            // 
+            // txtVendorID
+            // 
+            this.txtVendorID.CanGrow = false;
+            this.txtVendorID.DataField = "VendorID";
+            this.txtVendorID.Height = 0.15F;
+            this.txtVendorID.Left = 0.348F;
+            this.txtVendorID.Name = "txtVendorID";
+            this.txtVendorID.Style = "font-size: 8.25pt; font-weight: bold; ddo-char-set: 0";
+            this.txtVendorID.Text = "Vendor ID";
+            this.txtVendorID.Top = 0.052F;
+            this.txtVendorID.Width = 0.812F;
+            // 
+            // txtVendorName
+            // 
+            this.txtVendorName.CanGrow = false;
+            this.txtVendorName.DataField = "VendorName";
+            this.txtVendorName.Height = 0.15F;
+            this.txtVendorName.Left = 1.307F;
+            this.txtVendorName.Name = "txtVendorName";
+            this.txtVendorName.Style = "font-size: 8.25pt; font-weight: bold; ddo-char-set: 0";
+            this.txtVendorName.Text = "Vendor Name";
+            this.txtVendorName.Top = 0.052F;
+            this.txtVendorName.Width = 2.271F;
+            // 
+            // txtInvoiceDate
+            // 
+            this.txtInvoiceDate.CanGrow = false;
+            this.txtInvoiceDate.DataField = "VInvoiceDate";
+            this.txtInvoiceDate.Height = 0.15F;
+            this.txtInvoiceDate.Left = 5.372F;
+            this.txtInvoiceDate.Name = "txtInvoiceDate";
+            this.txtInvoiceDate.Style = "font-size: 8.25pt; font-weight: bold; ddo-char-set: 0";
+            this.txtInvoiceDate.Text = "Invoice Date";
+            this.txtInvoiceDate.Top = 0.05200001F;
+            this.txtInvoiceDate.Width = 1.656F;
+            // 
+            // groupFooter1
+            // 
+            this.groupFooter1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.line2,
+            this.txtGroupQty,
+            this.txtGroupCost,
+            this.txtGroupList,
+            this.txtGroupLineAmt});
+            this.groupFooter1.Height = 0.5F;
+            this.groupFooter1.Name = "groupFooter1";
+            this.groupFooter1.Format += new System.EventHandler(this.groupFooter1_Format);
+            // 
+            // line2
+            // 
+            this.line2.Height = 0F;
+            this.line2.Left = 7.518F;
+            this.line2.LineWeight = 1F;
+            this.line2.Name = "line2";
+            this.line2.Top = 0.04F;
+            this.line2.Width = 2.56125F;
+            this.line2.X1 = 7.518F;
+            this.line2.X2 = 10.07925F;
+            this.line2.Y1 = 0.04F;
+            this.line2.Y2 = 0.04F;
+            // 
+            // txtGroupQty
+            // 
+            this.txtGroupQty.CanGrow = false;
+            this.txtGroupQty.DataField = "Qty";
+            this.txtGroupQty.Height = 0.15F;
+            this.txtGroupQty.Left = 7.518F;
+            this.txtGroupQty.Name = "txtGroupQty";
+            this.txtGroupQty.Style = "font-size: 8.25pt; font-weight: bold; text-align: right; ddo-char-set: 0";
+            this.txtGroupQty.SummaryGroup = "groupHeader1";
+            this.txtGroupQty.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
+            this.txtGroupQty.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+            this.txtGroupQty.Text = "Qty";
+            this.txtGroupQty.Top = 0.105F;
+            this.txtGroupQty.Width = 0.5360002F;
+            // 
+            // txtGroupCost
+            // 
+            this.txtGroupCost.CanGrow = false;
+            this.txtGroupCost.DataField = "Cost";
+            this.txtGroupCost.Height = 0.15F;
+            this.txtGroupCost.Left = 8.054F;
+            this.txtGroupCost.Name = "txtGroupCost";
+            this.txtGroupCost.Style = "font-size: 8.25pt; font-weight: bold; text-align: right; ddo-char-set: 0";
+            this.txtGroupCost.SummaryGroup = "groupHeader1";
+            this.txtGroupCost.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
+            this.txtGroupCost.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+            this.txtGroupCost.Text = "Cost";
+            this.txtGroupCost.Top = 0.105F;
+            this.txtGroupCost.Width = 0.6610002F;
+            // 
+            // txtGroupList
+            // 
+            this.txtGroupList.CanGrow = false;
+            this.txtGroupList.DataField = "List";
+            this.txtGroupList.Height = 0.15F;
+            this.txtGroupList.Left = 8.705F;
+            this.txtGroupList.Name = "txtGroupList";
+            this.txtGroupList.Style = "font-size: 8.25pt; font-weight: bold; text-align: right; ddo-char-set: 0";
+            this.txtGroupList.SummaryGroup = "groupHeader1";
+            this.txtGroupList.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
+            this.txtGroupList.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+            this.txtGroupList.Text = "List";
+            this.txtGroupList.Top = 0.105F;
+            this.txtGroupList.Width = 0.5779991F;
+            // 
+            // txtGroupLineAmt
+            // 
+            this.txtGroupLineAmt.CanGrow = false;
+            this.txtGroupLineAmt.DataField = "LIAmt";
+            this.txtGroupLineAmt.Height = 0.15F;
+            this.txtGroupLineAmt.Left = 9.283F;
+            this.txtGroupLineAmt.Name = "txtGroupLineAmt";
+            this.txtGroupLineAmt.Style = "font-size: 8.25pt; font-weight: bold; text-align: right; ddo-char-set: 0";
+            this.txtGroupLineAmt.SummaryGroup = "groupHeader1";
+            this.txtGroupLineAmt.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
+            this.txtGroupLineAmt.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
+            this.txtGroupLineAmt.Text = "Line Amt.";
+            this.txtGroupLineAmt.Top = 0.105F;
+            this.txtGroupLineAmt.Width = 0.7959993F;
+            // 
+            // srItemsReturnByVendor
+            // 
+            this.MasterReport = false;
+            this.PageSettings.PaperHeight = 11F;
+            this.PageSettings.PaperWidth = 8.5F;
+            this.PrintWidth = 10.8F;
+            this.Sections.Add(this.reportHeader1);
+            this.Sections.Add(this.groupHeader1);
+            this.Sections.Add(this.detail);
+            this.Sections.Add(this.groupFooter1);
+            this.Sections.Add(this.reportFooter1);
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Arial; font-style: normal; text-decoration: none; font-weight: normal; font-size: 10pt; color: Black", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srItemsReturnByVendor_FetchData);
+            this.ReportStart += new System.EventHandler(this.srItemsReturnByVendor_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.srItemsReturnByVendor_DataInitialize);
+            this.NoData += new System.EventHandler(this.srItemsReturnByVendor_NoData);
+            ((System.ComponentModel.ISupportInitialize)(this.txtInvoiceNbr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtWONbr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtLineNbr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPartNbr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDescription)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReturnType)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtQty)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCost)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtLineAmt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblVendorID)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblVendorName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblInvoiceDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalQty)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalCost)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalLineAmt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblGrandTotal)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblInvoiceNbr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblWONbr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblLineNbr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblPartNbr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblDescription)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblReturnType)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblQty)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblCost)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblLineAmt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtVendorID)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtVendorName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInvoiceDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGroupQty)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGroupCost)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGroupList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGroupLineAmt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,394 @@
+namespace zennoZo.Reports.WorkOrder {
+	using System;
+	using System.Data;
+	using System.Data.SqlClient;
+	using System.Drawing;
+	using DataDynamics.ActiveReports;
+	using DataDynamics.ActiveReports.Document;
+	using torbeLia;
+	
+	public class WORepairWorksheet : ActiveReport {
+		private LanguageService langService;
+		private IReportRepository db;
+		private string WorkOrder;
+		private bool ShowNotes;		
+		
+		private PageHeader pageHeader;
+		private Detail detail;
+		private PageFooter pageFooter;
+		private ReportHeader reportHeader1;
+		private ReportFooter reportFooter1;
+		private SubReport srHeader;
+		private Shape shape1;
+		private TextBox lblLineNo;
+		private TextBox lblOperation;
+		private TextBox lblDescription;
+		private TextBox lblPartNo;
+		private TextBox lblType;
+		private TextBox lblLaborCode;
+		private TextBox lblLaborHours;
+		private TextBox lblLabor;
+		private TextBox lblRefinish;
+		private TextBox lblRefinishHours;
+		private TextBox lblStatus;
+		private SubReport srLineItems;
+		private SubReport srFooter;
+		private SubReport srHoursNotes;
+		
+		public WORepairWorksheet(string workOrder, bool showNotes) {
+			InitializeComponent();
+			this.WorkOrder = workOrder;
+			this.ShowNotes = showNotes;
+		}
+		
+		private void WORepairWorksheet_ReportStart(object sender, System.EventArgs e) {
+			try {
+				// If this constructor throws, langService stays null and every later handler fails
+				// at its first GetString call. Those handlers swallow the error, so headings keep
+				// their designer text and the title header subreport is never attached.
+				this.langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
+			} catch (Exception) {
+			}
+		}
+		
+		/// <summary>
+		/// The title is looked up before the header subreport is built because the subreport takes
+		/// the translated title in its constructor.
+		/// </summary>
+		private void reportHeader1_Format(object sender, System.EventArgs e) {	
+			try {
+				string title = langService.GetString("Repair_Worksheet");
+				this.srHeader.Report = new SubReports.WORepairWorksheet_Header(this.WorkOrder, title);
+			} catch(Exception) {}
+		}
+		
+		private void pageHeader_Format(object sender, System.EventArgs e) {
+			try {
+				// A period is appended after the lookup, so the "Line_No" and "Part_No"
+				// translations are expected without one.
+				this.lblLineNo.Text = langService.GetString("Line_No") + ".";
+				this.lblOperation.Text = langService.GetString("Operation");
+				this.lblDescription.Text = langService.GetString("Description");
+				this.lblPartNo.Text = langService.GetString("Part_No") + ".";
+				this.lblType.Text = langService.GetString("Type");
+				this.lblLabor.Text = langService.GetString("Labor");
+				this.lblLaborCode.Text = langService.GetString("Code");
+				this.lblLaborHours.Text = langService.GetString("Hours");
+				// Labor and Refinish sit in the top half of the heading row, and their Code and
+				// Hours labels sit below them.
+				this.lblRefinish.Text = langService.GetString("Refinish");
+				this.lblRefinishHours.Text = langService.GetString("Hours");
+				this.lblStatus.Text = langService.GetString("Status");
+			} catch(Exception) {}
+		}		
+		
+		/// <summary>
+		/// Both subreports take the work order passed to the constructor, so the worksheet covers a
+		/// single order.
+		/// </summary>
+		private void detail_Format(object sender, System.EventArgs e) {
+			try {
+				this.srLineItems.Report = new SubReports.srWORepairWorksheet_Normal(this.WorkOrder);
+				this.srHoursNotes.Report = new SubReports.WORepairWorksheet_HoursNotes(this.WorkOrder,this.ShowNotes);
+			} catch (Exception) {}
+		}
+		
+		private void pageFooter_Format(object sender, System.EventArgs e) {	
+			try {
+				// The page footer is formatted on every page, so a new footer subreport is built
+				// each time with that page's number.
+				this.srFooter.Report = new Reports.Sections.DatePageFooter(this.PageNumber);
+			} catch (Exception) {}
+		}
+		#region ActiveReports Designer generated code
+
+		protected override void Dispose(bool disposing) {
+			base.Dispose(disposing);
+		}
+		#endregion
+		private void InitializeComponent() {
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(WORepairWorksheet));
+			this.pageHeader = new DataDynamics.ActiveReports.PageHeader();
+			this.shape1 = new DataDynamics.ActiveReports.Shape();
+			this.lblLineNo = new DataDynamics.ActiveReports.TextBox();
+			this.lblOperation = new DataDynamics.ActiveReports.TextBox();
+			this.lblDescription = new DataDynamics.ActiveReports.TextBox();
+			this.lblPartNo = new DataDynamics.ActiveReports.TextBox();
+			this.lblType = new DataDynamics.ActiveReports.TextBox();
+			this.lblLaborCode = new DataDynamics.ActiveReports.TextBox();
+			this.lblLaborHours = new DataDynamics.ActiveReports.TextBox();
+			this.lblLabor = new DataDynamics.ActiveReports.TextBox();
+			this.lblRefinish = new DataDynamics.ActiveReports.TextBox();
+			this.lblRefinishHours = new DataDynamics.ActiveReports.TextBox();
+			this.lblStatus = new DataDynamics.ActiveReports.TextBox();
+			this.detail = new DataDynamics.ActiveReports.Detail();
+			this.srLineItems = new DataDynamics.ActiveReports.SubReport();
+			this.srHoursNotes = new DataDynamics.ActiveReports.SubReport();
+			this.pageFooter = new DataDynamics.ActiveReports.PageFooter();
+			this.srFooter = new DataDynamics.ActiveReports.SubReport();
+			this.reportHeader1 = new DataDynamics.ActiveReports.ReportHeader();
+			this.srHeader = new DataDynamics.ActiveReports.SubReport();
+			this.reportFooter1 = new DataDynamics.ActiveReports.ReportFooter();
+			((System.ComponentModel.ISupportInitialize)(this.lblLineNo)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblOperation)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblDescription)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblPartNo)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblType)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblLaborCode)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblLaborHours)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblLabor)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblRefinish)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblRefinishHours)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblStatus)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+			// 
+			// pageHeader
+			// 
+			this.pageHeader.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+																							 this.shape1,
+																							 this.lblLineNo,
+																							 this.lblOperation,
+																							 this.lblDescription,
+																							 this.lblPartNo,
+																							 this.lblType,
+																							 this.lblLaborCode,
+																							 this.lblLaborHours,
+																							 this.lblLabor,
+																							 this.lblRefinish,
+																							 this.lblRefinishHours,
+																							 this.lblStatus});
+			this.pageHeader.Height = 0.3F;
+			this.pageHeader.Name = "pageHeader";
+			this.pageHeader.Format += new System.EventHandler(this.pageHeader_Format);
+			// 
+			// shape1
+			// 
+			this.shape1.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(192)), ((System.Byte)(192)), ((System.Byte)(192)));
+			this.shape1.Height = 0.3F;
+			this.shape1.Left = 0.033F;
+			this.shape1.Name = "shape1";
+			this.shape1.RoundingRadius = 9.999999F;
+			this.shape1.Top = 0.01F;
+			this.shape1.Width = 7.938F;
+			// 
+			// lblLineNo
+			// 
+			this.lblLineNo.Height = 0.3F;
+			this.lblLineNo.Left = 0.033F;
+			this.lblLineNo.Name = "lblLineNo";
+			this.lblLineNo.Style = "font-size: 8pt; font-weight: bold; text-align: right";
+			this.lblLineNo.Text = "Line No";
+			this.lblLineNo.Top = 0F;
+			this.lblLineNo.Width = 0.549F;
+			// 
+			// lblOperation
+			// 
+			this.lblOperation.Height = 0.3F;
+			this.lblOperation.Left = 0.6440001F;
+			this.lblOperation.Name = "lblOperation";
+			this.lblOperation.Style = "font-size: 8pt; font-weight: bold; vertical-align: bottom";
+			this.lblOperation.Text = "Operation";
+			this.lblOperation.Top = 0F;
+			this.lblOperation.Width = 0.6460009F;
+			// 
+			// lblDescription
+			// 
+			this.lblDescription.Height = 0.3F;
+			this.lblDescription.Left = 1.373F;
+			this.lblDescription.Name = "lblDescription";
+			this.lblDescription.Style = "font-size: 8pt; font-weight: bold; vertical-align: bottom";
+			this.lblDescription.Text = "Description";
+			this.lblDescription.Top = 0F;
+			this.lblDescription.Width = 1.573001F;
+			// 
+			// lblPartNo
+			// 
+			this.lblPartNo.Height = 0.3F;
+			this.lblPartNo.Left = 3.029001F;
+			this.lblPartNo.Name = "lblPartNo";
+			this.lblPartNo.Style = "font-size: 8pt; font-weight: bold; vertical-align: bottom";
+			this.lblPartNo.Text = "Part No.";
+			this.lblPartNo.Top = 0F;
+			this.lblPartNo.Width = 1.260001F;
+			// 
+			// lblType
+			// 
+			this.lblType.Height = 0.3F;
+			this.lblType.Left = 4.372001F;
+			this.lblType.Name = "lblType";
+			this.lblType.Style = "font-size: 8pt; font-weight: bold; vertical-align: bottom";
+			this.lblType.Text = "Type";
+			this.lblType.Top = 0F;
+			this.lblType.Width = 0.9480007F;
+			// 
+			// lblLaborCode
+			// 
+			this.lblLaborCode.Height = 0.15F;
+			this.lblLaborCode.Left = 5.403001F;
+			this.lblLaborCode.Name = "lblLaborCode";
+			this.lblLaborCode.Style = "font-size: 8pt; font-weight: bold";
+			this.lblLaborCode.Text = "Code";
+			this.lblLaborCode.Top = 0.15F;
+			this.lblLaborCode.Width = 0.3440008F;
+			// 
+			// lblLaborHours
+			// 
+			this.lblLaborHours.Height = 0.15F;
+			this.lblLaborHours.Left = 5.7475F;
+			this.lblLaborHours.Name = "lblLaborHours";
+			this.lblLaborHours.Style = "font-size: 8pt; font-weight: bold; text-align: right";
+			this.lblLaborHours.Text = "Hours";
+			this.lblLaborHours.Top = 0.15F;
+			this.lblLaborHours.Width = 0.4265007F;
+			// 
+			// lblLabor
+			// 
+			this.lblLabor.Height = 0.15F;
+			this.lblLabor.Left = 5.403001F;
+			this.lblLabor.Name = "lblLabor";
+			this.lblLabor.Style = "font-size: 8pt; font-weight: bold; text-align: center";
+			this.lblLabor.Text = "Labor";
+			this.lblLabor.Top = 0F;
+			this.lblLabor.Width = 0.771F;
+			// 
+			// lblRefinish
+			// 
+			this.lblRefinish.Height = 0.15F;
+			this.lblRefinish.Left = 6.258F;
+			this.lblRefinish.Name = "lblRefinish";
+			this.lblRefinish.Style = "font-size: 8pt; font-weight: bold; text-align: center";
+			this.lblRefinish.Text = "Refinish";
+			this.lblRefinish.Top = 0F;
+			this.lblRefinish.Width = 0.771F;
+			// 
+			// lblRefinishHours
+			// 
+			this.lblRefinishHours.Height = 0.15F;
+			this.lblRefinishHours.Left = 6.257001F;
+			this.lblRefinishHours.Name = "lblRefinishHours";
+			this.lblRefinishHours.Style = "font-size: 8pt; font-weight: bold; text-align: right";
+			this.lblRefinishHours.Text = "Hours";
+			this.lblRefinishHours.Top = 0.15F;
+			this.lblRefinishHours.Width = 0.771F;
+			// 
+			// lblStatus
+			// 
+			this.lblStatus.Height = 0.15F;
+			this.lblStatus.Left = 7.133F;
+			this.lblStatus.Name = "lblStatus";
+			this.lblStatus.Style = "font-size: 8pt; font-weight: bold; text-align: center";
+			this.lblStatus.Text = "Status";
+			this.lblStatus.Top = 0.15F;
+			this.lblStatus.Width = 0.771F;
+			// 
+			// detail
+			// 
+			this.detail.ColumnSpacing = 0F;
+			this.detail.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+																						 this.srLineItems,
+																						 this.srHoursNotes});
+			this.detail.Height = 1.146F;
+			this.detail.Name = "detail";
+			this.detail.Format += new System.EventHandler(this.detail_Format);
+			// 
+			// srLineItems
+			// 
+			this.srLineItems.CloseBorder = false;
+			this.srLineItems.Height = 0.5F;
+			this.srLineItems.Left = 0F;
+			this.srLineItems.Name = "srLineItems";
+			this.srLineItems.Report = null;
+			this.srLineItems.ReportName = "LINE ITEMS";
+			this.srLineItems.Top = 0F;
+			this.srLineItems.Width = 8.005F;
+			// 
+			// srHoursNotes
+			// 
+			this.srHoursNotes.CloseBorder = false;
+			this.srHoursNotes.Height = 0.5F;
+			this.srHoursNotes.Left = 0F;
+			this.srHoursNotes.Name = "srHoursNotes";
+			this.srHoursNotes.Report = null;
+			this.srHoursNotes.ReportName = "HOURS NOTES";
+			this.srHoursNotes.Top = 0.646F;
+			this.srHoursNotes.Width = 8.005F;
+			// 
+			// pageFooter
+			// 
+			this.pageFooter.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+																							 this.srFooter});
+			this.pageFooter.Height = 0.348F;
+			this.pageFooter.Name = "pageFooter";
+			this.pageFooter.Format += new System.EventHandler(this.pageFooter_Format);
+			// 
+			// srFooter
+			// 
+			this.srFooter.CloseBorder = false;
+			this.srFooter.Height = 0.25F;
+			this.srFooter.Left = 0F;
+			this.srFooter.Name = "srFooter";
+			this.srFooter.Report = null;
+			this.srFooter.ReportName = "FOOTER";
+			this.srFooter.Top = 0.098F;
+			this.srFooter.Width = 8F;
+			// 
+			// reportHeader1
+			// 
+			this.reportHeader1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+																								this.srHeader});
+			this.reportHeader1.Height = 2.583333F;
+			this.reportHeader1.Name = "reportHeader1";
+			this.reportHeader1.Format += new System.EventHandler(this.reportHeader1_Format);
+			// 
+			// srHeader
+			// 
+			this.srHeader.CloseBorder = false;
+			this.srHeader.Height = 2.5F;
+			this.srHeader.Left = 0F;
+			this.srHeader.Name = "srHeader";
+			this.srHeader.Report = null;
+			this.srHeader.ReportName = "HEADER";
+			this.srHeader.Top = 0F;
+			this.srHeader.Width = 8F;
+			// 
+			// reportFooter1
+			// 
+			this.reportFooter1.Height = 0F;
+			this.reportFooter1.Name = "reportFooter1";
+
+			// 
+			// WORepairWorksheet
+			// 
+			this.MasterReport = false;
+			this.PageSettings.Margins.Bottom = 0.2F;
+			this.PageSettings.Margins.Left = 0.25F;
+			this.PageSettings.Margins.Right = 0.25F;
+			this.PageSettings.Margins.Top = 0.2F;
+			this.PageSettings.PaperHeight = 11F;
+			this.PageSettings.PaperWidth = 8.5F;
+			this.PrintWidth = 8F;
+			this.Sections.Add(this.reportHeader1);
+			this.Sections.Add(this.pageHeader);
+			this.Sections.Add(this.detail);
+			this.Sections.Add(this.pageFooter);
+			this.Sections.Add(this.reportFooter1);
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Arial; font-style: normal; text-decoration: none; font-weight: normal; font-size: 10pt; color: Black", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
+			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
+			this.ReportStart += new System.EventHandler(this.WORepairWorksheet_ReportStart);
+			((System.ComponentModel.ISupportInitialize)(this.lblLineNo)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblOperation)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblDescription)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblPartNo)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblType)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblLaborCode)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblLaborHours)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblLabor)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblRefinish)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblRefinishHours)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lblStatus)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+		}
+	}
+}
