@@ -3,11 +3,11 @@ using System.Resources;
 using System.Reflection;
 using System.Runtime.InteropServices;
 
-namespace EltaLio.Core.Languages
+namespace torbeLia
 {
 	[Guid("82A1DAFF-EC24-415E-B338-E685D9E9B551")]
 	[ProgId("EltaLio.Core.Languages.LanguageService")]
-	public class LanguageService
+	public class LanguageService : ILanguageService
 	{
 		private ResourceManager rm;
 		private string server;
@@ -66,7 +66,7 @@ namespace EltaLio.Core.Languages
 			SetResource();
 		}
 
-		private string GetSelectedLanguage()
+		public string GetSelectedLanguage()
 		{
 			LanguageSettings settings = LanguageSettings.Get();
 			return settings.Language;
@@ -89,7 +89,7 @@ namespace EltaLio.Core.Languages
 		/// Any value other than "French" selects the en_US resources, so an unknown saved language
 		/// still yields English text.
 		/// </summary>
-		private void SetResource()
+		public void SetResource()
 		{
 			try
 			{
@@ -99,13 +99,13 @@ namespace EltaLio.Core.Languages
 				switch (locale)
 				{
 					case "English":
-						rm = new ResourceManager("EltaLio.Core.Languages.strings.en_US", Assembly.GetExecutingAssembly());
+						rm = new ResourceManager("torbeLia.strings.en_US", Assembly.GetExecutingAssembly());
 						break;
 					case "French":
-						rm = new ResourceManager("EltaLio.Core.Languages.strings.fr_CA", Assembly.GetExecutingAssembly());
+						rm = new ResourceManager("torbeLia.strings.fr_CA", Assembly.GetExecutingAssembly());
 						break;
 					default:
-						rm = new ResourceManager("EltaLio.Core.Languages.strings.en_US", Assembly.GetExecutingAssembly());
+						rm = new ResourceManager("torbeLia.strings.en_US", Assembly.GetExecutingAssembly());
 						break;
 				}
 			}
