@@ -71,12 +71,13 @@ namespace iAutoFocus.Core.Setup
                 string partType;
                 string account;
 
-                // Updates every row, not only the ones that changed. The cast needs each cell to
-                // hold a string or null; any other type stops the loop at that row.
+                // Updates every row, not only the ones that changed. The cast needs the part type
+                // cell to hold a string or null; any other type stops the loop at that row. An
+                // account left empty (DBNull) is saved as an empty account.
                 foreach (DataGridViewRow dgvRow in dgvPartTypes.Rows)
                 {
                     partType = (string)dgvRow.Cells[0].Value;
-                    account = (string)dgvRow.Cells[1].Value;
+                    account = dgvRow.Cells[1].Value as string;
 
                     repository.UpdateAutoLookPartTypeAccount(partType, account);
                 }

@@ -6,7 +6,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Data;
 using System.Data.SqlClient;
-using zennoZo.Reports.Delivery;
 using torbeLia;
 
 namespace zennoZo.Reports.Completed_Work

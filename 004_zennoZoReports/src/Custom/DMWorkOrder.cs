@@ -1,7 +1,6 @@
 using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using zennoZo.Helpers;
 
 namespace zennoZo.Reports.Custom {
     /// <summary>

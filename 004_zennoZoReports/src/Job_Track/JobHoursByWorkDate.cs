@@ -346,8 +346,8 @@ namespace zennoZo.Reports.Job_Track
 		{
 			// Both services are built here, not in the constructor, because ConnectionString is
 			// only usable once data initialization starts.
-			langService = new LanguageService(this.ConnectionString.server, this.ConnectionString.database, this.ConnectionString.user, this.ConnectionString.password);
-			db          = new ReportRepository(this.ConnectionString.server, this.ConnectionString.database, this.ConnectionString.user, this.ConnectionString.password);
+			langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
+			db          = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 
 			dtReportData = db.GetCompanyInfo();
 

@@ -2,7 +2,7 @@ namespace zennoZo.Reports.POsInvoices
 {
 	public class VendorInvoicesProfitPercent : DataDynamics.ActiveReports.ActiveReport
 	{
-		private zennoZo.Reports.SystemReportSettings ReportSettings;
+		private zennoZo.SystemReportSettings ReportSettings;
 		private torbeLia.LanguageService langService;
 		private DataDynamics.ActiveReports.PageHeader pageHeader;
 		private DataDynamics.ActiveReports.Detail detail;
@@ -21,7 +21,7 @@ namespace zennoZo.Reports.POsInvoices
 		private DataDynamics.ActiveReports.TextBox lblBalDue;
 		private DataDynamics.ActiveReports.TextBox lblProfit;
 	
-		public VendorInvoicesProfitPercent(zennoZo.Reports.SystemReportSettings srs)
+		public VendorInvoicesProfitPercent(zennoZo.SystemReportSettings srs)
 		{
 			InitializeComponent();
 			ReportSettings = srs;

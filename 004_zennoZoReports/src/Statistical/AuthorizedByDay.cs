@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Resources;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using iAutoFocusObjects;
 
 namespace zennoZo.Reports.Statistical
 {

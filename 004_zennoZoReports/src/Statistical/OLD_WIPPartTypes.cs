@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Resources;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using WinFormsLanguageHandler;
 using torbeLia;
 using System.Collections.Generic;
 namespace zennoZo.Reports.Statistical

@@ -3,7 +3,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using torbeLia;
 using System.Data;
-using zennoZo.Lib;
 using zennoZo.Reports.Statistical.Subreports;
 
 

@@ -10,8 +10,6 @@ using DataDynamics.ActiveReports.Document;
 using System.Data;
 using System.Data.SqlClient;
 using zennoZo.Reports.Sections;
-using zennoZo.Reports.Support;
-using zennoZo.Reports.Service;
 using zennoZo.Reports.Statistical.Subreports;
 
 
@@ -241,7 +239,7 @@ namespace zennoZo.Reports.Statistical
                 // langService is created here, before any band formats; if this fails it stays
                 // null and every later GetString call throws inside the band's own try, leaving
                 // the designer captions and an empty header sub-report.
-                this.langService = new torbeLia.LanguageService(zennoZo.Reports.ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
+                this.langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 
 
             }

@@ -5,7 +5,7 @@ using DataDynamics.ActiveReports;
 using System.Data;
 using System.Data.SqlClient;
 using DataDynamics.ActiveReports.Document;
-using ReportSettings = zennoZo.Reports.SystemReportSettings;
+using ReportSettings = zennoZo.SystemReportSettings;
 using System.Resources;
 using zennoZo.Reports.Sections;
 using zennoZo.Reports.Todays_Reports.Subreports;
@@ -42,7 +42,7 @@ namespace zennoZo.Reports.Todays_Reports
 		private TextBox lblSchedIn;
 		private TextBox lblStatus;
 		private TextBox lblArrived;
-		private zennoZo.Reports.SystemReportSettings ReportSettings = null;
+		private zennoZo.SystemReportSettings ReportSettings = null;
 		private Detail detail;
 		private LanguageService langService = null;
 
@@ -430,7 +430,7 @@ namespace zennoZo.Reports.Todays_Reports
 		/// The settings are kept only to be handed to each sr_ScheduledOutToday built in
 		/// detail_Format.
 		/// </summary>
-		public ScheduledOutToday(zennoZo.Reports.SystemReportSettings srs)
+		public ScheduledOutToday(zennoZo.SystemReportSettings srs)
 		{
 			InitializeComponent();
 			ReportSettings = srs;

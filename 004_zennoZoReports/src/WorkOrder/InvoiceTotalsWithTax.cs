@@ -1,4 +1,3 @@
-using zennoZo.Models;
 using System;
 using System.Windows.Forms;
 

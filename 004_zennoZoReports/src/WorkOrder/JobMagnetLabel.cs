@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing.Printing;
-using System.Windows.Forms;
 using System.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;

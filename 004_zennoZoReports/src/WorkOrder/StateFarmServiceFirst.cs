@@ -81,10 +81,10 @@ namespace zennoZo.Reports.WorkOrder
                 this.txtDeductible.Text = dtWorkOrder.Rows[0]["Deductible"].ToString();
                 // These run after the raw values are assigned, so they act on database text rather
                 // than the placeholders.
-                zennoZo.Reports.WorkOrder.Helpers.ReportFormatHelper.FormatTextBoxDateFields(this.txtVehicleIn);
-                zennoZo.Reports.WorkOrder.Helpers.ReportFormatHelper.FormatTextBoxDateFields(this.txtCompleted);
-                zennoZo.Reports.WorkOrder.Helpers.ReportFormatHelper.FormatTextBoxCurrencyFields(this.txtGrandTotal);
-                zennoZo.Reports.WorkOrder.Helpers.ReportFormatHelper.FormatTextBoxCurrencyFields(this.txtDeductible);
+                zennoZo.ReportFormatHelper.FormatTextBoxDateFields(this.txtVehicleIn);
+                zennoZo.ReportFormatHelper.FormatTextBoxDateFields(this.txtCompleted);
+                zennoZo.ReportFormatHelper.FormatTextBoxCurrencyFields(this.txtGrandTotal);
+                zennoZo.ReportFormatHelper.FormatTextBoxCurrencyFields(this.txtDeductible);
 
                 // Labels are upper-cased and get their colon here, so translation strings carry
                 // neither. VIN is not upper-cased, Date_Repairs_Complete gets no colon, and

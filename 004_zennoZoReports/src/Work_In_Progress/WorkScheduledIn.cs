@@ -431,7 +431,7 @@ namespace zennoZo.Reports.Work_In_Progress
         private System.Data.DataTable dtReportData;
 
 
-        private zennoZo.Reports.Work_In_Progress.IReportRepository db;
+        private IReportRepository db;
         private SystemReportSettings ReportSettings;
         private torbeLia.LanguageService langService;
 
@@ -441,7 +441,7 @@ namespace zennoZo.Reports.Work_In_Progress
             // Format handlers below rely on both, so they must not run before this event.
             langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 
-            this.db = new zennoZo.Reports.Work_In_Progress.ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
+            this.db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 
             dtReportData = this.db.GetCompanyInfo();
 

@@ -6,7 +6,6 @@ using System.Globalization;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Resources;
-using iAutoFocus;
 using zennoZo.Reports.Work_In_Progress.SubReports;
 using torbeLia;
 

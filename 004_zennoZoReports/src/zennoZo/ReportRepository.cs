@@ -10,7 +10,7 @@ namespace zennoZo
     /// instead of throwing, so callers cannot tell a failed query from a work order that has no
     /// matching rows.
     /// </summary>
-    internal class ReportRepository : IReportRepository
+    internal partial class ReportRepository : IReportRepository
     {
         private string server;
         private string database;

@@ -91,7 +91,7 @@ namespace zennoZo
             if(SortOption == SortOption.Category)
                 return "Category";
 
-            if(SortOption == SortOption.Customer)
+            if(SortOption == SortOption.CustomerName)
                 return "ProfileDescriptionL1";
 
             if(SortOption == SortOption.Delivered)

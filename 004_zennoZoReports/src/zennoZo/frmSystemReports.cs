@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using iAutoFocus.Database;
-using zennoZo.Library;
 using DataDynamics.ActiveReports;
 using DataDynamics;
 using rpt = zennoZo.Reports.Financial;
-using zennoZo.Functions;
 
 namespace zennoZo
 {

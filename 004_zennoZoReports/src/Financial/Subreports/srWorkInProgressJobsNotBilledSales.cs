@@ -605,7 +605,7 @@ namespace zennoZo.Reports.Financial.Subreports
 		#endregion
 		#endregion
         private System.Data.DataTable dtReportData;
-		private zennoZo.Reports.IReportRepository db;
+		private IReportRepository db;
 		private SystemReportSettings ReportSettings;
         private torbeLia.LanguageService langService;
 		

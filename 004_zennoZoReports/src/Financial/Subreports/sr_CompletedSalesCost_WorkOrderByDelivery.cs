@@ -2,7 +2,6 @@ using System;
 using System.Resources;
 using System.Data;
 using DDCssLib;
-using zennoZo.Models;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using zennoZo;

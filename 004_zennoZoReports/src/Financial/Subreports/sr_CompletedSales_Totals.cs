@@ -5,8 +5,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Data.SqlClient;
 using System.Data;
-using aSMS_Starter.DataAccessLayer;
-using aSMS_Reports;
 
 namespace zennoZo.Reports.Financial.Subreports
 {

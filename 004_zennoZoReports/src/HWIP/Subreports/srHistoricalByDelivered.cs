@@ -4,7 +4,7 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using zennoZo.Reports.Work_In_Progress;
 using zennoZo.Reports.Work_In_Progress.SubReports;
-using zennoZo.Reports.Work_In_Progress.Subreports;
+using zennoZo.Reports.Work_In_Progress.SubReports;
 
 namespace zennoZo.Reports.HWIP.Subreports
 {

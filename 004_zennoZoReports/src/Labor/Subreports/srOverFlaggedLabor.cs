@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using zennoZo.ReportData;
 using torbeLia;
 using System.Data.SqlClient;
 using System.Windows.Forms;

@@ -7,8 +7,6 @@ namespace zennoZo.Reports.POsInvoices.Subreports
 	using System.Linq;
 	using DataDynamics.ActiveReports;
 	using DataDynamics.ActiveReports.Document;
-	using zennoZo.Helpers;
-	using zennoZo.Models;
 	using System.Data;
 	using torbeLia;
 	

@@ -8,12 +8,7 @@ using System.Text;
 using System.Data;
 using System.Dynamic;
 using torbeLia;
-using iAutoFocus.Utilities.DatabaseRepository.Interface;
-using iAutoFocus.Business;
 using System.Resources;
-using iAutoFocus.Utilities.DatabaseRepository.Implementation;
-using zennoZo.ReportsHelper;
-using zennoZo.ReportsHelper.SQLRepository;
 using System.Drawing.Printing;
 
 namespace zennoZo.Reports.POsInvoices.Subreports

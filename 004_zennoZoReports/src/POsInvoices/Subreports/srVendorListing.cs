@@ -34,10 +34,10 @@ namespace zennoZo.Reports.POsInvoices.Subreports
         {
             try
             {
-                langService = new @LanguageService(zennoZo.Reports.ConnectionString.server, zennoZo.Reports.ConnectionString.database, 
-                                                    zennoZo.Reports.ConnectionString.user, zennoZo.Reports.ConnectionString.password);
-                db = new ReportRepository(zennoZo.Reports.ConnectionString.server, zennoZo.Reports.ConnectionString.database,
-                                          zennoZo.Reports.ConnectionString.user, zennoZo.Reports.ConnectionString.password);
+                langService = new @LanguageService(ConnectionString.server, ConnectionString.database, 
+                                                    ConnectionString.user, ConnectionString.password);
+                db = new ReportRepository(ConnectionString.server, ConnectionString.database,
+                                          ConnectionString.user, ConnectionString.password);
 
                 // The view filter and sort are applied after the table is loaded; both helpers
                 // return an empty string, which leaves every row in load order.

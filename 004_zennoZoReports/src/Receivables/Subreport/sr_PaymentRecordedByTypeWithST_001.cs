@@ -2,7 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 using System;
 using torbeLia;
-using zennoZo.Common;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Security.Permissions;

@@ -4,7 +4,6 @@ using DataDynamics.ActiveReports.Document;
 using torbeLia;
 using System.Data;
 using System.Drawing.Printing;
-using zennoZo.Helpers;
 using DataDynamics.ActiveReports.Export.Pdf;
 using System.Linq;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;
-using zennoZo.Common;
 
 namespace zennoZo.Reports.WorkOrder.SubReports
 {

@@ -141,7 +141,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
                 {
                     // A new labor summary is built for each detail row and keyed by that row's
                     // EntryNumber.
-                    srLaborSummary.Report = new Subreport.sr_LaborSummary(Fields["EntryNumber"].Value.ToString());
+                    srLaborSummary.Report = new sr_LaborSummary(Fields["EntryNumber"].Value.ToString());
                     // The subreport, notes and blank space start hidden in the designer and are
                     // only switched on here.
                     srLaborSummary.Visible = true;

@@ -7,7 +7,6 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports {
 	using System.Linq;
 	using DataDynamics.ActiveReports;
 	using DataDynamics.ActiveReports.Document;
-	using zennoZo.DataRepository.Database;
 
 	/// <summary>
 	/// Summary description for sr_WorkScheduledIn.

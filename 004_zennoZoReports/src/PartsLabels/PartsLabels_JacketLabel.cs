@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing.Printing;
+using torbeLia;
+
+namespace zennoZo.Reports.PartsLabels
+{
+    /// <summary>
+    /// Jacket label (Label Writer) for the work order chosen in frmPartsLabels.
+    /// </summary>
+    public class PartsLabels_JacketLabel : DataDynamics.ActiveReports.ActiveReport
+    {
+
+        SystemReportSettings ReportSettings;
+        LanguageService langService;
+        /// <summary>
+        /// srs must supply WorkOrder; it is read only once the report runs.
+        /// </summary>
+        public PartsLabels_JacketLabel(SystemReportSettings srs)
+        {
+            InitializeComponent();
+            ReportSettings = srs;
+        }
+
+        #region ActiveReports Designer generated code
+        private DataDynamics.ActiveReports.Detail detail;
+        private DataDynamics.ActiveReports.SubReport srPartsLabels;
+
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            global::System.Resources.ResourceManager resources = new global::System.Resources.ResourceManager(typeof(PartsLabels_JacketLabel));
+            this.detail = new DataDynamics.ActiveReports.Detail();
+            this.srPartsLabels = new DataDynamics.ActiveReports.SubReport();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // detail
+            // 
+            this.detail.CanGrow = false;
+            this.detail.ColumnSpacing = 0F;
+            this.detail.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.srPartsLabels});
+            this.detail.Height = 1.12F;
+            this.detail.Name = "detail";
+            this.detail.Format += new System.EventHandler(this.detail_Format);
+            // 
+            // srPartsLabels
+            // 
+            this.srPartsLabels.CloseBorder = false;
+            this.srPartsLabels.Height = 1.12F;
+            this.srPartsLabels.Left = 0F;
+            this.srPartsLabels.Name = "srPartsLabels";
+            this.srPartsLabels.Report = null;
+            this.srPartsLabels.ReportName = "subReport1";
+            this.srPartsLabels.Top = 0F;
+            this.srPartsLabels.Width = 3.5F;
+            // 
+            // PartsLabels_JacketLabel
+            // 
+            this.MasterReport = false;
+            this.PageSettings.PaperHeight = 11F;
+            this.PageSettings.PaperWidth = 8.5F;
+            this.PrintWidth = 3.5F;
+            this.Sections.Add(this.detail);
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Arial; font-style: normal; text-decoration: none; font-weight" +
+                        ": normal; font-size: 10pt; color: Black", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
+                        "lic", "Heading2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.PartsLabels_Paper_FetchData);
+            this.ReportStart += new System.EventHandler(this.PartsLabels_Paper_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.PartsLabels_Paper_DataInitialize);
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+
+        #endregion
+
+        private void PartsLabels_Paper_DataInitialize(object sender, System.EventArgs e)
+        {
+            langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
+
+            // A jacket label belongs to the whole work order, so the report runs one detail
+            // section: one label for the chosen work order, whatever lines were picked.
+            this.DataSource = new List<string>() { ReportSettings.WorkOrder };
+        }
+
+        private void PartsLabels_Paper_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        {
+
+        }
+
+        private void PartsLabels_Paper_ReportStart(object sender, System.EventArgs e)
+        {
+            SetMargins();
+            SetOrientation();
+        }
+
+        private void detail_Format(object sender, EventArgs e)
+        {
+            string workOrder = Convert.ToString(this.Fields[0].Value);
+
+            srPartsLabels.Report = new zennoZo.Reports.PartsLabels.Subreports.srPartsLabels_JacketLabel(workOrder);
+        }
+
+        // Configure Print Properties
+        private void SetMargins()
+        {
+            // Zero margins let the 3.5 in subreport fill the label's printable width.
+            this.PageSettings.Margins.Top = 0;
+            this.PageSettings.Margins.Bottom = 0;
+            this.PageSettings.Margins.Right = 0;
+            this.PageSettings.Margins.Left = 0;
+        }
+
+        private void SetOrientation()
+        {
+            // Print in Landscape
+            this.Document.Printer.Landscape = true;
+            this.PageSettings.Orientation = DataDynamics.ActiveReports.Document.PageOrientation.Landscape;
+        }
+
+    }
+}
