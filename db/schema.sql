@@ -342,6 +342,7 @@ CREATE TABLE [CompanyInfo] (
     [MailZip] varchar(255) NULL,
     [PhoneNumb] varchar(255) NULL,
     [PMPct] decimal(18,2) NULL,
+    [ReplyAddress] varchar(255) NULL,
     [StateTaxID] varchar(255) NULL,
     [WorkingFolder] varchar(255) NULL
 );

@@ -97,7 +97,7 @@ namespace Tests
             dataFolder = Path.Combine(Path.GetTempPath(), "sqlserver-tests-" + Guid.NewGuid().ToString("N").Substring(0, 8));
             var output = new System.Text.StringBuilder();
             var info = new ProcessStartInfo("dotnet",
-                "\"" + dll + "\" --port " + port + " --data \"" + dataFolder + "\" --parent " + Process.GetCurrentProcess().Id)
+                "\"" + dll + "\" --port " + port + " --data \"" + dataFolder + "\" --no-browser --parent " + Process.GetCurrentProcess().Id)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,

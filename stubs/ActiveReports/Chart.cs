@@ -1,9 +1,14 @@
 // Stand-in for the report renderer's chart types (DataDynamics.ActiveReports.Chart and .Graphics),
-// written from their one caller (Graphs/Subreports/sr_JobsByServiceRep.cs.cs): settings holders
-// only; the ChartControl prints a framed placeholder, no chart is drawn.
+// written from their callers (Graphs/Subreports/sr_*.cs): settings holders; no chart is drawn. A
+// ChartControl prints a frame holding, as text, the values of each series bound to its DataSource
+// (ChartValues below).
+using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
+using DataDynamics.ActiveReports.Document;
 
 namespace DataDynamics.ActiveReports.Chart
 {
@@ -115,6 +120,61 @@ namespace DataDynamics.ActiveReports.Chart
     public class PlaneItem
     {
         public PlaneItem(Graphics.Backdrop backdrop) { }
+    }
+
+    /// <summary>
+    /// What the stand-in prints inside a chart's frame: for each series whose ValueMemberX and
+    /// ValueMembersY name columns of the chart's DataSource table, a column of X labels under the X
+    /// axis title beside a column of Y values, each as the series' marker label shows it.
+    /// </summary>
+    internal static class ChartValues
+    {
+        public static IEnumerable<PageItem> Print(ChartControl chart, float top, TextStyle style)
+        {
+            DataTable table = chart.DataSource as DataTable;
+            if (table == null) yield break;
+            float lineHeight = style.FontSize * 1.2f / 72f;
+            float y = top + 0.1f;
+            foreach (Series s in chart.Series)
+            {
+                if (string.IsNullOrEmpty(s.ValueMemberX) || string.IsNullOrEmpty(s.ValueMembersY)
+                    || !table.Columns.Contains(s.ValueMemberX) || !table.Columns.Contains(s.ValueMembersY)) continue;
+                List<string> labels = new List<string> { s.AxisX != null ? s.AxisX.Title : null };
+                List<string> values = new List<string> { s.AxisY != null ? s.AxisY.Title : null };
+                foreach (DataRow row in table.Rows)
+                {
+                    labels.Add(Convert.ToString(row[s.ValueMemberX], CultureInfo.CurrentCulture));
+                    values.Add(Label(s, row[s.ValueMembersY]));
+                }
+                float height = labels.Count * lineHeight;
+                yield return Text(chart.Left + 0.1f, y, 3f, height, labels, "left", style);
+                yield return Text(chart.Left + 3.1f, y, 1.5f, height, values, "right", style);
+                y += height + lineHeight;
+            }
+        }
+
+        /// <summary>The value as the marker label format ("{Value:#}") shows it; the plain value where that shows nothing.</summary>
+        private static string Label(Series s, object value)
+        {
+            string plain = Convert.ToString(value, CultureInfo.CurrentCulture);
+            if (s.Marker == null || string.IsNullOrEmpty(s.Marker.Label.Format) || value is DBNull) return plain;
+            try
+            {
+                string text = string.Format(CultureInfo.CurrentCulture, s.Marker.Label.Format.Replace("{Value", "{0"), value);
+                return text.Length > 0 ? text : plain;
+            }
+            catch (FormatException) { return plain; }
+        }
+
+        private static PageItem Text(float x, float y, float width, float height, List<string> lines, string align, TextStyle style)
+        {
+            return new PageItem
+            {
+                Kind = PageItemKind.Text, X = x, Y = y, Width = width, Height = height,
+                Text = string.Join("\n", lines), TextAlign = align,
+                FontFamily = style.FontFamily, FontSize = style.FontSize, ForeColor = style.Color
+            };
+        }
     }
 }
 

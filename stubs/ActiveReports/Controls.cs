@@ -207,7 +207,7 @@ namespace DataDynamics.ActiveReports
         public bool CloseBorder { get; set; }
     }
 
-    /// <summary>Chart placeholder: prints a frame with its series names; draws no chart.</summary>
+    /// <summary>Chart placeholder: prints a frame with the values of its series (Chart.ChartValues); draws no chart.</summary>
     public class ChartControl : ARControl, ISupportInitialize
     {
         private readonly Chart.ChartAreaCollection chartAreas = new Chart.ChartAreaCollection();

@@ -373,7 +373,8 @@ namespace DataDynamics.ActiveReports
             {
                 groupStart[l] = rowIndex;
                 foreach (Summary s in summaries)
-                    if (s.Level == l && s.Box.SummaryType == SummaryType.SubTotal && s.Box.SummaryRunning != SummaryRunning.All)
+                    if (s.Level == l && (s.Box.SummaryType == SummaryType.SubTotal && s.Box.SummaryRunning != SummaryRunning.All
+                        || s.Box.SummaryType == SummaryType.PageTotal && s.Box.SummaryRunning == SummaryRunning.Group))
                         s.Acc = new Accumulator(s.Box.SummaryFunc);
                 Block b = PrintSection(headers[l]);
                 Emit(b, headers[l]);
@@ -553,6 +554,8 @@ namespace DataDynamics.ActiveReports
                 {
                     PageItem item = MakeItem(p.Control, top, p.Height, height);
                     if (item != null) block.Items.Add(item);
+                    if (p.Control is ChartControl)
+                        block.Items.AddRange(Chart.ChartValues.Print((ChartControl)p.Control, top, TextStyle.Resolve(report.StyleSheet, null)));
                 }
             }
             block.Breaks.RemoveAll(b => b <= Eps || b >= height - Eps);

@@ -8,6 +8,7 @@
 //   dotnet SqlServer.dll [--port 1433] [--address 127.0.0.1] [--data <folder>] [--schema <db/schema.sql>]
 //                        [--parent <pid>]   (exit when that process ends; used by the tests)
 //                        [--trace]          (print each batch it receives; errors are always printed)
+//                        [--no-browser]     (no SQL Browser on UDP 1434; used by the tests)
 using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
@@ -28,6 +29,7 @@ public static class Program
         string data = Path.Combine(Path.GetTempPath(), "sqlserver-standin");
         string schema = null;
         int parent = 0;
+        bool browser = true;
         for (int i = 0; i < args.Length; i++)
         {
             string value = i + 1 < args.Length ? args[i + 1] : null;
@@ -39,8 +41,9 @@ public static class Program
                 case "--schema": schema = value; i++; break;
                 case "--parent": parent = int.Parse(value); i++; break;
                 case "--trace": Trace = true; break;
+                case "--no-browser": browser = false; break;
                 default:
-                    Console.Error.WriteLine("usage: SqlServer [--port 1433] [--address 127.0.0.1] [--data folder] [--schema file] [--parent pid] [--trace]");
+                    Console.Error.WriteLine("usage: SqlServer [--port 1433] [--address 127.0.0.1] [--data folder] [--schema file] [--parent pid] [--trace] [--no-browser]");
                     return 2;
             }
         }
@@ -54,7 +57,7 @@ public static class Program
         int actualPort = ((IPEndPoint)listener.LocalEndpoint).Port;
         Console.WriteLine($"SQL Server stand-in listening on {ip}:{actualPort}, data in {DataFolder}, schema {SchemaFile ?? "(none)"}");
 
-        StartBrowser(ip, actualPort);
+        if (browser) StartBrowser(ip, actualPort);
         if (parent != 0)
             new Thread(() => WatchParent(parent)) { IsBackground = true }.Start();
 

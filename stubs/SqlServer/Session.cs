@@ -264,7 +264,10 @@ public sealed class Session
     {
         current = parameters;
         inRpc = rpc;
-        if (Program.Trace) Console.WriteLine($"[{dbName}] {sql}");
+        tableCache.Clear();   // another connection may have changed a table since the last request
+        if (Program.Trace)
+            Console.WriteLine($"[{dbName}] {sql}" + (parameters.Count == 0 ? ""
+                : " -- " + string.Join(", ", parameters.Select(p => p.Key + "=" + (p.Value.Item1 is DBNull ? "NULL" : p.Value.Item1)))));
         SqlError error = null;
         try
         {
@@ -342,6 +345,7 @@ public sealed class Session
         }
 
         var t = NewTranslator().Translate(st);
+        if (Program.Trace) foreach (string sql in t.Sql) Console.WriteLine("  => " + sql);
         if (t.Columns != null)
         {
             Query(t);

@@ -354,7 +354,7 @@ public sealed class Translator
             case NullLiteral: return SqlType.Null;
             case BinaryLiteral: return SqlType.Binary;
             case VariableReference v: return ParamType(v.Name);
-            case GlobalVariableExpression: return SqlType.Int;
+            case GlobalVariableExpression g: return g.Name.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase) ? SqlType.Decimal(0) : SqlType.Int;
             case ParenthesisExpression p: return TypeOf(p.Expression);
             case UnaryExpression u: return TypeOf(u.Expression);
             case CastCall c: return SqlType.FromDataType(c.DataType);
@@ -455,6 +455,21 @@ public sealed class Translator
             case SelectStatement s:
                 if (s.Into != null) throw Unsupported("SELECT INTO");
                 t.Columns = OutputColumns(s.QueryExpression);
+                if (s.WithCtesAndXmlNamespaces != null)
+                {
+                    W("WITH ");
+                    for (int i = 0; i < s.WithCtesAndXmlNamespaces.CommonTableExpressions.Count; i++)
+                    {
+                        var cte = s.WithCtesAndXmlNamespaces.CommonTableExpressions[i];
+                        if (i > 0) W(", ");
+                        W(Name(cte.ExpressionName.Value));
+                        if (cte.Columns.Count > 0) W(" (" + string.Join(", ", cte.Columns.Select(c => Name(c.Value))) + ")");
+                        W(" AS (");
+                        Query(cte.QueryExpression);
+                        W(")");
+                    }
+                    W(" ");
+                }
                 Query(s.QueryExpression);
                 t.Sql.Add(sb.ToString());
                 return t;
@@ -688,6 +703,11 @@ public sealed class Translator
     {
         switch (q)
         {
+            case QuerySpecification s when inCompound && s.TopRowFilter != null:
+                W("SELECT * FROM (");   // SQLite takes LIMIT only at the end of a compound SELECT
+                Spec(s, q.OrderByClause);
+                W(")");
+                break;
             case QuerySpecification s:
                 Spec(s, q.OrderByClause);
                 break;
@@ -768,8 +788,8 @@ public sealed class Translator
                 else throw Unsupported("this GROUP BY");
             }
         }
-        aliasCheck = savedCheck;
         if (s.HavingClause != null) { W(" HAVING "); Bool(s.HavingClause.SearchCondition); }
+        aliasCheck = savedCheck;
         OrderBy(orderBy);
         if (s.TopRowFilter != null)
         {
@@ -1097,7 +1117,7 @@ public sealed class Translator
     }
 
     QuerySpecification single;
-    QuerySpecification aliasCheck;   // WHERE and GROUP BY of this query are being printed: its select aliases are not names there
+    QuerySpecification aliasCheck;   // WHERE, GROUP BY or HAVING of this query is being printed: its select aliases are not names there
 
     // A name that is an alias of the select list being checked and no column of the tables in scope.
     bool IsAliasOnly(string name)

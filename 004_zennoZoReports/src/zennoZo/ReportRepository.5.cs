@@ -579,7 +579,7 @@ namespace zennoZo
 
                 // Create Query string that will return the associated data.
                 
-                string QueryStr = "SELECT [Profile].DisplayName, CASE WHEN SUM(BodyWorked) != 0 THEN ROUND(SUM(BodyHours) / SUM(BodyWorked), 2) * 100 ELSE 0 END AS 'Efficiency' FROM WorkOrder INNER JOIN [Profile] ON WorkOrder.RLTech = [Profile].ProfileNumber WHERE Delivered IS NOT NULL AND Delivered BETWEEN ? AND ? GROUP BY [Profile].DisplayName ";
+                string QueryStr = "SELECT [Profile].DisplayName, CASE WHEN SUM(RefinishWorked) != 0 THEN ROUND(SUM(RefinishHours) / SUM(RefinishWorked), 2) * 100 ELSE 0 END AS 'Efficiency' FROM WorkOrder INNER JOIN [Profile] ON WorkOrder.RLTech = [Profile].ProfileNumber WHERE Delivered IS NOT NULL AND Delivered BETWEEN ? AND ? GROUP BY [Profile].DisplayName ";
                 // Create connection to Db through OleDb.
                 OleDbConnection Connection = new OleDbConnection(ConnectionString);
 
@@ -628,7 +628,7 @@ namespace zennoZo
 
                 // Create Query string that will return the associated data.
                
-                string QueryStr = "SELECT [Profile].DisplayName, CASE WHEN SUM(BodyWorked) != 0 THEN ROUND(SUM(BodyHours) / SUM(BodyWorked), 2) * 100 ELSE 0 END AS 'Efficiency' FROM WorkOrder INNER JOIN [Profile] ON WorkOrder.RLTech = [Profile].ProfileNumber WHERE Delivered IS NOT NULL GROUP BY [Profile].DisplayName ";
+                string QueryStr = "SELECT [Profile].DisplayName, CASE WHEN SUM(RefinishWorked) != 0 THEN ROUND(SUM(RefinishHours) / SUM(RefinishWorked), 2) * 100 ELSE 0 END AS 'Efficiency' FROM WorkOrder INNER JOIN [Profile] ON WorkOrder.RLTech = [Profile].ProfileNumber WHERE Delivered IS NOT NULL GROUP BY [Profile].DisplayName ";
                 // Create connection to Db through OleDb.
                 OleDbConnection Connection = new OleDbConnection(ConnectionString);
 

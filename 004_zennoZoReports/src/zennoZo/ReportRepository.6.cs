@@ -580,7 +580,7 @@ namespace zennoZo
                                "	MAX(Closed) as 'LastBilledDate' " +
                                "FROM WorkOrder " +
                                "WHERE " + fieldFilter + "" +
-                               "AND Closed IS NOT NULL " +
+                               (fieldFilter.Trim().Length > 0 ? "AND " : "") + "Closed IS NOT NULL " +
                                "AND Archived = 0 " +
                                "" + querySearchCriteria + "";
 
@@ -637,7 +637,7 @@ namespace zennoZo
                               "INNER JOIN GenLedger " +
                               "ON Totals.GLCode = GenLedger.GLCode " +
                               "WHERE " + fieldFilter + "" +
-                              "AND Closed IS NOT NULL " +
+                              (fieldFilter.Trim().Length > 0 ? "AND " : "") + "Closed IS NOT NULL " +
                               "AND Archived = 0 " +
                               "" + querySearchCriteria + "" +
                               "GROUP BY Totals.GLCode, GLDescription, GLTax HAVING SUM(GLActQty) != 0 " +

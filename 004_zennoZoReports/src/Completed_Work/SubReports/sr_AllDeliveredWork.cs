@@ -107,8 +107,8 @@ namespace zennoZo.Reports.Completed_Work.SubReports
 				// non-blank setting is added without one.
 				count++;
 				string customer = EscapeFilterValue(this.ReportSettings.Customer);
-				filterStr += (count > 1) ? " AND Customer = '" + customer + "'" :
-										   "Customer = '" + customer + "'";
+				filterStr += (count > 1) ? " AND ProfileDescriptionL1 = '" + customer + "'" :
+										   "ProfileDescriptionL1 = '" + customer + "'";
 			}
 
 			if( this.ReportSettings.ServiceRep.Trim().Length > 0)
@@ -144,8 +144,8 @@ namespace zennoZo.Reports.Completed_Work.SubReports
 			{
 				count++;
 				string insuranceCompany = EscapeFilterValue(this.ReportSettings.InsuranceCompany);
-				filterStr += (count > 1) ? " AND InsuranceCo = '" + insuranceCompany + "'" :
-										   "InsuranceCo = '" + insuranceCompany + "'";
+				filterStr += (count > 1) ? " AND InsuranceDescriptionL1 = '" + insuranceCompany + "'" :
+										   "InsuranceDescriptionL1 = '" + insuranceCompany + "'";
 			}
 
 

@@ -46,10 +46,10 @@ namespace zennoZo.Reports.Completed_Work.SubReports
 			{
 				numFilters++;
 				// Each active setting adds one equality test, and every test after the first gets
-				// an " AND " prefix. A customer and an insurer give "Customer = 'X' AND
-				// InsuranceCo = 'Y'". With no settings the result is empty, and an empty RowFilter
+				// an " AND " prefix. A customer and an insurer give "ProfileDescriptionL1 = 'X' AND
+				// InsuranceDescriptionL1 = 'Y'". With no settings the result is empty, and an empty RowFilter
 				// keeps every row.
-				filter += (numFilters <= 1) ? "Customer = '" + EscapeFilterValue(ReportSettings.Customer) + "'" : " AND Customer = '" + EscapeFilterValue(ReportSettings.Customer) + "'";
+				filter += (numFilters <= 1) ? "ProfileDescriptionL1 = '" + EscapeFilterValue(ReportSettings.Customer) + "'" : " AND ProfileDescriptionL1 = '" + EscapeFilterValue(ReportSettings.Customer) + "'";
 			}
 			if (ReportSettings.ServiceRep.Trim().Length > 0)
 			{
@@ -71,7 +71,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
 			if (ReportSettings.InsuranceCompany.Trim().Length > 0)
 			{
 				numFilters++;
-				filter += (numFilters <= 1) ? "InsuranceCo = '" + EscapeFilterValue(ReportSettings.InsuranceCompany) + "'" : " AND InsuranceCo = '" + EscapeFilterValue(ReportSettings.InsuranceCompany) + "'";
+				filter += (numFilters <= 1) ? "InsuranceDescriptionL1 = '" + EscapeFilterValue(ReportSettings.InsuranceCompany) + "'" : " AND InsuranceDescriptionL1 = '" + EscapeFilterValue(ReportSettings.InsuranceCompany) + "'";
 			}
 
 			return filter;

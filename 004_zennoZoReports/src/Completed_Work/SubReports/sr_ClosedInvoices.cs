@@ -901,7 +901,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
                 // cntFilters decides whether an " AND " prefix is needed, so only the first active
                 // filter goes in without one. If every setting is blank, the result is an empty
                 // string and the view applies no filter.
-                retVal += cntFilters > 1 ? " AND Customer = '" + customer + "'" : "Customer = '" + customer + "'";
+                retVal += cntFilters > 1 ? " AND ProfileDescriptionL1 = '" + customer + "'" : "ProfileDescriptionL1 = '" + customer + "'";
             }
             if (ReportSettings.ServiceRep.Trim().Length > 0)
             {
@@ -927,7 +927,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
             {
                 cntFilters++;
                 string insuranceCompany = EscapeFilterValue(ReportSettings.InsuranceCompany);
-                retVal += cntFilters > 1 ? " AND InsuranceCo = '" + insuranceCompany + "'" : "InsuranceCo = '" + insuranceCompany + "'";
+                retVal += cntFilters > 1 ? " AND InsuranceDescriptionL1 = '" + insuranceCompany + "'" : "InsuranceDescriptionL1 = '" + insuranceCompany + "'";
             }
 
             return retVal;

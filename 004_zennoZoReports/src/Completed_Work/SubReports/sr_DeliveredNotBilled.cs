@@ -48,9 +48,9 @@ namespace zennoZo.Reports.Completed_Work.SubReports
                 // The counter decides whether an AND prefix is needed: the first non-blank setting
                 // starts the expression and every later one is appended with " AND ".
                 if (inull > 1)
-                    sFilterString += " AND Customer = '" + EscapeFilterValue(ReportSettings.Customer) + "'";
+                    sFilterString += " AND ProfileDescriptionL1 = '" + EscapeFilterValue(ReportSettings.Customer) + "'";
                 else
-                    sFilterString += "Customer = '" + EscapeFilterValue(ReportSettings.Customer) + "'";
+                    sFilterString += "ProfileDescriptionL1 = '" + EscapeFilterValue(ReportSettings.Customer) + "'";
             }
             if (ReportSettings.ServiceRep.Trim().Length > 0)
             {
@@ -82,9 +82,9 @@ namespace zennoZo.Reports.Completed_Work.SubReports
             {
                 inull += 1;
                 if (inull > 1)
-                    sFilterString += " AND InsuranceCo = '" + EscapeFilterValue(ReportSettings.InsuranceCompany) + "'";
+                    sFilterString += " AND InsuranceDescriptionL1 = '" + EscapeFilterValue(ReportSettings.InsuranceCompany) + "'";
                 else
-                    sFilterString += "InsuranceCo = '" + EscapeFilterValue(ReportSettings.InsuranceCompany) + "'";
+                    sFilterString += "InsuranceDescriptionL1 = '" + EscapeFilterValue(ReportSettings.InsuranceCompany) + "'";
             }
 
             return sFilterString;

@@ -4,7 +4,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using zennoZo.Reports.Work_In_Progress;
 using zennoZo.Reports.Work_In_Progress.SubReports;
-using zennoZo.Reports.Work_In_Progress.SubReports;
 
 namespace zennoZo.Reports.HWIP.Subreports
 {

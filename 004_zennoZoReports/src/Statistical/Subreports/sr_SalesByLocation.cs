@@ -891,12 +891,13 @@ namespace zennoZo.Reports.Statistical.Subreports
             decimal decAvgDaysScheduled = 0.0M;
 
             DataTable dtTotals = new DataTable();
-            dtTotals = db.Statistical_Totals(ReportSettings.BeginDate,
+            dtTotals = GetFilterString().Length > 0 ? dtReportData : db.Statistical_Totals(ReportSettings.BeginDate,
                                              ReportSettings.EndDate,
                                              ReportSettings.SearchAllRecords);
             
             // The same location filter as the detail data is used, so the footer averages describe
-            // the same rows as the grand totals above them.
+            // the same rows as the grand totals above them. The totals query has no location
+            // column, so a filtered report takes its totals from its own location row.
             dtTotals.DefaultView.RowFilter = GetFilterString();
             
             dtTotals = dtTotals.DefaultView.ToTable();

@@ -825,8 +825,9 @@ namespace zennoZo.Reports.Statistical.Subreports {
             
             // Totals come from a separate query with the same date range and the same make filter,
             // so the footer matches the rows shown. Only the first row of the filtered result is
-            // read.
-            dt = db.Statistical_Totals(ReportSettings.BeginDate, ReportSettings.EndDate, ReportSettings.SearchAllRecords);
+            // read. The totals query has no make column, so a filtered report takes its totals
+            // from its own make row.
+            dt = GetFilterString().Length > 0 ? dtReportData : db.Statistical_Totals(ReportSettings.BeginDate, ReportSettings.EndDate, ReportSettings.SearchAllRecords);
             dt.DefaultView.RowFilter = GetFilterString();
             dt = dt.DefaultView.ToTable();
             

@@ -335,7 +335,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
         private void reportFooter1_Format(object sender, EventArgs e)
         {
             SetFooterLabels();
-            Total_Records.Text = dtReportData.Rows.Count.ToString();
+            Total_Records.Text = dtReportData.DefaultView.Count.ToString();
         }
 
         private void reportHeader1_Format(object sender, EventArgs e)
