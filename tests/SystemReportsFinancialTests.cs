@@ -47,21 +47,21 @@ namespace Tests
         {
             string folder = Path.Combine(Path.GetTempPath(), "sysfin-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("REPORT_PRINT_DIR", folder);
-            string error = null;
-            // an error box would wait for a click: close it and fail with its text
+            bool errorBox = false;
+            // an error box would wait for a click: close it and fail
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Text == "Error").ToList())
                 {
-                    error = string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text));
+                    errorBox = true;
                     box.Close();
                 }
             };
             timer.Start();
             try { run(); }
             finally { timer.Dispose(); }
-            Assert.Null(error);
+            Assert.False(errorBox, "the report ended in an error box");
             string file = Assert.Single(Directory.GetFiles(folder));
             string text = File.ReadAllText(file).Replace(NumberFormatInfo.CurrentInfo.CurrencySymbol, "");
             return Regex.Replace(text, "[ \t]+", " ");
@@ -183,6 +183,7 @@ namespace Tests
             Action<string> handler = name => typeof(frmParameterSelection).GetMethod(name, flags).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
             var entities = (CheckedListBox)typeof(frmParameterSelection).GetField("clbEntities", flags).GetValue(dialog);
 
+            ((DateTimePicker)typeof(frmParameterSelection).GetField("dtpEndingDate", flags).GetValue(dialog)).Value = new DateTime(2026, 12, 1);
             ((RadioButton)typeof(frmParameterSelection).GetField("rbInsuranceCompanies", flags).GetValue(dialog)).Checked = true;
             handler("frmParameterSelection_Load");
             Assert.Equal(new[] { "Beacon Casualty Co" }, entities.Items.Cast<string>().Select(i => i.Split(',')[0]));
@@ -199,8 +200,9 @@ namespace Tests
             string text = PrintedBy(() => { report.Run(); report.Document.Print(true, true, true); });
             Assert.Contains("Visa Deductible", text);
             Assert.Contains("1,616.20 500.00", text);
-            Assert.Contains("0.00 0.00 1,116.20", text);
-            Assert.Contains("0.00 0.00 400.00", text);
+            // aged at the ending date: current, 30+, 60+, 90+, 120+, balance due
+            Assert.Contains("1,116.20 0.00 0.00 0.00 0.00 1,116.20", text);
+            Assert.Contains("400.00 0.00 0.00 0.00 0.00 400.00", text);
         }
 
         // ---- Labor ----
