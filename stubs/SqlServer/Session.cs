@@ -59,6 +59,7 @@ public sealed class Session
 
     void ResetConnection()
     {
+        identityInsert.Clear();
         if (tranCount > 0)
         {
             try { Exec("ROLLBACK"); } catch (SqliteException) { }
@@ -293,8 +294,10 @@ public sealed class Session
         tds.Flush();
     }
 
+    readonly HashSet<string> identityInsert = new();
+
     Translator NewTranslator() =>
-        new(db, current.ToDictionary(p => p.Key, p => p.Value.Type), tableCache);
+        new(db, current.ToDictionary(p => p.Key, p => p.Value.Type), tableCache) { IdentityInsert = identityInsert };
 
     void Done(int status, long count, int curcmd)
     {
@@ -335,6 +338,11 @@ public sealed class Session
                     return;
                 }
             case PrintStatement:
+                return;
+            case SetIdentityInsertStatement ii:
+                if (ii.IsOn) identityInsert.Add(ii.Table.BaseIdentifier.Value.ToLowerInvariant());
+                else identityInsert.Remove(ii.Table.BaseIdentifier.Value.ToLowerInvariant());
+                Done(0x01, 0, 0);
                 return;
         }
         string kind = st.GetType().Name;

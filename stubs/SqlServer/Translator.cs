@@ -113,6 +113,9 @@ public sealed class Translator
     readonly Dictionary<string, List<(string Name, SqlType Type, bool Identity)>> tables;
     StringBuilder sb = new();
 
+    // Tables whose IDENTITY column takes explicit values (SET IDENTITY_INSERT … ON), by lower-case name.
+    public HashSet<string> IdentityInsert = new();
+
     public Translator(SqliteConnection connection, Dictionary<string, SqlType> parameters,
         Dictionary<string, List<(string, SqlType, bool)>> tableCache)
     {
@@ -528,6 +531,9 @@ public sealed class Translator
             ? ins.Columns.Select(c => c.MultiPartIdentifier.Identifiers.Last().Value).ToList()
             : tableCols.Where(c => !c.Identity).Select(c => c.Name).ToList();
         var types = columns.Select(c => tableCols.FirstOrDefault(x => x.Name.Equals(c, StringComparison.OrdinalIgnoreCase)).Type ?? SqlType.Unknown).ToList();
+        if (!IdentityInsert.Contains(table.ToLowerInvariant())
+            && tableCols.Any(c => c.Identity && columns.Any(x => x.Equals(c.Name, StringComparison.OrdinalIgnoreCase))))
+            throw new SqlError(544, $"Cannot insert explicit value for identity column in table '{table}' when IDENTITY_INSERT is set to OFF.");
         W("INSERT INTO " + Name(table) + " (" + string.Join(", ", columns.Select(Name)) + ") ");
         switch (ins.InsertSource)
         {
