@@ -29,6 +29,8 @@ namespace Tests
             {
                 lock (gate)
                 {
+                    // SQLSERVER_STANDIN names a stand-in that is already running (to load the sample data by hand).
+                    if (server == null) server = Environment.GetEnvironmentVariable("SQLSERVER_STANDIN");
                     if (server == null) Start();
                     return server;
                 }
