@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using iAutoFocus.Core;
 using iAutoFocus.Core.Notes;
@@ -12,6 +11,7 @@ using iAutoFocus.Data;
 using iAutoFocus.Data.Services;
 using zalsaRex.Core.StatusBar;
 using Xunit;
+using static Tests.ProgramWindows;
 
 namespace Tests
 {
@@ -24,16 +24,6 @@ namespace Tests
         {
             db = TestDatabase.NewDatabase("core");
             new AutoFocusCoreManager().SetConnectionParameters(TestDatabase.Server, db, TestDatabase.User, TestDatabase.Password);
-        }
-
-        private static T Control<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Click(Form form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
         private string WorkOrderColumn(string column)

@@ -292,6 +292,14 @@ namespace Tests
         static object[] Invoice(int id) { return Invoices.First(c => (int)c[0] == id); }
         static Line LineOf(int entry, int number) { return Lines.First(l => l.Entry == entry && l.Number == number); }
 
+        // A new database holding the sample data.
+        public static string NewDatabase(string prefix)
+        {
+            string database = TestDatabase.NewDatabase(prefix);
+            Load(database);
+            return database;
+        }
+
         public static void Load(string database)
         {
             foreach (var g in Ledger)

@@ -3,12 +3,11 @@
 // data, printed by the printer stand-in; the tests read the printed pages.
 using System;
 using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
+using static Tests.ProgramWindows;
 using zennoZo;
 
 namespace Tests
@@ -17,8 +16,7 @@ namespace Tests
     {
         static readonly Lazy<string> Db = new Lazy<string>(() =>
         {
-            string db = TestDatabase.NewDatabase("sysfin");
-            SampleData.Load(db);
+            string db = SampleData.NewDatabase("sysfin");
             // labor costs of 1009 (Miller 5.5 h x 25, Lopez 3.5 h x 27) for the profitability reports
             TestDatabase.Execute(db, "UPDATE WorkOrder SET BodyCost = @p0, RefinishCost = @p1 WHERE EntryNumber = @p2", 137.50m, 94.50m, 1009);
             return db;
@@ -45,25 +43,7 @@ namespace Tests
 
         static string PrintedBy(Action run)
         {
-            string folder = Path.Combine(Path.GetTempPath(), "sysfin-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("REPORT_PRINT_DIR", folder);
-            bool errorBox = false;
-            // an error box would wait for a click: close it and fail
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Text == "Error").ToList())
-                {
-                    errorBox = true;
-                    box.Close();
-                }
-            };
-            timer.Start();
-            try { run(); }
-            finally { timer.Dispose(); }
-            Assert.False(errorBox, "the report ended in an error box");
-            string file = Assert.Single(Directory.GetFiles(folder));
-            string text = File.ReadAllText(file).Replace(NumberFormatInfo.CurrentInfo.CurrencySymbol, "");
+            string text = Printed(run).Replace(NumberFormatInfo.CurrentInfo.CurrencySymbol, "");
             return Regex.Replace(text, "[ \t]+", " ");
         }
 
@@ -178,16 +158,15 @@ namespace Tests
         public void Statements_ParameterDialogChoosesEntitiesAndStatementsPrintPayments()
         {
             Selector();
-            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
             var dialog = new frmParameterSelection();
-            Action<string> handler = name => typeof(frmParameterSelection).GetMethod(name, flags).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
-            var entities = (CheckedListBox)typeof(frmParameterSelection).GetField("clbEntities", flags).GetValue(dialog);
+            Action<string> handler = name => Handler(dialog, name, dialog, EventArgs.Empty);
+            var entities = Control<CheckedListBox>(dialog, "clbEntities");
 
-            ((DateTimePicker)typeof(frmParameterSelection).GetField("dtpEndingDate", flags).GetValue(dialog)).Value = new DateTime(2026, 12, 1);
-            ((RadioButton)typeof(frmParameterSelection).GetField("rbInsuranceCompanies", flags).GetValue(dialog)).Checked = true;
+            Control<DateTimePicker>(dialog, "dtpEndingDate").Value = new DateTime(2026, 12, 1);
+            Control<RadioButton>(dialog, "rbInsuranceCompanies").Checked = true;
             handler("frmParameterSelection_Load");
             Assert.Equal(new[] { "Beacon Casualty Co" }, entities.Items.Cast<string>().Select(i => i.Split(',')[0]));
-            ((RadioButton)typeof(frmParameterSelection).GetField("rbCustomers", flags).GetValue(dialog)).Checked = true;
+            Control<RadioButton>(dialog, "rbCustomers").Checked = true;
             handler("Selection_Changed");
             handler("btnSelectAll_Click");
             handler("btnProcess_Click");

@@ -3,11 +3,10 @@
 // ProcessSystemReport(name, print: true); the assertions read the printed pages (the printer
 // stand-in's file). Sample data: SampleData.cs (closed 1009-1011 in 2026-11, GrandTotal 3269.80).
 using System;
-using System.IO;
 using System.Linq;
-using System.Threading;
 using zennoZo;
 using Xunit;
+using static Tests.ProgramWindows;
 
 namespace Tests
 {
@@ -15,30 +14,16 @@ namespace Tests
     {
         static readonly DateTime From = new DateTime(2026, 11, 1);
 
+        // Read-only tests share one database; a test that changes rows passes its own.
+        static readonly Lazy<string> Db = new Lazy<string>(() => SampleData.NewDatabase("sysstat"));
+
         static string Print(string reportName, Action<ReportSelector> setup = null, string db = null)
         {
-            if (db == null) { db = TestDatabase.NewDatabase("sysstat"); SampleData.Load(db); }
             var selector = new ReportSelector();
-            selector.SetConnectionParameters(TestDatabase.Server, db, TestDatabase.User, TestDatabase.Password);
+            selector.SetConnectionParameters(TestDatabase.Server, db ?? Db.Value, TestDatabase.User, TestDatabase.Password);
             selector.SetDateRange(From, DateTime.Today.AddDays(10));
             if (setup != null) setup(selector);
-            string folder = Path.Combine(Path.GetTempPath(), "sysstat-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("REPORT_PRINT_DIR", folder);
-            // A failing report ends in an error box, which would wait forever.
-            var run = new Thread(() => selector.ProcessSystemReport(reportName, true)) { IsBackground = true };
-            run.SetApartmentState(ApartmentState.STA);
-            run.Start();
-            Assert.True(run.Join(TimeSpan.FromMinutes(1)), reportName + " did not finish (error box?)");
-            string text = File.ReadAllText(Directory.GetFiles(folder).Single());
-            Directory.Delete(folder, true);
-            return text;
-        }
-
-        static string Line(string text, string label)
-        {
-            string line = text.Split('\n').FirstOrDefault(l => l.Contains(label));
-            Assert.True(line != null, "no line with " + label + " in:\n" + text);
-            return line;
+            return Printed(() => selector.ProcessSystemReport(reportName, true));
         }
 
         [Fact]
@@ -70,12 +55,10 @@ namespace Tests
         [Fact]
         public void ExtractsPrintTheDeliveredJobsUnderTheirOwnTitle()
         {
-            string db = TestDatabase.NewDatabase("sysstat");
-            SampleData.Load(db);
-            string complete = Print("CSI Complete Extract", null, db);
+            string complete = Print("CSI Complete Extract");
             Line(complete, "CSI Completed Report");
             Assert.Contains("3,775.40", Line(complete, "Total Records"));
-            Line(Print("Committed to Quality Extract", null, db), "Committed To Quality Report");
+            Line(Print("Committed to Quality Extract"), "Committed To Quality Report");
         }
 
         [Fact]
@@ -101,8 +84,7 @@ namespace Tests
         [Fact]
         public void TechEfficiencyIsFlaggedOverWorkedHoursOfDeliveredJobs()
         {
-            string db = TestDatabase.NewDatabase("sysstat");
-            SampleData.Load(db);
+            string db = SampleData.NewDatabase("sysstat");
             // Dave: (5.0 + 3.5) / (5.5 + 4.25) = 0.87 on 1009 and 1010; Ken stays at 100.
             TestDatabase.Execute(db, "UPDATE WorkOrder SET BodyWorked = @p0 WHERE EntryNumber = @p1", 4.25m, 1010);
             string text = Print("BL Tech Efficiency", null, db);
@@ -115,11 +97,9 @@ namespace Tests
         [Fact]
         public void MonthlySalesVolumeAndJobsByRepHonourTheirFilters()
         {
-            string db = TestDatabase.NewDatabase("sysstat");
-            SampleData.Load(db);
-            Assert.EndsWith(" 1616", Line(Print("Monthly Sales Volume", s => s.SetInsuranceCompanyFilter("Beacon Casualty Co"), db), "11-2026").TrimEnd());
+            Assert.EndsWith(" 1616", Line(Print("Monthly Sales Volume", s => s.SetInsuranceCompanyFilter("Beacon Casualty Co")), "11-2026").TrimEnd());
             // The department filter also matches the status: Billed is 1010 (Alex) and 1011 (Maria).
-            string text = Print("Jobs by Service Rep", s => s.SetDepartmentFilter("Billed"), db);
+            string text = Print("Jobs by Service Rep", s => s.SetDepartmentFilter("Billed"));
             Assert.EndsWith(" 1", Line(text, "Alex").TrimEnd());
             Assert.EndsWith(" 1", Line(text, "Maria").TrimEnd());
         }
@@ -127,16 +107,14 @@ namespace Tests
         [Fact]
         public void PartTypesOptionsShowTheWorkOrdersAndTheirParts()
         {
-            string db = TestDatabase.NewDatabase("sysstat");
-            SampleData.Load(db);
-            string plain = Print("Part Types", null, db);
+            string plain = Print("Part Types");
             Assert.Contains("945.00 64.07%", Line(plain, "OEM"));
             Assert.DoesNotContain("FD-8008", plain);
             string detailed = Print("Part Types", s =>
             {
                 s.AddAdditionalOption("Display Workorder Groupings");
                 s.AddAdditionalOption("Display Individual Parts");
-            }, db);
+            });
             // 110010 has an Aftermarket and two OEM parts: one work order line under each type.
             Assert.Equal(2, detailed.Split('\n').Count(l => l.Contains("110010") && l.Contains("Reed, Jason")));
             Assert.Contains("455.00 30.00%", Line(detailed, "FD-8008"));

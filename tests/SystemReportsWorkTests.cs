@@ -6,25 +6,18 @@
 // members. Sample data: SampleData.cs (nothing here writes to it, so one database serves every test).
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
-using System.Threading;
 using System.Windows.Forms;
 using zennoZo;
 using Xunit;
+using static Tests.ProgramWindows;
 
 namespace Tests
 {
     public class SystemReportsWorkTests
     {
-        static readonly Lazy<string> Db = new Lazy<string>(() =>
-        {
-            string db = TestDatabase.NewDatabase("syswork");
-            SampleData.Load(db);
-            return db;
-        });
+        static readonly Lazy<string> Db = new Lazy<string>(() => SampleData.NewDatabase("syswork"));
 
         static string Print(string reportName, Action<ReportSelector> setup = null)
         {
@@ -32,20 +25,7 @@ namespace Tests
             selector.SetConnectionParameters(TestDatabase.Server, Db.Value, TestDatabase.User, TestDatabase.Password);
             selector.SetDateRange(new DateTime(2026, 11, 1), DateTime.Today.AddDays(10));
             if (setup != null) setup(selector);
-            string folder = Path.Combine(Path.GetTempPath(), "syswork-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("REPORT_PRINT_DIR", folder);
-            // A failing report ends in an error box, which would wait forever.
-            var run = new Thread(() => selector.ProcessSystemReport(reportName, true)) { IsBackground = true };
-            run.SetApartmentState(ApartmentState.STA);
-            run.Start();
-            Assert.True(run.Join(TimeSpan.FromMinutes(2)), reportName + " did not finish (error box?)");
-            Assert.True(Directory.Exists(folder), reportName + " printed nothing");
-            return File.ReadAllText(Directory.GetFiles(folder).Single());
-        }
-
-        static string Line(string text, string label)
-        {
-            return text.Split('\n')[Row(text, label)];
+            return Printed(() => selector.ProcessSystemReport(reportName, true));
         }
 
         static int Row(string text, string label)
@@ -137,12 +117,12 @@ namespace Tests
             using (var dialog = new frmPartsLabels())
             {
                 dialog.Show();
-                var combo = Field<ComboBox>(dialog, "cboWorkOrder");
+                var combo = Control<ComboBox>(dialog, "cboWorkOrder");
                 combo.SelectedValue = combo.Items.Cast<DataRowView>().First(r => r["WorkOrderNumber"].ToString() == "343")["WorkOrderNumber"];
-                var items = Field<CheckedListBox>(dialog, "clbLineItems");
+                var items = Control<CheckedListBox>(dialog, "clbLineItems");
                 Assert.Equal(3, items.Items.Count);
                 items.SetItemChecked(1, false);
-                dialog.GetType().GetMethod("btnPrint_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                Click(dialog, "btnPrint_Click");
                 workOrder = dialog.GetWorkOrder();
                 lines.AddRange(dialog.GetLineItems());
             }
@@ -172,28 +152,22 @@ namespace Tests
         public void SystemReportsWindowPrintsWithItsFilterSortAndOptions()
         {
             new ReportSelector().SetConnectionParameters(TestDatabase.Server, Db.Value, TestDatabase.User, TestDatabase.Password);
-            string folder = Path.Combine(Path.GetTempPath(), "syswork-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("REPORT_PRINT_DIR", folder);
-            var run = new Thread(() =>
+            string text = Printed(() =>
             {
                 using (var form = new frmSystemReports())
                 {
                     form.Show();
-                    var tree = Field<TreeView>(form, "tvReports");
+                    var tree = Control<TreeView>(form, "tvReports");
                     tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "Work In Progress").Nodes.Cast<TreeNode>().Single(n => n.Text == "All Work In Progress");
-                    Field<DateTimePicker>(form, "dtpFrom").Value = new DateTime(2026, 11, 1);
-                    Field<TextBox>(form, "txtCustomer").Text = "Carter, Susan";
-                    Field<RadioButton>(form, "rbWorkOrder").Checked = true;
-                    Field<RadioButton>(form, "rbDescending").Checked = true;
-                    var options = Field<CheckedListBox>(form, "clbAdditionalOptions");
+                    Control<DateTimePicker>(form, "dtpFrom").Value = new DateTime(2026, 11, 1);
+                    Control<TextBox>(form, "txtCustomer").Text = "Carter, Susan";
+                    Control<RadioButton>(form, "rbWorkOrder").Checked = true;
+                    Control<RadioButton>(form, "rbDescending").Checked = true;
+                    var options = Control<CheckedListBox>(form, "clbAdditionalOptions");
                     options.SetItemChecked(options.Items.IndexOf("Include External Notes"), true);
-                    form.GetType().GetMethod("btnPrint_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                    Click(form, "btnPrint_Click");
                 }
-            }) { IsBackground = true };
-            run.SetApartmentState(ApartmentState.STA);
-            run.Start();
-            Assert.True(run.Join(TimeSpan.FromMinutes(2)), "the window's print did not finish (error box?)");
-            string text = File.ReadAllText(Directory.GetFiles(folder).Single());
+            });
             Assert.True(Row(text, "110014") < Row(text, " 343 "));
             Assert.DoesNotContain("110007", text);
             Line(text, "Rental car authorized by Allied.");
@@ -266,11 +240,6 @@ namespace Tests
         static string Squeeze(string text)
         {
             return Regex.Replace(text, " +", " ");
-        }
-
-        static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
     }
 }

@@ -1,12 +1,11 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports.Viewer;
 using Xunit;
 using zennoZo;
+using static Tests.ProgramWindows;
 
 namespace Tests
 {
@@ -19,8 +18,7 @@ namespace Tests
 
         public WorkOrderReportsTests()
         {
-            db = TestDatabase.NewDatabase("wo");
-            SampleData.Load(db);
+            db = SampleData.NewDatabase("wo");
             printDir = Path.Combine(Path.GetTempPath(), "wo-print-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("REPORT_PRINT_DIR", printDir);
             new ReportSelector().SetConnectionParameters(TestDatabase.Server, db, TestDatabase.User, TestDatabase.Password);
@@ -31,43 +29,6 @@ namespace Tests
             foreach (Form form in Application.OpenForms.OfType<frmPreview>().ToList()) form.Close();
             Environment.SetEnvironmentVariable("REPORT_PRINT_DIR", null);
             if (Directory.Exists(printDir)) Directory.Delete(printDir, true);
-        }
-
-        private static T Control<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Handler(Form form, string handler, object sender, EventArgs e)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new[] { sender, e });
-        }
-
-        private static void Click(Form form, string handler)
-        {
-            Handler(form, handler, null, EventArgs.Empty);
-        }
-
-        // Runs the program's code; a modal dialog it opens is handed to answer (once), any other modal
-        // window (an error box) is closed and fails the test instead of blocking it.
-        private static void Run(Action action, Action<Form> answer = null)
-        {
-            var unexpected = new List<string>();
-            var answered = new HashSet<Form>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && answered.Add(f)).ToList())
-                    {
-                        if (answer != null && form.GetType().Assembly == typeof(ReportSelector).Assembly) answer(form);
-                        else { unexpected.Add(form.GetType().Name + ": " + form.Text); form.Close(); }
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            Assert.Empty(unexpected);
         }
 
         private string Printed(string report)
