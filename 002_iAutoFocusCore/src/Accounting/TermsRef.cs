@@ -3,21 +3,7 @@ namespace iAutoFocus.Core.Accounting
     /// <summary>
     /// Reference to the payment terms of an invoice.
     /// </summary>
-    public class TermsRef
+    public class TermsRef : Ref
     {
-        private string _id;
-        private string _fullName;
-
-        public string ID
-        {
-            get { return _id; }
-            set { _id = value; }
-        }
-
-        public string FullName
-        {
-            get { return _fullName; }
-            set { _fullName = value; }
-        }
     }
 }
