@@ -61,7 +61,14 @@ namespace Tests
                 Click(notes, "btnDelete_Click");
                 Assert.Equal("Frame check", grid.Rows.Cast<DataGridViewRow>().Single().Cells["NoteText"].Value);
                 Assert.Equal("", WorkOrderColumn("ExternalNotes"));
-                Assert.Equal("alex", TestDatabase.Query(db, "SELECT DeletedBy FROM QuickNote WHERE NoteText = @p0", "Customer called twice").Rows[0][0]);
+                // A user's second delete works as the first (soft deletes, each marked with who and when).
+                grid.CurrentCell = grid.Rows[0].Cells["NoteText"];
+                Click(notes, "btnDelete_Click");
+                Assert.Equal(0, grid.Rows.Count);
+                Assert.Equal("", WorkOrderColumn("InternalNotes"));
+                var deleted = TestDatabase.Query(db, "SELECT DeletedBy, DeletedDate FROM QuickNote").Rows.Cast<DataRow>().ToList();
+                Assert.Equal(2, deleted.Count);
+                Assert.All(deleted, r => { Assert.Equal("alex", r[0]); Assert.IsType<DateTime>(r[1]); });
             }
         }
 

@@ -102,7 +102,9 @@ namespace Tests
 
             // body (260.00 - 137.50) / 260.00, refinish (216.00 - 94.50) / 216.00
             Assert.Contains("47.12% 56.25%", margins);
-            Assert.Contains("2,560.00 1,583.50 976.50 38.67%", margins);
+            // Profit Pct of the 3 billed jobs is net profit / pre-tax amount of the grand totals (each job once).
+            Assert.Contains("3 Records Grand Total 2,560.00 1,583.50 976.50 38.14%", margins);
+            Assert.Contains("Average 853.33 527.83 325.50 38.14%", margins);
             Assert.Contains("137.50 94.50 0.00 0.00 0.00 60.00 220.00 1,036.00 662.00 374.00 36.10%", costs);
         }
 

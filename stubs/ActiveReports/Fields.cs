@@ -12,7 +12,20 @@ namespace DataDynamics.ActiveReports
         /// <summary>True for a field loaded from the data source on each row.</summary>
         internal bool Bound { get; set; }
         internal int Ordinal { get; set; }
-        public object Value { get; set; }
+        /// <summary>True while no data row is current (the closing FetchData, with EOF set).</summary>
+        internal bool NoRow { get; set; }
+        private object value;
+
+        /// <summary>A bound field read while no row is current fails as "row not found".</summary>
+        public object Value
+        {
+            get
+            {
+                if (Bound && NoRow) throw new InvalidOperationException("Row not found: field '" + Name + "' read at EOF.");
+                return value;
+            }
+            set { this.value = value; }
+        }
     }
 
     public class FieldCollection

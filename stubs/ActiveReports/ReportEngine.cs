@@ -2,10 +2,11 @@
 // Order: DataInitialize, ReportStart, the data source opened (DataTable, DataView in view order,
 // a list of values as Fields[0], none: one detail), NoData when it has no rows; per row the bound
 // fields are loaded, FetchData, group breaks on the group headers' DataField, summaries, then the
-// detail is bound, formatted and printed; FetchData once more with EOF; footers. Each section is
-// bound, its summaries filled, Format raised (with the section as sender, visible or not), then if
-// visible BeforePrint and it is printed. Subreports run inline in their section. Page headers and
-// footers print on every page of the top report; a subreport prints neither.
+// detail is bound, formatted and printed; FetchData once more with EOF (no current row: a bound
+// field read there fails as "row not found"); footers. Each section is bound, its summaries filled,
+// Format raised (with the section as sender, visible or not), then if visible BeforePrint and it is
+// printed. Subreports run inline in their section. Page headers and footers print on every page
+// of the top report; a subreport prints neither.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -345,9 +346,17 @@ namespace DataDynamics.ActiveReports
                 previous = report.Fields.Snapshot();
                 previousKeys = keys;
             }
-            report.OnFetchData(true);
+            // The closing FetchData has no current row; the footers then show the last row again.
+            SetNoRow(true);
+            try { report.OnFetchData(true); }
+            finally { SetNoRow(false); }
             Check();
             CloseGroups(0);
+        }
+
+        private void SetNoRow(bool noRow)
+        {
+            foreach (Field f in boundFields) if (f != null) f.NoRow = noRow;
         }
 
         /// <summary>Reads every row ahead (FetchData included) for summaries printed in headers.</summary>

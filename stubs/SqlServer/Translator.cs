@@ -666,16 +666,22 @@ public sealed class Translator
             foreach (var k in col.Constraints)
             {
                 if (k is NullableConstraintDefinition n && !n.Nullable) p.Append(" NOT NULL");
-                else if (k is UniqueConstraintDefinition u) p.Append(u.IsPrimaryKey && !hasIdentity ? " PRIMARY KEY" : " UNIQUE");
+                else if (k is UniqueConstraintDefinition u && u.Columns.Count == 0) p.Append(u.IsPrimaryKey && !hasIdentity ? " PRIMARY KEY" : " UNIQUE");
                 else if (k is DefaultConstraintDefinition d) p.Append(" DEFAULT (" + ExprText(d.Expression) + ")");
             }
             if (col.DefaultConstraint != null) p.Append(" DEFAULT (" + ExprText(col.DefaultConstraint.Expression) + ")");
             parts.Add(p.ToString());
         }
-        foreach (var k in def.TableConstraints)
-            if (k is UniqueConstraintDefinition u)
-                parts.Add((u.IsPrimaryKey && !hasIdentity ? "PRIMARY KEY (" : "UNIQUE (")
-                    + string.Join(", ", u.Columns.Select(x => Name(x.Column.MultiPartIdentifier.Identifiers.Last().Value))) + ")");
+        // A key that names its columns keys those, wherever it stands (also after a column's definition);
+        // one on the IDENTITY column alone adds nothing, as that column is already SQLite's key.
+        foreach (var k in def.TableConstraints.Concat(def.ColumnDefinitions.SelectMany(x => x.Constraints)))
+            if (k is UniqueConstraintDefinition u && u.Columns.Count > 0)
+            {
+                var keyCols = u.Columns.Select(x => x.Column.MultiPartIdentifier.Identifiers.Last().Value).ToList();
+                if (keyCols.Count == 1 && def.ColumnDefinitions.Any(x => x.IdentityOptions != null
+                    && x.ColumnIdentifier.Value.Equals(keyCols[0], StringComparison.OrdinalIgnoreCase))) continue;
+                parts.Add((u.IsPrimaryKey && !hasIdentity ? "PRIMARY KEY (" : "UNIQUE (") + string.Join(", ", keyCols.Select(Name)) + ")");
+            }
         t.Sql.Add("CREATE TABLE " + Name(table) + " (" + string.Join(", ", parts) + ")");
         tables.Remove(table.ToLowerInvariant());
     }

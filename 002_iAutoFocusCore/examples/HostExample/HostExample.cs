@@ -1,5 +1,6 @@
 // Example: does the desktop host's part for iAutoFocus.Core (the host itself is not here).
-// Usage: HostExample.exe <server> <database> <user> <password> <work order EntryNumber>
+// Usage: HostExample.exe <server> <database> <user> <password> <work order EntryNumber> [on|off]
+// The optional on/off is the host's status bar setting, saved before the status bar check.
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -34,6 +35,10 @@ namespace HostExample
 
             // The status bar over the host's work order window, while the dialogs below are open.
             WorkOrderStatusBarForm statusBar = null;
+            if (args.Length > 5)
+            {
+                WorkOrderStatus.SetStatusBarEnabled(args[5] == "on");
+            }
             if (WorkOrderStatus.IsStatusBarEnabled())
             {
                 statusBar = new WorkOrderStatusBarForm(new WorkOrderStatus(entryNumber));
