@@ -650,7 +650,8 @@ public sealed class Translator
     {
         string table = c.SchemaObjectName.BaseIdentifier.Value;
         var def = c.Definition;
-        bool hasIdentity = def.ColumnDefinitions.Any(x => x.IdentityOptions != null);
+        string identity = def.ColumnDefinitions.FirstOrDefault(x => x.IdentityOptions != null)?.ColumnIdentifier.Value;
+        bool hasIdentity = identity != null;
         var parts = new List<string>();
         foreach (var col in def.ColumnDefinitions)
         {
@@ -678,8 +679,7 @@ public sealed class Translator
             if (k is UniqueConstraintDefinition u && u.Columns.Count > 0)
             {
                 var keyCols = u.Columns.Select(x => x.Column.MultiPartIdentifier.Identifiers.Last().Value).ToList();
-                if (keyCols.Count == 1 && def.ColumnDefinitions.Any(x => x.IdentityOptions != null
-                    && x.ColumnIdentifier.Value.Equals(keyCols[0], StringComparison.OrdinalIgnoreCase))) continue;
+                if (keyCols.Count == 1 && keyCols[0].Equals(identity, StringComparison.OrdinalIgnoreCase)) continue;
                 parts.Add((u.IsPrimaryKey && !hasIdentity ? "PRIMARY KEY (" : "UNIQUE (") + string.Join(", ", keyCols.Select(Name)) + ")");
             }
         t.Sql.Add("CREATE TABLE " + Name(table) + " (" + string.Join(", ", parts) + ")");
