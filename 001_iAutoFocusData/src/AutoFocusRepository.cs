@@ -433,6 +433,8 @@ namespace iAutoFocus.Data
                         catch (OleDbException)
                         {
                             tran.Rollback();
+                            connection.Close();
+                            throw;
                         }
                     }
                 }

@@ -86,6 +86,8 @@ namespace iAutoFocus.Data {
                         }
                         catch (System.Data.SqlClient.SqlException) {
                             transaction.Rollback();
+                            con.Close();
+                            throw;
                         }
                     }
                 }
