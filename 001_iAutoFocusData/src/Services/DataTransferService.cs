@@ -74,7 +74,7 @@ namespace iAutoFocus.Data.Services {
                     }
                 }
             }
-            catch { }
+            catch { throw; }
            
         }
 
