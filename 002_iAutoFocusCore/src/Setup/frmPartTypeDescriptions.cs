@@ -29,8 +29,8 @@ namespace iAutoFocus.Core.Setup
         }
 
         /// <summary>
-        /// SaveAccounts catches its own exceptions, so the form closes even if some rows were not
-        /// saved.
+        /// SaveAccounts reports an exception that stops its loop and passes it on, so the form
+        /// stays open when the rows from there on were not saved.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -82,8 +82,10 @@ namespace iAutoFocus.Core.Setup
                     repository.UpdateAutoLookPartTypeAccount(partType, account);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
         }
 
