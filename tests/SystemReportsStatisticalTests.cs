@@ -49,6 +49,8 @@ namespace Tests
         {
             string text = Print("CSI");
             foreach (string wo in new[] { "110009", "110010", "110011", "110013" }) Line(text, wo);
+            // The Billed column is the billed (closed) date, 11/10, not the completed date, 11/9.
+            Assert.Matches(@"11/10/2026\s+1,253\.60", Line(text, "110009"));
             Assert.Contains("3,775.40", Line(text, "Total Records"));
         }
 

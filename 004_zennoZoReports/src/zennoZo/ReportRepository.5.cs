@@ -679,7 +679,7 @@ namespace zennoZo
 
                 // Create Query string that will return the associated data.
                 
-                string QueryStr = "SELECT WorkOrderNumber, ClaimNumber, ProfileDescriptionL1 AS 'Customer', ProfileDescriptionP1 AS 'CustomerPhone', ServiceItemDescriptionL1 AS 'Vehicle', InsuranceDescriptionL1 AS 'InsuranceCo', Category, ServiceRep, (SELECT DisplayName FROM [Profile] WHERE ProfileNumber = BLTech) AS 'BLTech', (SELECT DisplayName FROM [Profile] WHERE ProfileNumber = RLTech) AS 'RLTech', Created, ScheduledIn, Arrived, [Started], Completed, ScheduledOut, Delivered, Completed, GrandTotal FROM WorkOrder WHERE Workorder.Delivered IS NOT NULL AND Workorder.Archived = 0 AND Delivered BETWEEN ? AND ? ORDER BY WorkOrderNumber ";
+                string QueryStr = "SELECT WorkOrderNumber, ClaimNumber, ProfileDescriptionL1 AS 'Customer', ProfileDescriptionP1 AS 'CustomerPhone', ServiceItemDescriptionL1 AS 'Vehicle', InsuranceDescriptionL1 AS 'InsuranceCo', Category, ServiceRep, (SELECT DisplayName FROM [Profile] WHERE ProfileNumber = BLTech) AS 'BLTech', (SELECT DisplayName FROM [Profile] WHERE ProfileNumber = RLTech) AS 'RLTech', Created, ScheduledIn, Arrived, [Started], Completed, ScheduledOut, Delivered, Closed, GrandTotal FROM WorkOrder WHERE Workorder.Delivered IS NOT NULL AND Workorder.Archived = 0 AND Delivered BETWEEN ? AND ? ORDER BY WorkOrderNumber ";
                 // Create connection to Db through OleDb.
                 OleDbConnection Connection = new OleDbConnection(ConnectionString);
 

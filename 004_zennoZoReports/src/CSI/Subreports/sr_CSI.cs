@@ -527,7 +527,7 @@ namespace zennoZo.Reports.CSI.Subreports
             // txtBilled
             // 
             this.txtBilled.CanGrow = false;
-            this.txtBilled.DataField = "Completed";
+            this.txtBilled.DataField = "Closed";
             this.txtBilled.Height = 0.12F;
             this.txtBilled.Left = 9.392625F;
             this.txtBilled.Name = "txtBilled";
