@@ -29,8 +29,8 @@ namespace zennoZo.Reports.Custom {
             try {
                 var workorderUp = _db.DraroVia_Custom_Forms(_workOrder);
 
-                // Only the first row is read. With no rows, Rows[0] throws and every box keeps its
-                // designer text.
+                // Only the first row is read. With no rows, Rows[0] throws and the error is passed
+                // on to the caller.
                 txtCustomer.Text = workorderUp.Rows[0]["ProfileDescriptionL1"].ToString();
                 txtAddress.Text = workorderUp.Rows[0]["ContactAddress1"].ToString() + " " + workorderUp.Rows[0]["ContactAddress2"].ToString();
                 txtCityStateZIP.Text = workorderUp.Rows[0]["ContactCity"].ToString() + ", " + workorderUp.Rows[0]["ContactState"].ToString() + " " + workorderUp.Rows[0]["ContactZIP"].ToString();
@@ -43,7 +43,7 @@ namespace zennoZo.Reports.Custom {
                 txtInsurance.Text = workorderUp.Rows[0]["InsuranceDescriptionL1"].ToString();
             }
             catch (Exception) {
-
+                throw;
             }
         }
     }

@@ -194,7 +194,7 @@ namespace zennoZo.Reports.Custom
             }
             catch (System.Exception)
             {
-
+                throw;
             }
             
         }

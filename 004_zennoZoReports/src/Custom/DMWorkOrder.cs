@@ -28,8 +28,8 @@ namespace zennoZo.Reports.Custom {
             try {
                 var workorderUp = _db.DraroVia_Custom_Forms(_workOrder);
 
-                // Only the first row is read. With no rows, Rows[0] throws and every box keeps its
-                // designer text.
+                // Only the first row is read. With no rows, Rows[0] throws and the error is passed
+                // on to the caller.
                 txtCustomer.Text = workorderUp.Rows[0]["ProfileDescriptionL1"].ToString();
                 txtRO.Text = workorderUp.Rows[0]["WorkOrderNumber"].ToString();
                 // Joins with single spaces, e.g. 2015, Ford, Focus gives "2015 Ford Focus"; a
@@ -49,7 +49,7 @@ namespace zennoZo.Reports.Custom {
 
             }
             catch (Exception) {
-              
+                throw;
             }
         }
     }
