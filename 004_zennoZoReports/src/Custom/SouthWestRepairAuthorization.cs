@@ -62,7 +62,7 @@ namespace zennoZo.Reports.Custom
             }
             catch(System.Exception ex)
             {
-
+                throw;
             }
         }
 
