@@ -937,8 +937,8 @@ namespace zennoZo.Reports.Custom
         /// <summary>
         /// Runs once before any section is formatted and opens the data and language connections
         /// that detail_Format depends on. Exceptions are swallowed so the report can still open in
-        /// the designer. If this fails, db and langService stay null, detail_Format throws and
-        /// swallows that too, and the page prints with the design-time placeholder text.
+        /// the designer. If this fails, db and langService stay null, and detail_Format throws
+        /// and passes that on, so the report run fails.
         /// </summary>
         private void TormeTorInvoice_ReportStart(object sender, System.EventArgs eArgs)
         {
@@ -965,7 +965,7 @@ namespace zennoZo.Reports.Custom
         /// <summary>
         /// Fills the single-page invoice from row 0 of the company table and row 0 of the
         /// work-order table. Any extra rows are ignored. If either table is empty, or a column is
-        /// missing, the exception is caught and the remaining fields keep their design-time text.
+        /// missing, the exception is passed on and the report run fails.
         /// </summary>
         private void detail_Format(object sender, System.EventArgs eArgs)
         {
@@ -1121,7 +1121,7 @@ namespace zennoZo.Reports.Custom
             }
             catch (Exception)
             {
-                //Added to Catch Exceptions for Report Designer
+                throw;
             }
 
         }
@@ -1169,7 +1169,7 @@ namespace zennoZo.Reports.Custom
         /// Grand total is repair plus tax, both parsed from the text boxes, e.g. 1500.00 + 195.00 =
         /// 1695.00. The sum is written unformatted, and detail_Format formats it afterwards. If
         /// either box does not parse as a decimal, the exception is swallowed and txtGrandTotal is
-        /// left unchanged.
+        /// left blank.
         /// </summary>
         private void CalculateAndDisplayGrandTotal()
         {
@@ -1187,6 +1187,7 @@ namespace zennoZo.Reports.Custom
             }
             catch
             {
+                this.txtGrandTotal.Text = "";
             }
         }
 
