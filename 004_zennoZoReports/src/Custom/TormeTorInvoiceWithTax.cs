@@ -952,8 +952,8 @@ namespace zennoZo.Reports.Custom
 			try
 			{
 				// If construction fails the exception is swallowed and db stays null, so
-				// detail_Format then throws at the first query and its catch leaves the
-				// design-time placeholder text on the page.
+				// detail_Format then throws at the first query and its catch passes the
+				// exception on, so the report run fails.
 				db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 				langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 			}
@@ -968,8 +968,7 @@ namespace zennoZo.Reports.Custom
 		/// </summary>
 		private void detail_Format(object sender, System.EventArgs eArgs)
 		{
-			// Any exception here stops filling at that point; fields already set keep their values
-			// and the rest keep their placeholders.
+			// Any exception here stops filling at that point and is passed on to the report run.
 			try
 			{
 				DataTable dtCompany = db.GetCompanyInfo();
@@ -1131,6 +1130,7 @@ namespace zennoZo.Reports.Custom
 			}
 			catch (Exception)
 			{
+				throw;
 			}
 		}
 
@@ -1163,7 +1163,7 @@ namespace zennoZo.Reports.Custom
 
 		/// <summary>
 		/// Reads the amounts back from the text boxes, so they must still hold plain decimal
-		/// strings. On any parse failure the total keeps its design-time text.
+		/// strings. On any parse failure the total is left blank.
 		/// </summary>
 		private void CalculateAndDisplayGrandTotal()
 		{
@@ -1185,6 +1185,7 @@ namespace zennoZo.Reports.Custom
 			}
 			catch
 			{
+				txtGrandTotal.Text = "";
 			}
 		}
 
