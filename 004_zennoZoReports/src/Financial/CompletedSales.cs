@@ -61,8 +61,8 @@ namespace zennoZo.Reports.Financial
 
 		/// <summary>
 		/// Opens the language and report services and binds the company-info table as the data
-		/// source, so the detail section runs once per row it returns; any failure leaves the
-		/// fields null and is discarded.
+		/// source, so the detail section runs once per row it returns; any failure is passed on
+		/// to the caller.
 		/// </summary>
 		private void CompletedSales_DataInitialize(object sender, System.EventArgs e)
 		{
@@ -83,6 +83,7 @@ namespace zennoZo.Reports.Financial
 			}
 			catch(Exception)
 			{
+				throw;
 			}		  
 		}
 
@@ -94,7 +95,7 @@ namespace zennoZo.Reports.Financial
 		private void pageHeader_Format(object sender, System.EventArgs e)
 		{
 			// Row 0 of the company-info table supplies the name; this runs on every page and fails
-			// if DataInitialize did not fill dtReportData, since its exceptions are swallowed.
+			// if DataInitialize did not fill dtReportData.
 			txtCompany.Text = dtReportData.Rows[0]["CompanyName"].ToString();
             
             //Report Title
