@@ -74,6 +74,7 @@ namespace zennoZo.Reports.Financial {
                 this.srCompletedSalesByWO.Report = new CompletedSales(ReportSettings, "Customer");
             }
             catch (System.Exception) {
+                throw;
             }
         }
 
@@ -116,8 +117,7 @@ namespace zennoZo.Reports.Financial {
         private void CompletedSalesByWO_DataInitialize(object sender, System.EventArgs e) {
             try {
                 // Runs before any section formats, which is why the header can use langService and
-                // dtReportData; if this fails both stay null and every header lookup throws into
-                // its own empty catch.
+                // dtReportData; if this fails the error is passed on to whoever runs the report.
                 langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 dtReportData = db.GetCompanyInfo();
@@ -126,6 +126,7 @@ namespace zennoZo.Reports.Financial {
                 this.DataSource = dtReportData;
             }
             catch (System.Exception) {
+                throw;
             }
         }
 
