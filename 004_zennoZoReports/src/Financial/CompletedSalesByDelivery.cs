@@ -34,8 +34,8 @@ namespace zennoZo.Reports.Financial
 
         private void CompletedSales_DataInitialize(object sender, EventArgs e)
         {
-            // Any failure here is swallowed, leaving dtReportData and langService null for the
-            // format handlers that use them.
+            // Any failure here is passed on to the caller, so the format handlers never run with
+            // dtReportData and langService null.
             try
             {
                 langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
@@ -50,7 +50,7 @@ namespace zennoZo.Reports.Financial
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
@@ -445,8 +445,7 @@ namespace zennoZo.Reports.Financial
         private void pageHeader_Format(object sender, EventArgs e)
         {
 
-            // Reads row 0 without a check, so this throws if DataInitialize failed or the company
-            // query returned no rows.
+            // Reads row 0 without a check, so this throws if the company query returned no rows.
             txtCompany.Text = dtReportData.Rows[0]["CompanyName"].ToString();
             txtReportTitle.Text = "Completed Sales By Delivery";
             txtDateTime.Text = System.Convert.ToString(System.DateTime.Now.ToShortDateString() + " " +
