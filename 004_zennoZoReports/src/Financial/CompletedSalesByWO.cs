@@ -383,11 +383,10 @@ namespace zennoZo.Reports.Financial
 			// CompletedSales
 			try {
                 // A new subreport is built on every detail format, so each row gets its own
-                // instance. If construction throws, the exception is swallowed, Report stays null
-                // and the detail prints nothing.
+                // instance. If construction throws, the exception is passed on to the caller.
                 this.srCompletedSalesByWO.Report = new CompletedSales(ReportSettings, "WorkOrder");
             }
-			catch(Exception ex) {}
+			catch(Exception ex) { throw; }
 		}
 		
 		/// <summary>
@@ -446,8 +445,8 @@ namespace zennoZo.Reports.Financial
 		{
 			try {
 				// DataInitialize runs before any section formats, which is why the header and
-				// detail handlers can use these fields. A failure here is swallowed and leaves
-				// them null.
+				// detail handlers can use these fields. A failure here is passed on to the
+				// caller.
 				langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database,
 					ConnectionString.user, ConnectionString.password);
 				db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
@@ -457,7 +456,7 @@ namespace zennoZo.Reports.Financial
 				// company row gives a single copy of the listing.
 				this.DataSource = dtReportData;
 			}
-			catch(Exception ex) {}
+			catch(Exception ex) { throw; }
 		}
 
 	}
