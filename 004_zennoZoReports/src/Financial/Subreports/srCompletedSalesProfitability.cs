@@ -33,7 +33,7 @@ namespace zennoZo.Reports.Financial.Subreports
                 // constructor.
                 this.DataSource = db.Financial_CompletedSalesProfitability(this.ReportSettings.BeginDate, this.ReportSettings.EndDate, this.ReportSettings.SearchAllRecords);
             }
-            catch(Exception ex) { }
+            catch(Exception) { throw; }
         }
 
         private void srCompletedSalesProfitability_DataInitialize(object sender, EventArgs e)
