@@ -94,7 +94,7 @@ namespace zennoZo.Reports.Financial.Subreports
             {
                 this.txtExternalNotes.Visible = false;
             }
-            if (!ReportSettings.AdditionalOptions.Contains("Print Customer Phone Number"))
+            if (!ReportSettings.AdditionalOptions.Contains(langService.GetString("RPTOPT_PrintCustomerPhoneNumber")))
             {
                 this.txtPhone.Visible = false;
             }
