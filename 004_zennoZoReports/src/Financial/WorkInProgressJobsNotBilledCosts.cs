@@ -41,8 +41,8 @@ namespace zennoZo.Reports.Financial
 
         /// <summary>
         /// DataInitialize runs before any section formats, so db and langService must be set here;
-        /// if construction throws, the exception is swallowed and later handlers also fail
-        /// silently.
+        /// if construction throws, the exception propagates so the report does not run without
+        /// them.
         /// </summary>
         private void WorkInProgressJobsNotBilledSales_DataInitialize(object sender, EventArgs e)
         {
@@ -53,6 +53,7 @@ namespace zennoZo.Reports.Financial
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
