@@ -223,15 +223,14 @@ namespace zennoZo.Reports.Financial
 
         private void WorkInProgressJobsNotBilledSales_DataInitialize(object sender, EventArgs e)
         {
-            // Any failure here is swallowed, leaving db or langService null; later handlers then
-            // fail inside their own empty catches and the affected text boxes keep their designer
-            // text.
+            // Any failure here is passed on to the caller, so the report never runs with db or
+            // langService null.
             try
             {
                 db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
