@@ -1219,7 +1219,7 @@ namespace zennoZo.Reports.HWIP.Subreports
                 {
                     this.txtBlankSpace.Visible = true;
                 }
-                if (ReportSettings.AdditionalOptions.Contains(langService.GetString("RPTOPT_Include_Blank_Space")))
+                if (ReportSettings.AdditionalOptions.Contains(langService.GetString("RPTOPT_Include_Labor_Summary")))
                 {
                     // A new labor subreport is built for each detail row, keyed by that row's
                     // EntryNumber.
