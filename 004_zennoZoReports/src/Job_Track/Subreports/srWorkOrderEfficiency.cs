@@ -51,6 +51,7 @@ namespace zennoZo.Reports.Job_Track.Subreports
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
