@@ -128,7 +128,7 @@ namespace zennoZo.Reports.Job_Track.Subreports {
                 filterCounter++;
             }
 
-            if (!ReportSettings.AdditionalOptions.Contains("Display Inactive Employees")) {
+            if (!ReportSettings.AdditionalOptions.Contains(langService.GetString("RPTOPT_DisplayInactiveEmployees"))) {
                 // AND is added only when an earlier clause exists.
                 if (filterCounter > 0) {
                     filter += "AND Inactive = 0 ";
