@@ -92,8 +92,8 @@ namespace zennoZo.Reports.Labor.Subreports
 
 		/// <summary>
 		/// Runs before any section formats. langService is created here, and the Format handlers
-		/// depend on it. If this step throws, the exception is swallowed, DataSource stays unset
-		/// and the headings keep their designer text.
+		/// depend on it. If this step throws, the exception is passed on to whoever runs the
+		/// report.
 		/// </summary>
 		private void srLaborAllocation_DataInitialize(object sender, System.EventArgs e)
 		{
@@ -111,6 +111,7 @@ namespace zennoZo.Reports.Labor.Subreports
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 

@@ -32,8 +32,7 @@ namespace zennoZo.Reports.Labor.Subreports
 
         private void srLaborAllocation_DataInitialize(object sender, EventArgs e)
         {
-            // If anything here fails, DataSource and langService stay unset. The Format handlers
-            // then throw and swallow, which leaves the designer's default English captions.
+            // If anything here fails, the error is passed on to whoever runs the report.
             try
             {
                 // Both services are created here rather than in the constructor, so they are built
@@ -51,6 +50,7 @@ namespace zennoZo.Reports.Labor.Subreports
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
