@@ -51,6 +51,7 @@ namespace zennoZo.Reports.Labor.Subreports
             }
             catch
             {
+                throw;
             }
         }
 

@@ -751,8 +751,8 @@ namespace zennoZo.Reports.Labor.Subreports
             try
             {
                 // langService is only created here. Every Format handler calls it, so they rely on
-                // DataInitialize having run first. If this block throws, the handlers' lookups
-                // fail silently and the labels keep their designer text.
+                // DataInitialize having run first. If this block throws, the error is passed on
+                // to the code running the report.
                 langService = new torbeLia.LanguageService(ConnectionString.server,ConnectionString.database,ConnectionString.user,ConnectionString.password);
                 db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 // ReportSettings comes from the constructor and must not be null by this point, or
@@ -767,6 +767,7 @@ namespace zennoZo.Reports.Labor.Subreports
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
