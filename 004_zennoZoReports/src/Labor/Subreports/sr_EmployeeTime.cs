@@ -358,7 +358,7 @@ namespace zennoZo.Reports.Labor.Subreports
             try
             {
                 // The cast assumes EmployeeID is a non-null int; otherwise the exception is
-                // swallowed below and the row prints without subreports.
+                // passed on below and the report fails.
                 srEmployeeTimeSummary.Report = new sr_EmployeeTime_EmployeeTimeSummary(ReportSettings, (int)this.Fields["EmployeeID"].Value);
 
                 // The job summary subreport is built only when requested, so no query runs for it
@@ -381,7 +381,7 @@ namespace zennoZo.Reports.Labor.Subreports
                 }
             }
             catch (Exception)
-            { }
+            { throw; }
         }
 
         #endregion
