@@ -633,7 +633,7 @@ namespace zennoZo.Reports.Labor.Subreports {
 			this.txtLaborTypeTotal.Style = "font-size: 8pt; font-weight: bold; text-align: right";
 			this.txtLaborTypeTotal.SummaryGroup = "groupHeader1";
 			this.txtLaborTypeTotal.SummaryRunning = DataDynamics.ActiveReports.SummaryRunning.Group;
-			this.txtLaborTypeTotal.SummaryType = DataDynamics.ActiveReports.SummaryType.PageTotal;
+			this.txtLaborTypeTotal.SummaryType = DataDynamics.ActiveReports.SummaryType.SubTotal;
 			this.txtLaborTypeTotal.Text = "textBox1";
 			this.txtLaborTypeTotal.Top = 0.281F;
 			this.txtLaborTypeTotal.Width = 0.5419997F;
