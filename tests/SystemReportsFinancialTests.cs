@@ -211,6 +211,11 @@ namespace Tests
             Assert.Contains("Rosa Lopez", text);
             Assert.DoesNotContain("Dave Miller", text);
             Assert.Contains("5 Records 18.50 15.50 3.00", text);
+
+            selector.AddAdditionalOption("Hide Dollar Amounts");
+            string hidden = Print("Employee Time Worksheet", selector);
+            Assert.Matches(@"343\s+2019 Honda Civic Blue RL\s+4\.50\s+2\.00\s+2\.50", hidden);
+            Assert.DoesNotContain("54.00", hidden);
         }
 
         [Fact]

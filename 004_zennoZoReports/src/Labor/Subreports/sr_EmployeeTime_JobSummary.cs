@@ -74,12 +74,11 @@ namespace zennoZo.Reports.Labor.Subreports {
             ReportFormatHelper.FormatTextBoxCurrencyFields(moneyFields);
 
             // The option is matched by its translated text, so AdditionalOptions must hold option
-            // names in the same language that langService returns. Only actual and available hours
-            // are hidden; flagged hours stay visible.
+            // names in the same language that langService returns. Only the labour rate is
+            // hidden; the hour columns stay visible.
             if (ReportSettings.AdditionalOptions.Contains(langService.GetString("RPTOPT_HideDollarAmounts")))
             {
-                this.txtActualHours.Visible = false;
-                this.txtHoursAvailable.Visible = false;
+                this.txtLaborRate.Visible = false;
             }
         }
 
