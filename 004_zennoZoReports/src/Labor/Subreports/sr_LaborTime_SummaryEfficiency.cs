@@ -112,25 +112,25 @@ namespace zennoZo.Reports.Labor.Subreports {
 
 		private void reportFooter1_Format(object sender, EventArgs e) {
 
-			// Any failure here, such as no efficiency row or a missing column, is swallowed and
-			// the footer prints whatever text was set before the failure.
+			// Any failure here, such as a missing column, is swallowed and the footer prints
+			// whatever text was set before the failure.
 			try {
 				lblTotalRecords.Text = langService.GetString("Total_Records");
 				lblTotalHours.Text = langService.GetString("Hours");
 				lblAmountTotal.Text = langService.GetString("Amount");
 
 				// Only the first row of the efficiency table is read. Each value goes through
-				// ToString and Convert.ToDecimal, so DBNull or an empty result throws; the catch
-				// below then leaves the remaining bands and labels unset. "0.0%" multiplies by
-				// 100, so 0.875 shows as 87.5% with the current culture's decimal separator.
-				txtEff8.Text = Convert.ToDecimal(dtEfficiencyData.Rows[0]["Eff8"].ToString()).ToString("0.0%", System.Globalization.CultureInfo.CurrentCulture);
-				txtEff16.Text = Convert.ToDecimal(dtEfficiencyData.Rows[0]["Eff16"].ToString()).ToString("0.0%", System.Globalization.CultureInfo.CurrentCulture);
-				txtEff24.Text = Convert.ToDecimal(dtEfficiencyData.Rows[0]["Eff24"].ToString()).ToString("0.0%", System.Globalization.CultureInfo.CurrentCulture);
-				txtEff32.Text = Convert.ToDecimal(dtEfficiencyData.Rows[0]["Eff32"].ToString()).ToString("0.0%", System.Globalization.CultureInfo.CurrentCulture);
-				txtEff40.Text = Convert.ToDecimal(dtEfficiencyData.Rows[0]["Eff40"].ToString()).ToString("0.0%", System.Globalization.CultureInfo.CurrentCulture);
-				txtEff48.Text = Convert.ToDecimal(dtEfficiencyData.Rows[0]["Eff48"].ToString()).ToString("0.0%", System.Globalization.CultureInfo.CurrentCulture);
-				txtEff56.Text = Convert.ToDecimal(dtEfficiencyData.Rows[0]["Eff56"].ToString()).ToString("0.0%", System.Globalization.CultureInfo.CurrentCulture);
-				txtEff64.Text = Convert.ToDecimal(dtEfficiencyData.Rows[0]["Eff64"].ToString()).ToString("0.0%", System.Globalization.CultureInfo.CurrentCulture);
+				// ToString and Convert.ToDecimal; DBNull or an empty result leaves that band
+				// blank. "0.0%" multiplies by 100, so 0.875 shows as 87.5% with the current
+				// culture's decimal separator.
+				txtEff8.Text = FormatEfficiency("Eff8");
+				txtEff16.Text = FormatEfficiency("Eff16");
+				txtEff24.Text = FormatEfficiency("Eff24");
+				txtEff32.Text = FormatEfficiency("Eff32");
+				txtEff40.Text = FormatEfficiency("Eff40");
+				txtEff48.Text = FormatEfficiency("Eff48");
+				txtEff56.Text = FormatEfficiency("Eff56");
+				txtEff64.Text = FormatEfficiency("Eff64");
 
 				// The band labels come from translation keys so each band can be worded per
 				// language; the keys match the Eff column suffixes.
@@ -150,6 +150,12 @@ namespace zennoZo.Reports.Labor.Subreports {
 				ReportFormatHelper.FormatTextBoxCurrencyFields(lstubicarfecha);
 			} catch {
 			}
+		}
+
+		private string FormatEfficiency(string column) {
+			if (dtEfficiencyData == null || dtEfficiencyData.Rows.Count == 0 || dtEfficiencyData.Rows[0][column] == DBNull.Value)
+				return string.Empty;
+			return Convert.ToDecimal(dtEfficiencyData.Rows[0][column].ToString()).ToString("0.0%", System.Globalization.CultureInfo.CurrentCulture);
 		}
 
 		/// <summary>
