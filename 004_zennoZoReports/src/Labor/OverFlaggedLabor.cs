@@ -39,18 +39,19 @@ namespace zennoZo.Reports.Labor {
 	
 		/// <summary>
 		/// Runs once before data is read and creates langService for the Format handlers. If the
-		/// constructor throws, langService stays null and every GetString call below fails.
+		/// constructor throws, the exception is passed on to whoever runs the report.
 		/// </summary>
 		private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e) {
 			try {
 				this.langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 			} catch (Exception) {
+				throw;
 			}
 		}
 	
 		/// <summary>
-		/// Any exception is swallowed, so if langService is null the header subreport and the
-		/// labels keep their designer English text.
+		/// Any exception is swallowed, and the header subreport and the labels keep their designer
+		/// English text.
 		/// </summary>
 		private void pageHeader_Format(object sender, EventArgs e) {
 			try {

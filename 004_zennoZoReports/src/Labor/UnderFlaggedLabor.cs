@@ -35,13 +35,13 @@ namespace zennoZo.Reports.Labor
 		{
 			try
 			{
-				// If this throws, the exception is swallowed and langService stays null, so the
-				// header's GetString calls throw too and are themselves swallowed, leaving the
-				// designer's English headings in place.
+				// If this throws, the exception is passed on to whoever runs the report, so the
+				// header never formats with langService null.
 				langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 			}
 			catch(Exception ex)
 			{
+				throw;
 			}
 		}
 
