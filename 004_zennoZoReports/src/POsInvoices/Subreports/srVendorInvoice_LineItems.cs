@@ -29,8 +29,8 @@ namespace zennoZo.Reports.POsInvoices.Subreports
         private string InvoiceNumber;
         private void srVendorInvoice_LineItems_ReportStart(object sender, System.EventArgs eArgs)
         {
-            // Any failure here is swallowed, leaving no data source; the NoData handler then
-            // cancels the subreport.
+            // Any failure here is passed on to the caller rather than leaving the subreport
+            // without a data source.
             try
             {
                 db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
@@ -45,7 +45,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
             }
             catch (System.Exception ex)
             {
-
+                throw;
             }
         }
         private void srVendorInvoice_LineItems_NoData(object sender, System.EventArgs eArgs)
@@ -97,8 +97,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
         {
             try
             {
-                // Runs at footer format time, after ReportStart has created langService; if that
-                // creation failed, the designer labels stay as they are.
+                // Runs at footer format time, after ReportStart has created langService.
                 this.lblReceivedItems.Text = langService.GetString("Received_Items") + ":";
                 this.lblGrandTotal.Text = langService.GetString("Grand_Total") + ":";
             }
