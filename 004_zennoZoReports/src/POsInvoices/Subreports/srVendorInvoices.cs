@@ -428,6 +428,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
             // txtBalDue
             // 
             this.txtBalDue.CanGrow = false;
+            this.txtBalDue.DataField = "BalDue";
             this.txtBalDue.Height = 0.15F;
             this.txtBalDue.Left = 6.4455F;
             this.txtBalDue.Name = "txtBalDue";
