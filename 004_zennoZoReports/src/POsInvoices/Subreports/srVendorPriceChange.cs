@@ -110,6 +110,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
