@@ -59,6 +59,7 @@ namespace zennoZo.Reports.POsInvoices
 
             catch (Exception ex)
             {
+                throw;
             }
         }
 
