@@ -85,7 +85,8 @@ namespace zennoZo.Reports.POsInvoices
 			}
 			catch (System.Exception)
 			{
-				// No error processing
+				// Pass the error to the caller so an empty body is never shown in place of the data
+				throw;
 			}
 		}
 	
