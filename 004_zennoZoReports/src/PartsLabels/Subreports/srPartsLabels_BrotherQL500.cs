@@ -393,7 +393,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
                 // effect.
                 this.DataSource = dtReportData.DefaultView;
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         private void srPartsLabels_Paper_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
