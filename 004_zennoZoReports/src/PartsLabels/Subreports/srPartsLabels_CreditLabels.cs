@@ -413,8 +413,8 @@ namespace zennoZo.Reports.PartsLabels.Subreports
                 this.langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user,
                                                                           ConnectionString.password);
                 this.db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
-                // An exception anywhere in this block is swallowed, leaving DataSource unset, so
-                // the report then shows no detail rows instead of failing.
+                // An exception anywhere in this block is passed on to the caller, so the report
+                // fails instead of printing a blank label.
                 dtReportData = db.PartsLabels_CreditLabels(this.workOrder, this.lineNumber);
                 // Filter and sort are applied to DefaultView and the view, not the table, is
                 // bound, so any text these helpers return takes effect here.
@@ -424,6 +424,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -455,7 +456,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
         private void detail_Format(object sender, EventArgs e)
         {
             // Captions are rebuilt on every detail format and depend on langService from
-            // DataInitialize; if that step failed, langService is null and this throws.
+            // DataInitialize; if that step fails, the report stops before reaching here.
             this.lblWO.Text = langService.GetString("WO") + " #";
             this.lblCustomer.Text = langService.GetString("Customer") + ":";
             this.lblVehicle.Text = langService.GetString("Vehicle") + ":";
