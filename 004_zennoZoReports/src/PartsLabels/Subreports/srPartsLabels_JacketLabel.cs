@@ -42,6 +42,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
