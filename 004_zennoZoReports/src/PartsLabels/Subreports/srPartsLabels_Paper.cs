@@ -368,8 +368,8 @@ namespace zennoZo.Reports.PartsLabels.Subreports
 		}
 
 		/// <summary>
-		/// Loads translations and the label data once, before any row is fetched; a failure leaves
-		/// DataSource unset and langService null.
+		/// Loads translations and the label data once, before any row is fetched; a failure is
+		/// passed on to the caller.
 		/// </summary>
 		private void srPartsLabels_Paper_DataInitialize(object sender, EventArgs e)
 		{
@@ -393,7 +393,8 @@ namespace zennoZo.Reports.PartsLabels.Subreports
 			}
 			catch (Exception ex)
 			{
-				//Eat exceptions here -- not much we can do, but we don't want to piss off the person
+				//Pass the error on so the report does not run without data or translations
+				throw;
 			}
 		}
 
@@ -427,7 +428,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
 
         /// <summary>
         /// Labels are translated on every detail format and depend on langService from
-        /// DataInitialize; if that failed, each call here throws with no catch.
+        /// DataInitialize; if that step fails, the report stops before reaching here.
         /// </summary>
         private void detail_Format(object sender, EventArgs e)
         {
