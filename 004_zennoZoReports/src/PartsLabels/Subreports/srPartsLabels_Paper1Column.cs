@@ -35,7 +35,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
 
         /// <summary>
         /// Runs before any rows are read, so the data source must be assigned here. Any failure is
-        /// swallowed, leaving no data source, and the report then prints no labels.
+        /// passed on to the caller.
         /// </summary>
         private void srPartsLabels_Paper_DataInitialize(object sender, EventArgs e)
         {
@@ -55,6 +55,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
