@@ -786,7 +786,8 @@ namespace zennoZo.Reports.Receivables
                 decimal grandTotal;
                 // Charge total is the sum of GrandTotal over the account's statement rows, for
                 // example 100.00 + 25.50 = 125.50.
-                grandTotal = (decimal)dtingvlTotal.Compute("SUM(GrandTotal)", "");
+                object chargeSum = dtingvlTotal.Compute("SUM(GrandTotal)", "");
+                grandTotal = chargeSum == DBNull.Value ? 0m : (decimal)chargeSum;
                 txtTotalCharge.Text = grandTotal.ToString();
 
                 DataTable dtCfAmount = new DataTable();
@@ -805,8 +806,11 @@ namespace zennoZo.Reports.Receivables
                 ReportFormatHelper.FormatTextBoxCurrencyFields(txtTotalCredit);
               
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ErrorLog.AddError(ex.Message, ex.StackTrace, ex.Source);
+                txtCurrent.Text = txt30.Text = txt60.Text = txt90.Text = txt120.Text = string.Empty;
+                txtBalanceDue.Text = txtTotalCharge.Text = txtTotalCredit.Text = string.Empty;
             }
         }
         private void detail_Format(object sender, EventArgs e)
