@@ -723,7 +723,7 @@ namespace zennoZo.Reports.Receivables.Subreport
                 // Balance must hold a non-null decimal. A DBNull or any other numeric type makes
                 // this unboxing cast throw.
                 decimal balance = (decimal)Fields["Balance"].Value;
-                string aging = (string)Fields["Aging"].Value;
+                string aging = Fields["Aging"].Value as string;
                 switch (aging)
                 {
                     case "+30":
