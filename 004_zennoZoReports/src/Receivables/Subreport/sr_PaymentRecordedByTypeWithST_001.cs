@@ -625,8 +625,8 @@ namespace zennoZo.Reports.Receivables.Subreport
                 decimal salesTaxAmount = new decimal(0);
                 decimal rowSalesTax = new decimal(0);
 
-                // A null or non-numeric field makes Convert throw. The catch below swallows that,
-                // and the row keeps whatever RowSalesTax value was already set.
+                // A null or non-numeric field makes Convert throw. The catch below handles that,
+                // and the row gets a RowSalesTax of zero.
                 paymentAmount = Convert.ToDecimal(this.Fields["PayAmt"].Value);
                 grandTotal = Convert.ToDecimal(this.Fields["GrandTotal"].Value);
                 salesTaxAmount = Convert.ToDecimal(this.Fields["SalesTax"].Value);
@@ -641,7 +641,7 @@ namespace zennoZo.Reports.Receivables.Subreport
             }
             catch (Exception)
             {
-                
+                this.Fields["RowSalesTax"].Value = new decimal(0);
             }
            
         }
