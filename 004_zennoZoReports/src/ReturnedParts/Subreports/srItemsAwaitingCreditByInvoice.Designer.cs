@@ -764,7 +764,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
                 dtReportData.DefaultView.Sort = GetSortString();
                 this.DataSource = dtReportData.DefaultView;
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
         private void srItemsReturnByVendor_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
