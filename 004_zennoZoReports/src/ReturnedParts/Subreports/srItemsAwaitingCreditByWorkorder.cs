@@ -713,8 +713,8 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
         private void srItemsReturnByVendor_DataInitialize(object sender, EventArgs e)
         {
 			try {
-				// The Format handlers use langService. If this setup throws, their catch blocks
-				// leave the designer text in place.
+				// The Format handlers use langService. If this setup throws, the exception is
+				// passed on to the caller.
 				langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 dtReportData = db.ReturnedParts_ItemsAwaitingCreditByWorkorder(ReportSettings.BeginDate, ReportSettings.EndDate, ReportSettings.SearchAllRecords);
@@ -726,6 +726,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
