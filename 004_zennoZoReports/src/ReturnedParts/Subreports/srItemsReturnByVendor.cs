@@ -41,7 +41,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
             }
             catch (Exception er)
             {
-                
+                throw;
             }
         }
 
