@@ -1021,7 +1021,7 @@ namespace zennoZo.Reports.Statistical.Subreports
             }
             catch (Exception)
             {
-                
+                throw;
             }
         }
 
