@@ -67,17 +67,16 @@ namespace zennoZo.Reports.Statistical.Subreports
                 decimal frameHours = 0m;
                 decimal mechHours = 0m;
 
-                bodyHours = Convert.ToDecimal(this.Fields["BodyHours"].Value);
-                structHours = Convert.ToDecimal(this.Fields["StructHours"].Value);
-                otherHours = Convert.ToDecimal(this.Fields["OtherHours"].Value);
-                refinishHours = Convert.ToDecimal(this.Fields["RefinishHours"].Value);
-                glassHours = Convert.ToDecimal(this.Fields["GlassHours"].Value);
-                frameHours = Convert.ToDecimal(this.Fields["FrameHours"].Value);
-                mechHours = Convert.ToDecimal(this.Fields["MechHours"].Value);
+                bodyHours = ToDecimalOrZero(this.Fields["BodyHours"].Value);
+                structHours = ToDecimalOrZero(this.Fields["StructHours"].Value);
+                otherHours = ToDecimalOrZero(this.Fields["OtherHours"].Value);
+                refinishHours = ToDecimalOrZero(this.Fields["RefinishHours"].Value);
+                glassHours = ToDecimalOrZero(this.Fields["GlassHours"].Value);
+                frameHours = ToDecimalOrZero(this.Fields["FrameHours"].Value);
+                mechHours = ToDecimalOrZero(this.Fields["MechHours"].Value);
 
-                // Labour hours for an order are the sum of all seven labour categories. Any of
-                // them being DBNull makes Convert throw, and the catch skips the rest of this
-                // row's calculations.
+                // Labour hours for an order are the sum of all seven labour categories. A DBNull
+                // category counts as zero hours.
                 this.CalculatedFields["cLaborHours"].Value = bodyHours + structHours + otherHours + refinishHours + glassHours + frameHours + mechHours;
 
                 if (this.Fields["Delivered"].Value != DBNull.Value)
@@ -106,19 +105,21 @@ namespace zennoZo.Reports.Statistical.Subreports
                     this.CalculatedFields["cDaysInShop"].Value = 1m;
                 }
 
-                if (this.Fields["InsuranceDescriptionL1"].Value.ToString().Length > 5)
+                if (this.Fields["InsuranceDescriptionL1"].Value.ToString().Length > 0)
                 {
-                    // The group key is the five characters from index 1 of the company name, so
-                    // "Allstate" groups as "llsta". Names sharing those characters fall into one
-                    // group. Names of five characters or fewer never get gInsurance set here.
-                    this.Fields["gInsurance"].Value = this.Fields["InsuranceDescriptionL1"].Value.ToString().Substring(1, 5);
+                    // The group key is the first five characters of the company name, upper-cased,
+                    // as the query sorts them, so "Allstate" groups as "ALLST" and spelling variants
+                    // of one name fall together. A shorter name is its own key.
+                    string insurance = this.Fields["InsuranceDescriptionL1"].Value.ToString();
+                    this.Fields["gInsurance"].Value = insurance.Substring(0, Math.Min(5, insurance.Length)).ToUpper();
                 }
 
-                // This runs after the group key is taken, so a blank name is replaced only for
-                // display and in the data, not when building gInsurance.
+                // A blank name is replaced for display and in the data, and the group key takes
+                // the replaced name.
                 if (this.Fields["InsuranceDescriptionL1"].Value.ToString().Trim().Length == 0)
                 {
                     this.Fields["InsuranceDescriptionL1"].Value = ReportFormatHelper.ToTitleCase(langService.GetString("NON_INSURANCE_JOB"));
+                    this.Fields["gInsurance"].Value = this.Fields["InsuranceDescriptionL1"].Value;
                 }
             }
             catch (Exception)
@@ -190,6 +191,11 @@ namespace zennoZo.Reports.Statistical.Subreports
             catch (Exception)
             {
             }
+        }
+
+        private static decimal ToDecimalOrZero(object value)
+        {
+            return value == DBNull.Value ? 0m : Convert.ToDecimal(value);
         }
 
         private string GetFilterString()
