@@ -51,6 +51,7 @@ namespace zennoZo.Reports.Todays_Reports.Subreports
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
