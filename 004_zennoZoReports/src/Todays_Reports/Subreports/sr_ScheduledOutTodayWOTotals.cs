@@ -588,8 +588,7 @@ namespace zennoZo.Reports.Todays_Reports.Subreports
             try
             {
                 // The language service is created here, before any Format event runs. If this
-                // fails, later GetString calls throw inside their own catches, and the labels keep
-                // their designer text.
+                // fails, the exception is passed on to the caller of the report.
                 langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 
                 db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
@@ -608,7 +607,7 @@ namespace zennoZo.Reports.Todays_Reports.Subreports
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -739,7 +738,7 @@ namespace zennoZo.Reports.Todays_Reports.Subreports
             int fieldCount = 0;
 
             // The settings strings must not be null, because Trim would throw. The catch in
-            // DataInitialize then leaves the report without a data source.
+            // DataInitialize then passes the exception on to the caller.
             if (ReportSettings.Customer.Trim().Length > 0)
             {
                 fieldCount++;
