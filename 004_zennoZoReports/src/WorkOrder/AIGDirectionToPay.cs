@@ -1648,14 +1648,13 @@ namespace zennoZo.Reports.WorkOrder {
 
 		/// <summary>
 		/// Connections for data and labels are opened here, before any section is formatted. A
-		/// failure is swallowed, leaving db and langService null, and the later Format handlers
-		/// then throw inside their own try blocks and fall back to the designer text.
+		/// failure is passed on to the caller, so the report does not render without them.
 		/// </summary>
 		private void AIGDirectionToPay_ReportStart(object sender, System.EventArgs e) {
 			try {
 				db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 				langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
-			} catch (System.Exception) { }
+			} catch (System.Exception) { throw; }
 		}
 
 		/// <summary>
