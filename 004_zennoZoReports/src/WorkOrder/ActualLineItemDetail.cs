@@ -547,11 +547,10 @@ namespace zennoZo.Reports.WorkOrder
         {
             try
             {
-                // Only SupNumber1 equal to exactly 1 selects the actual amount, while the Type
-                // column's DataField picks ActAmount1 for any non-zero SupNumber1. A SupNumber1 of
-                // 2 therefore shows the estimate here but tests the actual amount for Type.
+                // Any non-zero SupNumber1 selects the actual amount, matching the Type column's
+                // DataField, which picks ActAmount1 for any non-zero SupNumber1.
                 if (Fields["SupNumber1"].Value != System.DBNull.Value &&
-                    Convert.ToInt16(Fields["SupNumber1"].Value) == 1)
+                    Convert.ToInt16(Fields["SupNumber1"].Value) != 0)
                 {
                     decimal adjPct1 = Fields["AdjPct1"].Value != System.DBNull.Value
                                           ? Convert.ToDecimal(Fields["AdjPct1"].Value)
@@ -580,11 +579,11 @@ namespace zennoZo.Reports.WorkOrder
 
 
                 // An included labor flag overrides both supplement and estimate hours with
-                // "incl.". Convert.ToBoolean treats a null LabIncl as false.
-                if (!Convert.ToBoolean(Fields["LabIncl"].Value))
+                // "incl.". A null LabIncl counts as false.
+                if (Fields["LabIncl"].Value == System.DBNull.Value || !Convert.ToBoolean(Fields["LabIncl"].Value))
                 {
-                    // Here any non-zero supplement number selects the actual quantity, unlike the
-                    // amount, which needs exactly 1.
+                    // Here any non-zero supplement number selects the actual quantity, as it does
+                    // for the amount.
                     if (Fields["SupNumber2"].Value != System.DBNull.Value &&
                         Convert.ToDecimal(Fields["SupNumber2"].Value) != 0)
                     {
@@ -608,7 +607,7 @@ namespace zennoZo.Reports.WorkOrder
 
                 // Refinish hours follow the same LabIncl flag as labor hours, so both columns
                 // switch to "incl." together.
-                if (!Convert.ToBoolean(Fields["LabIncl"].Value))
+                if (Fields["LabIncl"].Value == System.DBNull.Value || !Convert.ToBoolean(Fields["LabIncl"].Value))
                 {
                     if (Fields["SupNumber3"].Value != System.DBNull.Value &&
                         Convert.ToDecimal(Fields["SupNumber3"].Value) != 0)
