@@ -1139,6 +1139,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch(Exception ex)
             {
+                throw;
             }
         }
 
@@ -1231,6 +1232,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
