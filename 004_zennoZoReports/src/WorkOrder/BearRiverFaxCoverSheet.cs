@@ -32,14 +32,14 @@ namespace zennoZo.Reports.WorkOrder
         {
             try
             {
-                // If either constructor throws, the exception is discarded and the field stays
-                // null. The first use in detail_Format then throws, and every control keeps its
-                // designer text.
+                // If either constructor throws, the exception is passed on to the caller and the
+                // report does not run.
                 db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
             }
             catch (Exception)
             {
+                throw;
 
             }
         }
@@ -49,7 +49,7 @@ namespace zennoZo.Reports.WorkOrder
             try
             {
                 // Only the first row of each table is read. An empty result throws at the first
-                // Rows[0] access, and everything after that point is left unset.
+                // Rows[0] access, and the exception is passed on to the caller.
                 DataTable companyInfo = db.GetCompanyInfo();
                 DataTable dt = db.WorkOrder_BearRiverFaxCoverSheet(this.WorkOrder);
                 // The date is taken when the section formats, not when the report starts, so a
@@ -62,8 +62,8 @@ namespace zennoZo.Reports.WorkOrder
                 this.txtPolicyNumber.Text = dt.Rows[0]["PolicyNumber"].ToString();
                 this.txtClaimNumber.Text = dt.Rows[0]["ClaimNumber"].ToString();
 
-                // Labels are set after the data fields inside the same try block. A failed lookup
-                // above leaves every label in its English designer text.
+                // Labels are set after the data fields inside the same try block, so a failed
+                // lookup above stops the report before any label is set.
                 this.lblCompany.Text = langService.GetString("Bear_River_Mutual_Insurance_Company");
                 this.lblBearRiverContact.Text = langService.GetString("BearRiverContact");
                 // ToUpper follows the current culture, so the casing of the translated title
@@ -80,6 +80,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception)
             {
+                throw;
                 
             }
 
