@@ -27,7 +27,7 @@ namespace zennoZo.Reports.WorkOrder
 
         /// <summary>
         /// If either constructor throws, db or langService stays null. detail_Format then throws on
-        /// first use, and its catch leaves the placeholders.
+        /// first use, and its catch passes the exception on.
         /// </summary>
         private void BearRiverPaymentAuthorization_ReportStart(object sender, System.EventArgs eArgs)
         {
@@ -44,13 +44,12 @@ namespace zennoZo.Reports.WorkOrder
 
         /// <summary>
         /// Runs each time the detail section is formatted. If either table has no rows, Rows[0]
-        /// throws and the catch ends the handler. Every field and label not yet set keeps its
-        /// designer placeholder text.
+        /// throws and the catch passes the exception on to the caller.
         /// </summary>
         private void detail_Format(object sender, EventArgs eArgs)
         {
-            // Data fields are filled before labels, so a failed lookup leaves the labels
-            // untranslated too.
+            // Data fields are filled before labels, so a failed lookup stops the report before
+            // the labels are set.
             try
             {
                 System.Data.DataTable dtCompanyInfo = db.GetCompanyInfo();
@@ -115,7 +114,7 @@ namespace zennoZo.Reports.WorkOrder
                 lblForm.Text = langService.GetString("BearRiverPayAuth_Form");
                 lblRevised.Text = langService.GetString("BearRiverPayAuth_Rev");
             }
-            catch(Exception ex){}
+            catch(Exception){ throw; }
         }
 
         #endregion Events
