@@ -34,6 +34,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
         /// <summary>
@@ -46,20 +47,20 @@ namespace zennoZo.Reports.WorkOrder
             {
                 DataTable dt = new DataTable();
                 dt = db.GetCompanyInfo();
-                // Only the first row of the company info table is read; the direct string casts
-                // throw on a DBNull value and the rest of this method is then skipped.
-                txtCompany.Text = (string)dt.Rows[0]["CompanyName"];
-                txtCompanyStreet.Text = (string)dt.Rows[0]["MailAdd1"] + " " + (string)dt.Rows[0]["MailAdd2"];
-                txtCompanyCityStateZip.Text = (string)dt.Rows[0]["MailCity"] + ", "
-                                             + (string)dt.Rows[0]["MailState"] + " "
-                                             +(string)dt.Rows[0]["MailZip"];
+                // Only the first row of the company info table is read; Convert.ToString turns a
+                // DBNull value into an empty string, so a missing column prints blank.
+                txtCompany.Text = Convert.ToString(dt.Rows[0]["CompanyName"]);
+                txtCompanyStreet.Text = Convert.ToString(dt.Rows[0]["MailAdd1"]) + " " + Convert.ToString(dt.Rows[0]["MailAdd2"]);
+                txtCompanyCityStateZip.Text = Convert.ToString(dt.Rows[0]["MailCity"]) + ", "
+                                             + Convert.ToString(dt.Rows[0]["MailState"]) + " "
+                                             +Convert.ToString(dt.Rows[0]["MailZip"]);
 
                 txtCompanyPhoneEmailFax.Text = langService.GetString("Phone") + " " 
-                                              + (string)dt.Rows[0]["PhoneNumb"] + "   "
+                                              + Convert.ToString(dt.Rows[0]["PhoneNumb"]) + "   "
                                               +langService.GetString("E_mail") + " "
-                                              + (string)dt.Rows[0]["ReplyAddress"] + "   "
+                                              + Convert.ToString(dt.Rows[0]["ReplyAddress"]) + "   "
                                               + langService.GetString("Fax") + " "
-                                              + (string)dt.Rows[0]["FaxNumb"];
+                                              + Convert.ToString(dt.Rows[0]["FaxNumb"]);
 
                 txtDate.Text = Convert.ToString(DateTime.Now.ToLongDateString());
                 lblPaymentRequest.Text = langService.GetString("Payment_Request");
@@ -72,12 +73,12 @@ namespace zennoZo.Reports.WorkOrder
                 DataTable ds = new DataTable();
                 ds = db.WorkOrder_PaymentRequest(this.WorkOrder);
                 // Only the first row for the work order is used; an empty result throws here and
-                // leaves the remaining fields with their designer sample text.
-                txtInsuranceAdjuster.Text =  (string)ds.Rows[0]["AdjusterDescriptionL1"];
-                txtInsuranceCompany.Text = (string)ds.Rows[0]["InsuranceDescriptionL1"];
-                txtCustomerName.Text = (string)ds.Rows[0]["Customer"];
-                txtCustomerVehicle.Text = (string)ds.Rows[0]["Vehicle"];
-                txtCustomerVIN.Text = (string)ds.Rows[0]["VIN"];
+                // the exception is passed on to the caller.
+                txtInsuranceAdjuster.Text =  Convert.ToString(ds.Rows[0]["AdjusterDescriptionL1"]);
+                txtInsuranceCompany.Text = Convert.ToString(ds.Rows[0]["InsuranceDescriptionL1"]);
+                txtCustomerName.Text = Convert.ToString(ds.Rows[0]["Customer"]);
+                txtCustomerVehicle.Text = Convert.ToString(ds.Rows[0]["Vehicle"]);
+                txtCustomerVIN.Text = Convert.ToString(ds.Rows[0]["VIN"]);
                 // A null loss date leaves the field blank instead of throwing, since
                 // Convert.ToDateTime on DBNull fails.
                 if (ds.Rows[0]["LossDate"] != DBNull.Value)
@@ -88,7 +89,7 @@ namespace zennoZo.Reports.WorkOrder
                 {
                     txtDateOfLoss.Text = "";
                 }
-                txtClaimNumber.Text = (string)ds.Rows[0]["ClaimNumber"];
+                txtClaimNumber.Text = Convert.ToString(ds.Rows[0]["ClaimNumber"]);
                 // The three amounts come from separate columns and are not summed here, so the
                 // owner and insurer split printed is whatever the query returns, not a computed
                 // difference.
@@ -109,10 +110,11 @@ namespace zennoZo.Reports.WorkOrder
                 lblYoursTruly.Text = langService.GetString("Yours_Truly");
                 // The closing line reuses the company row loaded for the letterhead, so both names
                 // always match.
-                txtCompanyFarewell.Text = (string)dt.Rows[0]["CompanyName"];
+                txtCompanyFarewell.Text = Convert.ToString(dt.Rows[0]["CompanyName"]);
             }
             catch (Exception ex)
             {
+                throw;
             }       
         }
     }
