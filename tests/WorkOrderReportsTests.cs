@@ -191,6 +191,9 @@ namespace Tests
         [Fact]
         public void CanadaPaymentRequestPrintsTheShopsReplyAddressAndTheClaimSplit()
         {
+            // A shop without a reply address still gets the work order's own owner, not sample text.
+            Run(() => new ReportSelector().ProcessWorkorderFormReport("Canada Repair Authorization", "110007", "", false, false, true, true, true, true, true, true));
+            Assert.Matches(@"File Number\s+110007\s+Vehicle Owner\s+Tom Nguyen", Printed("CA_RepairAuthorization"));
             TestDatabase.Execute(db, "UPDATE CompanyInfo SET ReplyAddress = @p0", "office@riverside.example");
             Run(() => new ReportSelector().ProcessWorkorderFormReport("Canada Payment Request", "110007", "", false, false, true, true, true, true, true, true));
             string text = Printed("CA_PaymentRequest");

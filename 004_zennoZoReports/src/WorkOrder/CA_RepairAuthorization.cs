@@ -25,8 +25,8 @@ namespace zennoZo.Reports.WorkOrder
         }
 
         /// <summary>
-        /// Runs once before any section formats. If either constructor throws, db or langService
-        /// stays null, and detail_Format fails on its first use and silently leaves the design-time
+        /// Runs once before any section formats. If either constructor throws, the exception is
+        /// passed on, so the report stops with an error instead of printing the design-time
         /// text.
         /// </summary>
         private void CA_RepairAuthorization_ReportStart(object sender, EventArgs e)
@@ -38,6 +38,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch( Exception )
             {
+                throw;
             }
         }
 
@@ -52,14 +53,14 @@ namespace zennoZo.Reports.WorkOrder
                 DataTable dtInfo = new DataTable();
                 dtInfo = db.GetCompanyInfo();
 
-                // Only the first row of the company table is used. The direct (string) casts throw
-                // on a DBNull column, and so does Rows[0] on an empty table; the empty catch below
-                // then stops every later field from being set, and they keep their designer sample
-                // text.
-                txtCompany.Text = (string)dtInfo.Rows[0]["CompanyName"];
-                txtCompanyStreet.Text = (string)dtInfo.Rows[0]["MailAdd1"] + " " + (string)dtInfo.Rows[0]["MailAdd2"];
-                txtCompanyCityStateZip.Text = (string)dtInfo.Rows[0]["MailCity"] + ", " + (string)dtInfo.Rows[0]["MailState"] + " " + (string)dtInfo.Rows[0]["MailZip"];
-                txtCompanyPhoneEmailFax.Text = langService.GetString("Phone") + " " +(string)dtInfo.Rows[0]["PhoneNumb"] + "   " + langService.GetString("E_mail") + " " + (string)dtInfo.Rows[0]["ReplyAddress"] + "   " + langService.GetString("Fax") + " " + (string)dtInfo.Rows[0]["FaxNumb"];
+                // Only the first row of the company table is used. Convert.ToString prints a DBNull
+                // column as blank; Rows[0] on an empty table throws, and the catch below then
+                // passes the exception on, so the report stops instead of printing designer
+                // sample text.
+                txtCompany.Text = Convert.ToString(dtInfo.Rows[0]["CompanyName"]);
+                txtCompanyStreet.Text = Convert.ToString(dtInfo.Rows[0]["MailAdd1"]) + " " + Convert.ToString(dtInfo.Rows[0]["MailAdd2"]);
+                txtCompanyCityStateZip.Text = Convert.ToString(dtInfo.Rows[0]["MailCity"]) + ", " + Convert.ToString(dtInfo.Rows[0]["MailState"]) + " " + Convert.ToString(dtInfo.Rows[0]["MailZip"]);
+                txtCompanyPhoneEmailFax.Text = langService.GetString("Phone") + " " +Convert.ToString(dtInfo.Rows[0]["PhoneNumb"]) + "   " + langService.GetString("E_mail") + " " + Convert.ToString(dtInfo.Rows[0]["ReplyAddress"]) + "   " + langService.GetString("Fax") + " " + Convert.ToString(dtInfo.Rows[0]["FaxNumb"]);
 
                 DataTable dtCustomer = new DataTable();
                 // Gets the owner and vehicle row for the work order passed to the constructor;
@@ -93,7 +94,7 @@ namespace zennoZo.Reports.WorkOrder
                 // The shop name is read again from dtInfo rather than from txtCompany, so the
                 // disclaimer names the shop even if the header text changes; it falls between the
                 // two translated halves with a single space on each side.
-                lblDisclaimer2.Text = langService.GetString("CA_RepairAuthorization_Disclaimer2_1") + " " + (string)dtInfo.Rows[0]["CompanyName"] + " " + langService.GetString("CA_RepairAuthorization_Disclaimer2_2");
+                lblDisclaimer2.Text = langService.GetString("CA_RepairAuthorization_Disclaimer2_1") + " " + Convert.ToString(dtInfo.Rows[0]["CompanyName"]) + " " + langService.GetString("CA_RepairAuthorization_Disclaimer2_2");
                 lblSigned.Text = langService.GetString("Signed");
 
                 // Formatted in the current culture's short date pattern, so the printed layout
@@ -102,6 +103,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch( Exception )
             {
+                throw;
             }
         }
 
