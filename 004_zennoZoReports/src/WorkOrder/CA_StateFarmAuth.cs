@@ -32,8 +32,8 @@ namespace zennoZo.Reports.WorkOrder
 
         /// <summary>
         /// Runs for the single detail section and fills every field from the first row of each
-        /// query; an empty result throws on Rows[0], and the empty catch then leaves the designer's
-        /// sample text on the page.
+        /// query; an empty result throws on Rows[0], and the exception is passed on to the caller
+        /// rather than printing the designer's sample text.
         /// </summary>
         private void detail_Format(object sender, EventArgs e)
         {
@@ -55,12 +55,27 @@ namespace zennoZo.Reports.WorkOrder
                 txtFileNumber.Text = Convert.ToString(dt.Rows[0]["WorkOrderNumber"]);
                 txtStateFarmClaim.Text = Convert.ToString(dt.Rows[0]["ClaimNumber"]);
                 // Assigning Value rather than Text lets the designer's OutputFormat shape the
-                // amount; a DBNull here throws and aborts all later assignments.
-                txtDeductible.Value = Convert.ToDecimal(dt.Rows[0]["Deductible"]);
+                // amount; a null deductible leaves the field blank instead of throwing.
+                if (dt.Rows[0]["Deductible"] != DBNull.Value)
+                {
+                    txtDeductible.Value = Convert.ToDecimal(dt.Rows[0]["Deductible"]);
+                }
+                else
+                {
+                    txtDeductible.Text = "";
+                }
                 txtInsuranceAmount.Value = Convert.ToDecimal(dt.Rows[0]["InsuranceAmount"]);
                 // The loss date is formatted with the current culture's short date pattern, so the
-                // printed order of day and month follows the machine's regional settings.
-                txtDateOfLoss.Text = Convert.ToString(Convert.ToDateTime(dt.Rows[0]["LossDate"]).ToShortDateString(), System.Globalization.CultureInfo.CurrentCulture);
+                // printed order of day and month follows the machine's regional settings. A null
+                // loss date leaves the field blank instead of throwing.
+                if (dt.Rows[0]["LossDate"] != DBNull.Value)
+                {
+                    txtDateOfLoss.Text = Convert.ToString(Convert.ToDateTime(dt.Rows[0]["LossDate"]).ToShortDateString(), System.Globalization.CultureInfo.CurrentCulture);
+                }
+                else
+                {
+                    txtDateOfLoss.Text = "";
+                }
                 #region Language
                 //Headings
                 lblStateFarm.Text = langService.GetString("State_Farm_Insurance");
@@ -100,13 +115,13 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception)
             {
- 
+                throw;
             }
         }
 
         /// <summary>
         /// The repository and language service must exist before detail_Format runs; if
-        /// construction fails here, the empty catch leaves them null and every field keeps its
+        /// construction fails here, the exception is passed on and the report does not print
         /// sample text.
         /// </summary>
         private void CA_StateFarmAuth_ReportStart(object sender, EventArgs e)
@@ -118,6 +133,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch
             {
+                throw;
             }
         }
         #endregion
