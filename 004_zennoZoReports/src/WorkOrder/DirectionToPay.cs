@@ -33,6 +33,7 @@ namespace zennoZo.Reports.WorkOrder {
                     ConnectionString.user, ConnectionString.password);
             }
             catch (System.Exception ex) {
+                throw;
             }
         }
         /// <summary>
@@ -93,6 +94,7 @@ namespace zennoZo.Reports.WorkOrder {
                 ReportFormatHelper.FormatTextBoxCurrencyFields(txtInsuranceAmount);
             }
             catch (System.Exception ex) {
+                throw;
             }
         }
 
