@@ -45,6 +45,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception ex)
             {
+                throw;
             }
             
         }
@@ -103,6 +104,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
