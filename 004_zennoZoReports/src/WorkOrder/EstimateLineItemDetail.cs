@@ -541,13 +541,15 @@ namespace zennoZo.Reports.WorkOrder
                 dtLineItem = db.GetEstimateLineItems(EntryNumber);
                 
                 // Replaces the designer's OLE DB source with the loaded table, so rows come from
-                // GetEstimateLineItems for EntryNumber. If any step above throws, this line is
-                // skipped and the designer source stays in place.
+                // GetEstimateLineItems for EntryNumber. If any step above throws, the catch below
+                // binds an empty table and passes the error on, so the designer source is not used.
                 DataSource = dtLineItem;
             }
             catch (Exception ex)
             {
+                DataSource = new DataTable();
                 ErrorLog.AddError(ex.Message, ex.StackTrace, ex.Source);
+                throw;
             }
         }  
 
