@@ -56,9 +56,10 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception ex)
             {
-                // Errors are logged and not rethrown, so a failed fetch leaves the designer data
-                // source in place rather than stopping the report.
+                // Errors are logged and not rethrown; a failed fetch replaces the designer data
+                // source with an empty table, so the report prints no rows.
                 ErrorLog.AddError(ex.Message, ex.StackTrace, ex.Source);
+                this.DataSource = new DataTable();
             }
         }
 
