@@ -68,8 +68,8 @@ namespace zennoZo.Reports.WorkOrder
 
         /// <summary>
         /// Runs before data binding. It loads the tax values, fills the footer boxes and then swaps
-        /// in the line-item table as the data source. Any exception is logged and the report goes
-        /// on with whatever was set before it.
+        /// in the line-item table as the data source. Any exception is logged and the report is
+        /// cancelled.
         /// </summary>
         private void EstimateTotalDetailWithTax_DataInitialize(object sender, EventArgs e)
         {
@@ -151,6 +151,7 @@ namespace zennoZo.Reports.WorkOrder
             catch (Exception ex)
             {
                 ErrorLog.AddError(ex.Message, ex.StackTrace, ex.Source);
+                Cancel();
             }
         }
 
