@@ -38,7 +38,7 @@ namespace zennoZo.Reports.WorkOrder
             {
                 // Both services are built here, before any detail section is formatted, because
                 // detail_Format uses them on every pass. If construction throws, the catch
-                // swallows it, db stays null, and formatting then fails inside its own catch.
+                // passes the exception on so the report does not run without its services.
                 db = new ReportRepository(ConnectionString.server,
                                               ConnectionString.database,
                                               ConnectionString.user,
@@ -49,14 +49,15 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
         #endregion
 
         /// <summary>
         /// Fills the single detail section on every format pass, so both queries run again on each
-        /// pass. Any failure part way through leaves the rest of the controls with their designer
-        /// text.
+        /// pass. Any failure part way through is passed on to the caller instead of leaving the
+        /// designer text showing.
         /// </summary>
         private void detail_Format(object sender, EventArgs e)
         {
@@ -66,8 +67,8 @@ namespace zennoZo.Reports.WorkOrder
                 //Get data from Database
                 DataTable dtCompanyInfo = db.GetCompanyInfo();
                 // Only the first row of each table is read, so the work order must return at least
-                // one row; an empty result throws, and the catch below leaves the designer
-                // placeholder text showing.
+                // one row; an empty result throws, and the catch below passes the exception on
+                // to the caller.
                 DataTable dtInsuranceInfo = db.WorkOrder_FaxCoverSheetInsurance(WorkOrder);
 
                 // Heading
@@ -113,7 +114,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
