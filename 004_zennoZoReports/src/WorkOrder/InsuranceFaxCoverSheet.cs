@@ -46,7 +46,7 @@ namespace zennoZo.Reports.WorkOrder
       }
       catch (System.Exception)
       {
-
+        throw;
       }
     }
     private void PageHeader_Format(object sender, EventArgs e)
@@ -66,7 +66,8 @@ namespace zennoZo.Reports.WorkOrder
       }
       catch (System.Exception)
       {
-
+        txtInsuranceCompany.Text = string.Empty;
+        txtPhoneFax.Text = string.Empty;
       }
     }
 
