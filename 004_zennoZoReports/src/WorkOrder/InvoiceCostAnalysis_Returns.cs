@@ -682,9 +682,8 @@ namespace zennoZo.Reports.WorkOrder {
 		//****************************************
 			//Instance language service
 			try{
-				// If this line fails, langService stays null and every heading lookup in
-				// reportHeader1_Format throws into its empty catch, so the headings keep their
-				// designer text.
+				// If this line fails, the exception is passed on to the caller and the report
+				// does not run.
 				langService = new torbeLia.LanguageService(ConnectionString.server,ConnectionString.database,ConnectionString.user,ConnectionString.password);
 				db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 				// Rows must carry the columns LineNumber, GLCode, Description, VendorInvoice, Qty,
@@ -694,11 +693,11 @@ namespace zennoZo.Reports.WorkOrder {
 				this.DataSource = dtReportData;
 
 				// Margins and orientation are set only after the data source succeeds; if anything
-				// above throws, the exception is swallowed and the report keeps its designer page
-				// settings.
+				// above throws, the exception is passed on to the caller.
 				SetMargins();
 				SetOrientation();
 			}catch(Exception){
+				throw;
 			}
 		}
 		private void InvoiceCostAnalysis_Returns_NoData(object sender, EventArgs e){
