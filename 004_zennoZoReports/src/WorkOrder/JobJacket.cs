@@ -1154,8 +1154,7 @@ namespace zennoZo.Reports.WorkOrder
                 DataTable dt;
                 // Reads the job jacket row for the work order given to the constructor. Only
                 // Rows[0] is used, so any extra rows are ignored. An empty table makes Rows[0]
-                // throw, the catch below swallows it, and the report prints the designer
-                // placeholder texts.
+                // throw, and the catch below passes the error on.
                 dt = db.WorkOrder_JobJacket(this.WorkOrder);
 
                 // Date columns are checked against DBNull first because Convert.ToDateTime would
@@ -1247,8 +1246,8 @@ namespace zennoZo.Reports.WorkOrder
 
                 // Initialize language data from the database...
                 this.lblNumber.Text = langService.GetString("Number") + ":";
-                // Label captions come from the language service at format time, so the designer
-                // captions only show if a lookup throws. A colon is added after every caption
+                // Label captions come from the language service at format time and replace the
+                // designer captions. A colon is added after every caption
                 // except the bold section headers.
                 this.lblArrived1.Text = langService.GetString("Arrived") + ":";
                 this.lblArrived2.Text = langService.GetString("Arrived") + ":";
@@ -1282,6 +1281,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception)
             {
+                throw;
             }
         }
         #endregion
@@ -1289,9 +1289,8 @@ namespace zennoZo.Reports.WorkOrder
         private torbeLia.LanguageService langService;
         /// <summary>
         /// Creates the data repository and language service before any section formats, because
-        /// detail_Format depends on both. If construction throws, the catch swallows it and both
-        /// stay null. Every access in detail_Format then fails, and its own catch hides the
-        /// failure.
+        /// detail_Format depends on both. If construction throws, the catch passes the error on
+        /// to the caller instead of leaving both null.
         /// </summary>
         private void JobJacket_ReportStart(object sender, EventArgs e)
         {
@@ -1304,6 +1303,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception)
             {
+                throw;
             }
         }       
     }
