@@ -525,6 +525,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }
