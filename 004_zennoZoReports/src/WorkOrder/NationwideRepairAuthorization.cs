@@ -1125,9 +1125,8 @@ namespace zennoZo.Reports.WorkOrder
 
         /// <summary>
         /// Both services are created here rather than in the constructor, so they read the
-        /// connection settings at run time. If either constructor throws, the exception is dropped
-        /// and that field stays null. detail_Format then throws on first use, and its own catch
-        /// swallows that.
+        /// connection settings at run time. If either constructor throws, the exception is passed
+        /// on to the caller.
         /// </summary>
         private void NationwideRepairAuthorization_ReportStart(object sender, EventArgs e)
         {
@@ -1142,16 +1141,15 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception)
             {
+                throw;
             }
 
         }
 
         /// <summary>
         /// Runs each time the detail section is formatted, and fills the page from the first row of
-        /// each table only. Any failure is caught and dropped. If the work-order table has no rows,
-        /// the company name is already set, but every later box keeps its designer sample text. The
-        /// localized labels and currency formatting come after the data lookups, so a failed lookup
-        /// also leaves the English labels in place.
+        /// each table only. Any failure is passed on to the caller, so a failed lookup does not
+        /// render the designer sample text.
         /// </summary>
         private void detail_Format(object sender, EventArgs e)
         {
@@ -1228,6 +1226,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch(Exception)
             {
+                throw;
             }
         }
 
