@@ -56,7 +56,7 @@ namespace zennoZo.Reports.WorkOrder
 
         /// <summary>
         /// Expects at least one row from each query. An empty table or a null db throws inside the
-        /// try, and the form prints with its designer sample text.
+        /// try, and the exception is passed on to the code running the report.
         /// </summary>
         private void detail_Format(object sender, System.EventArgs e)
         {
@@ -92,7 +92,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
