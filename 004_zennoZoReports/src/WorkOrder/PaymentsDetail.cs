@@ -264,6 +264,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception ex)
             {
+                this.DataSource = new DataTable();
                 ErrorLog.AddError(ex.Message, ex.StackTrace, ex.Source);
             }
 
