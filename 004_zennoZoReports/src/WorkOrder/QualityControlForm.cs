@@ -202,6 +202,7 @@ namespace zennoZo.Reports.WorkOrder
 			}
 			catch (Exception exc)
 			{
+				throw;
 			}
 		}
 
