@@ -48,7 +48,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -112,7 +112,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
