@@ -43,6 +43,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -173,6 +174,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }
