@@ -38,7 +38,7 @@ namespace zennoZo.Reports.WorkOrder {
 			try {
 
 				// ReportStart runs before detail_Format. If either constructor throws here, the
-				// field stays null and detail_Format then fails on its first call into it.
+				// error is passed on and the report does not run.
 				db = new ReportRepository(
 				ConnectionString.server,
 				ConnectionString.database,
@@ -52,6 +52,7 @@ namespace zennoZo.Reports.WorkOrder {
 					ConnectionString.password);
 			}
 			catch (Exception ex) {
+				throw;
 
 			}
 		}
@@ -66,8 +67,8 @@ namespace zennoZo.Reports.WorkOrder {
 			try {
 
 				DataTable dtCompany = db.GetCompanyInfo();
-				// Only row 0 of each table is read. An empty table throws, the catch below ends
-				// the method, and the remaining boxes keep their designer text.
+				// Only row 0 of each table is read. An empty table throws, and the error is
+				// passed on to the caller.
 				DataTable dtStateFarmRepairAuthorization = db.WorkOrder_StateFarmRepairAuthorization(this.WorkOrder);
 
 				// The same company name fills the repairer line in the authorization sentence and
@@ -134,6 +135,7 @@ namespace zennoZo.Reports.WorkOrder {
 				txtRev.Text = langService.GetString("StateFarmRepairAuthorization_Rev");
 			}
 			catch (Exception ex) {
+				throw;
 
 			}
 		}
