@@ -27,7 +27,7 @@ namespace zennoZo.Reports.WorkOrder
 
         /// <summary>
         /// Runs before detail_Format, which needs db and langService; if either constructor throws,
-        /// the error is swallowed and they stay null.
+        /// the error is passed on to the caller.
         /// </summary>
         private void StateFarmRepairAuthorization_ReportStart(object sender, EventArgs e)
         {
@@ -41,14 +41,15 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
         private void detail_Format(object sender, EventArgs e)
         {
-            // Any exception here, including an empty result table at Rows[0] or a null db or
-            // langService left by a failed ReportStart, is swallowed, so the form prints with
-            // whatever designer placeholder text was not yet replaced.
+            // Any exception here, including an empty result table at Rows[0], is passed on to
+            // the caller, so the form is not printed with whatever designer placeholder text
+            // was not yet replaced.
             try
             {
                 //Company Info
@@ -118,6 +119,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception)
             {
+                throw;
             }
         }
         #endregion
