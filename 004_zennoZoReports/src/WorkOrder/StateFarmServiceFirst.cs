@@ -47,6 +47,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch
             {
+                throw;
             }
         }
         #endregion
@@ -54,8 +55,8 @@ namespace zennoZo.Reports.WorkOrder
         #region Detail
         /// <summary>
         /// Reads both tables on every Format of the detail band. Only row 0 of each table is used.
-        /// If either table is empty, the remaining assignments are skipped and those boxes keep
-        /// their designer placeholder text.
+        /// If either table is empty, the error is passed on to the caller rather than printing
+        /// the designer placeholder text.
         /// </summary>
         private void detail_Format(object sender, System.EventArgs e)
         {
@@ -115,6 +116,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch
             {
+                throw;
             }
         }
 
