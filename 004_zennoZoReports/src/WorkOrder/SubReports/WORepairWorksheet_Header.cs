@@ -29,6 +29,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
             }
             catch (Exception)
             {
+                throw;
 
             }
         }
@@ -43,8 +44,8 @@ namespace zennoZo.Reports.WorkOrder.SubReports
                 System.Data.DataTable dtCompany = db.GetCompanyInfo();
                 System.Data.DataTable dt = db.WorkOrder_RepairWorksheet_Header(this.WorkOrder);
 
-                // Only the first row of each table is read. An empty result throws here, and every
-                // box not yet filled keeps its designer text, such as "99999" or "Street".
+                // Only the first row of each table is read. An empty result throws here, and the
+                // error is passed on to the caller.
                 this.txtCompanyName.Text = dtCompany.Rows[0]["CompanyName"].ToString();
                 this.txtCompanyStreet.Text = dtCompany.Rows[0]["MailAdd1"].ToString();
                 // Builds one line, e.g. "Springfield, IL 62701". If all three columns are empty,
@@ -114,6 +115,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
             }
             catch (Exception)
             {
+                throw;
 
             }
         }
