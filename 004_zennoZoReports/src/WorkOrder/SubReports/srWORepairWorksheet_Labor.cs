@@ -69,7 +69,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
 			}
 			catch(Exception ex)
 			{
-
+				throw;
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
 			try
 			{
 				// HasSup and LabIncl are compared with 1; any other value counts as not set.
-				if(Convert.ToInt16(this.Fields["HasSup"].Value) == 1)
+				if(!Convert.IsDBNull(this.Fields["HasSup"].Value) && Convert.ToInt16(this.Fields["HasSup"].Value) == 1)
 				{
 					// The "* " prefix matches the legend built in the report footer, which
 					// explains what the star means.
