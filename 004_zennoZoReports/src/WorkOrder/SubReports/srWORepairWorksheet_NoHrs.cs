@@ -55,7 +55,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -82,9 +82,9 @@ namespace zennoZo.Reports.WorkOrder.SubReports
             try
             {
                 // HasSup and LabIncl are compared as 1; any other value, including zero, takes the
-                // regular branch, while a null or non-numeric value throws and leaves the row
-                // formatted as the previous row left it.
-                if (Convert.ToInt16(this.Fields["HasSup"].Value) == 1)
+                // regular branch. A null HasSup counts as 0, while a non-numeric value throws and
+                // leaves the row formatted as the previous row left it.
+                if (!Convert.IsDBNull(this.Fields["HasSup"].Value) && Convert.ToInt16(this.Fields["HasSup"].Value) == 1)
                 {
                     // The star prefixed here matches the "* " placed before the supplemented-lines
                     // label in the footer, which serves as the legend for it.
