@@ -18,8 +18,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
             try
             {
                 // The repository and language service are created here, not in the constructor. If
-                // this throws, the error is swallowed and the data source stays unset, so NoData
-                // fires and cancels the sub-report.
+                // this throws, the error is passed on to the caller.
                 db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 
@@ -31,6 +30,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -58,9 +58,9 @@ namespace zennoZo.Reports.WorkOrder.SubReports
             {
                 // Runs once per detail row. Both branches reset every font because the same
                 // controls are reused for each row, so without the else branch a bold row would
-                // leave later rows bold. Convert.ToInt16 turns a DBNull value into 0, so a null
+                // leave later rows bold. A DBNull value is treated as 0, so a null
                 // flag shows as a normal line.
-                if (System.Convert.ToInt16(this.Fields["HasSup"].Value) == 1)
+                if (!System.Convert.IsDBNull(this.Fields["HasSup"].Value) && System.Convert.ToInt16(this.Fields["HasSup"].Value) == 1)
                 {
                     // Text already holds the bound LineNumber when Format runs, so the star is
                     // added in front of the value, for example "12" becomes "* 12".
@@ -104,8 +104,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
         {
             try
             {
-                // This depends on langService, which ReportStart sets. If that failed, the
-                // exception is swallowed and the designer's English caption stays.
+                // This depends on langService, which ReportStart sets.
                 this.lblSupplementedLines.Text = "* " + langService.GetString("Supplemented_Lines");
             }
             catch (System.Exception)
