@@ -47,8 +47,9 @@ namespace zennoZo.Reports.WorkOrder
 
         /// <summary>
         /// Loads every value for the entry, fills the footer and binds the detail rows. If a lookup
-        /// returns no rows, its field stays null, which Convert.ToDecimal reads as 0. A DBNull
-        /// value becomes empty text, which Convert.ToDecimal rejects. Any exception is logged, and
+        /// returns no rows, its field stays null, which Convert.ToDecimal reads as 0. A DBNull PST
+        /// or subtotal sum is kept as null too; any other DBNull value becomes empty text, which
+        /// Convert.ToDecimal rejects. Any exception is logged, and
         /// the steps after it are skipped, including binding, margins and headings.
         /// </summary>
         private void WorkOrderTotalDetailWithTax_DataInitialize(object sender, EventArgs e)
@@ -75,11 +76,11 @@ namespace zennoZo.Reports.WorkOrder
                 }
                 foreach (DataRow dr in dtPST.Rows)
                 {
-                    PSTTaxAmt = dr["Tax"].ToString();
+                    PSTTaxAmt = dr.IsNull("Tax") ? null : dr["Tax"].ToString();
                 }
                 foreach (DataRow dr in dtSubTotal.Rows)
                 {
-                    SubTotal = dr["SubTotal"].ToString();
+                    SubTotal = dr.IsNull("SubTotal") ? null : dr["SubTotal"].ToString();
                 }
 
                 // This must run after the rate loop, because the query takes GST_Percent.
