@@ -874,7 +874,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
         /// <summary>
