@@ -852,7 +852,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
         /// <summary>
         /// Runs before any data is read: it builds the language service and repository that the
         /// Format handlers depend on, then loads, filters and sorts the rows. If anything here
-        /// throws, the exception is swallowed and the report shows no data.
+        /// throws, the exception is passed on to the caller.
         /// </summary>
         private void AuthorizedWorkNotScheduled_DataInitialize(object sender, EventArgs e)
         {
@@ -871,6 +871,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
