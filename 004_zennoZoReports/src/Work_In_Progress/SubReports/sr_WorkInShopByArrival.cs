@@ -42,12 +42,13 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
                 // the view.
                 dtReportData = db.WorkInProgress_WorkInShopByArrival(ReportSettings.BeginDate, ReportSettings.EndDate, ReportSettings.SearchAllRecords);
                 dtReportData.DefaultView.RowFilter = GetFilterString();
+                AddArrivedDayColumn();
                 dtReportData.DefaultView.Sort = GetSortString();
                 // The report binds to the DefaultView so that the row filter and sort set above
                 // take effect.
                 this.DataSource = dtReportData.DefaultView;
 			}
-			catch (Exception ex){}
+			catch (Exception ex){ throw; }
 		}
 
         /// <summary>
@@ -284,22 +285,33 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             // "Joe's Auto" becomes "Joe''s Auto", so the value cannot end the literal early.
             return value.Replace("'", "''");
         }
+        private void AddArrivedDayColumn()
+        {
+            DataColumn dayColumn = dtReportData.Columns.Add("ArrivedDay", typeof(DateTime));
+            foreach (DataRow row in dtReportData.Rows)
+            {
+                if (row["Arrived"] != DBNull.Value)
+                {
+                    row[dayColumn] = Convert.ToDateTime(row["Arrived"], System.Globalization.CultureInfo.CurrentCulture).Date;
+                }
+            }
+        }
         private string GetSortString()
         {
-            // Arrived is always the first sort key so each arrival day's rows stay together and
+            // The arrival day is always the first sort key so each arrival day's rows stay together and
             // each group break happens once per day. The user's order only sorts rows within a
             // day.
             if (ReportSettings.GetOrderByString().Length > 0 && ReportSettings.GetOrderByString() != "Arrived")
             {
-                // If the user's order is "Name, Status", the sort string becomes "Arrived, Name,
+                // If the user's order is "Name, Status", the sort string becomes "ArrivedDay, Name,
                 // Status".
-                return "Arrived, " + ReportSettings.GetOrderByString();
+                return "ArrivedDay, " + ReportSettings.GetOrderByString();
             }
             else
             {
-                // Also used when the user's order is itself "Arrived", so the column is not listed
-                // twice.
-                return "Arrived";
+                // Also used when the user's order is empty or is itself "Arrived"; rows within a
+                // day then follow arrival time.
+                return "ArrivedDay, Arrived";
             }
         }
 
