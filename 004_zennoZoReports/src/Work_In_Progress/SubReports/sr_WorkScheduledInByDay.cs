@@ -1060,10 +1060,9 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
         {
             try
             {
-                // Both services are built from the shared connection settings when data
-                // initializes; ReportStart and the Format handlers use langService, so a failure
-                // here leaves it null and their label work is silently skipped.
-                this.langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
+                // Both services are built from the shared connection settings; langService is
+                // built here or in ReportStart, whichever of the two runs first.
+                if (this.langService == null) this.langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 this.db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 this.dtReportData = this.db.WorkInProgress_WorkScheduledInByDay(this.ReportSettings.BeginDate, this.ReportSettings.EndDate, this.ReportSettings.SearchAllRecords);
                 // The filter narrows rows the repository already limited by date range, so the
@@ -1080,7 +1079,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
@@ -1088,12 +1087,10 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
         {
             try
             {
-                // Runs once per fetched row. Convert.ToDecimal turns DBNull into an exception, so
-                // a row with any null hour column keeps whatever TotalHours held before instead of
-                // zero.
-                decimal b = Convert.ToDecimal(this.Fields["BodyHours"].Value);
-                decimal r = Convert.ToDecimal(this.Fields["RefinishHours"].Value);
-                decimal o = Convert.ToDecimal(this.Fields["OtherHours"].Value);
+                // Runs once per fetched row. A null hour column counts as zero.
+                decimal b = ToHours(this.Fields["BodyHours"].Value);
+                decimal r = ToHours(this.Fields["RefinishHours"].Value);
+                decimal o = ToHours(this.Fields["OtherHours"].Value);
                 // Example: 2.5 body, 1.0 refinish and 0.5 other hours give a TotalHours of 4.0 for
                 // the row, which then feeds both the day subtotal and the grand total.
                 decimal total = b + r + o;
@@ -1103,6 +1100,11 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             {
 
             }
+        }
+
+        private static decimal ToHours(object value)
+        {
+            return (value == null || value is DBNull) ? 0m : Convert.ToDecimal(value);
         }
 
         private void sr_WorkScheduledInByDay_NoData(object sender, EventArgs e)
@@ -1129,6 +1131,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             {
                 this.SetMargins();
                 this.SetOrientation();
+                if (this.langService == null) this.langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 // Options are matched by their translated text, so AdditionalOptions must hold
                 // strings in the same language the LanguageService returns.
                 if (this.ReportSettings.AdditionalOptions.Contains(this.langService.GetString("RPTOPT_Include_External_Notes")))
