@@ -429,6 +429,9 @@ namespace zennoZo.Reports.Work_In_Progress
             SetMargins();
             SetOrientation();
 
+            if (langService == null)
+                langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
+
             // The option list is matched against the translated option text, so the match depends
             // on the current language's string for this key.
             if (ReportSettings.AdditionalOptions.Contains(langService.GetString("RPTOPT_HideDollarAmounts")))
