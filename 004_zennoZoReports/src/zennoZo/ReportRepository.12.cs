@@ -778,9 +778,9 @@ ORDER BY L.GLType, L.FirsTName ";
         }
 
         /// <summary>
-        /// Estimate lines without the GST row, with unit price and amount plus tax 1. GLEach is 0
-        /// when quantity is 0 to avoid dividing by zero. GLTotal adds only tax 1, while Tax also
-        /// counts tax 2. Example: 200.00 over 4 units gives 50.00 each. gstRate is placed in a text
+        /// Estimate lines without the GST row, with unit price and amount plus tax. GLEach is 0
+        /// when quantity is 0 to avoid dividing by zero. GLTotal adds tax 1 and tax 2, as Tax
+        /// does. Example: 200.00 over 4 units gives 50.00 each. gstRate is placed in a text
         /// literal, so its quotes are escaped.
         /// </summary>
         public DataTable GetEstimateTotalsWithTax(string workOrderEntryNumber, string gstRate)
@@ -806,7 +806,7 @@ ORDER BY L.GLType, L.FirsTName ";
                                         , Totals.GLEstAmt
                                         , Totals.GLTaxRate
                                         , ISNULL(Totals.Tax1EstAmt, 0) + ISNULL(Totals.Tax2EstAmt, 0) AS 'Tax'
-                                        , ISNULL(Totals.GLEstAmt, 0) + ISNULL(Totals.Tax1EstAmt, 0) AS 'GLTotal'
+                                        , ISNULL(Totals.GLEstAmt, 0) + ISNULL(Totals.Tax1EstAmt, 0) + ISNULL(Totals.Tax2EstAmt, 0) AS 'GLTotal'
                                     FROM Totals 
                                         INNER JOIN GenLedger ON Totals.GLCode = GenLedger.GLCode
                                     WHERE WONumber = ? 
