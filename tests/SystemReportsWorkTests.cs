@@ -58,6 +58,7 @@ namespace Tests
             string byTech = Print("Work In Progress by RL Tech");
             Assert.True(Row(byTech, "Paint Tech: Lopez, Rosa") < Row(byTech, "1,406.40"));
             Assert.Contains("3 Total Records Total Refinish Hours 10.50 Total 2,844.00", Squeeze(byTech));
+            Assert.DoesNotContain("110014", byTech); // no refinish tech
         }
 
         [Fact]

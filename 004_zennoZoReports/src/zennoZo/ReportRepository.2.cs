@@ -212,9 +212,9 @@ namespace zennoZo
                         CASE WHEN GLCode1 = 'PM' AND VendorCost = 0 THEN (Amount + (Amount * (SELECT PMPct * .01 FROM CompanyInfo))) - VendorCost
                         WHEN GLCode1 = 'BM' AND VendorCost = 0 THEN (Amount + (Amount * (SELECT BMPct * .01 FROM CompanyInfo))) - VendorCost
                         ELSE ProfitAmount END AS 'ProfitAmount',
-                        CASE WHEN GLCode1 = 'PM' AND VendorCost = 0 THEN ((Amount + (Amount * (SELECT PMPct * .01 FROM CompanyInfo))) - VendorCost)
+                        CASE WHEN GLCode1 = 'PM' AND VendorCost = 0 AND Amount != 0 THEN ((Amount + (Amount * (SELECT PMPct * .01 FROM CompanyInfo))) - VendorCost)
                         / (Amount + (Amount * (SELECT PMPct * .01 FROM CompanyInfo)))
-                        WHEN GLCode1 = 'BM' AND VendorCost = 0 THEN ((Amount + (Amount * (SELECT BMPct * .01 FROM CompanyInfo))) - VendorCost)
+                        WHEN GLCode1 = 'BM' AND VendorCost = 0 AND Amount != 0 THEN ((Amount + (Amount * (SELECT BMPct * .01 FROM CompanyInfo))) - VendorCost)
                         / (Amount + (Amount * (SELECT BMPct * .01 FROM CompanyInfo)))
                         ELSE ProfitPercent END AS 'ProfitPercent'
                         FROM (
@@ -525,7 +525,7 @@ namespace zennoZo
                 String sql = "";
                 String cs = GetConnectionString();
 
-                // This filters and sorts on BLTech, the same way as the body technician report,
+                // This filters and sorts on RLTech, the way the body technician report does on BLTech,
                 // while also showing the refinish technician's names.
                 sql = @"
                         SELECT WorkOrder.EntryNumber, WorkOrder.WorkOrderNumber, WorkOrder.ScheduledIn, WorkOrder.Arrived, WorkOrder.ScheduledOut, WorkOrder.ProfileDescriptionL1 AS 'Customer', 
@@ -535,9 +535,9 @@ namespace zennoZo
                         (SELECT LastName + ', ' + FirstName FROM Profile WHERE Profile.ProfileNumber = Workorder.RLTech) AS 'RefinishTech', WorkOrder.GrandTotal, (SELECT DisplayName FROM Profile WHERE Profile.ProfileNumber = Workorder.RLTech) AS 'RLTechDisplay' , WorkOrder.InternalNotes, WorkOrder.ExternalNotes, WorkOrder.*
                         FROM WorkOrder 
                         WHERE Workorder.Authorized IS NOT NULL 
-                        AND Workorder.BLTech IS NOT NULL 
+                        AND Workorder.RLTech IS NOT NULL 
                         AND WorkOrder.Delivered IS NULL AND Workorder.Archived = 0
-                        ORDER BY WorkOrder.BLTech, Workorder.WorkOrderNumber
+                        ORDER BY WorkOrder.RLTech, Workorder.WorkOrderNumber
                         ";
 
 
