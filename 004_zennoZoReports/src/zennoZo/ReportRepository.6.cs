@@ -223,11 +223,11 @@ namespace zennoZo
 
                 // define sql statement
                 string ssql = "SELECT " +
-                                    "SUM(CASE WHEN DATEDIFF(day, Closed, '" + ParameterHelper.GetDateMax(endingDate.Value) + "') BETWEEN 0 AND 30 THEN BalanceDue ELSE 0 END) AS 'Current', " +
-                                    "SUM(CASE WHEN DATEDIFF(day, Closed, '" + ParameterHelper.GetDateMax(endingDate.Value) + "') BETWEEN 31 AND 60 THEN BalanceDue ELSE 0 END) AS '30', " +
-                                    "SUM(CASE WHEN DATEDIFF(day, Closed, '" + ParameterHelper.GetDateMax(endingDate.Value) + "') BETWEEN 61 AND 90 THEN BalanceDue ELSE 0 END) AS '60', " +
-                                    "SUM(CASE WHEN DATEDIFF(day, Closed, '" + ParameterHelper.GetDateMax(endingDate.Value) + "') BETWEEN 91 AND 120 THEN BalanceDue ELSE 0 END) AS '90', " +
-                                    "SUM(CASE WHEN DATEDIFF(day, Closed, '" + ParameterHelper.GetDateMax(endingDate.Value) + "') > 120 THEN BalanceDue ELSE 0 END) AS '120', " +
+                                    "SUM(CASE WHEN DATEDIFF(day, Closed, '" + ParameterHelper.GetDateMax(endingDate ?? DateTime.Today) + "') BETWEEN 0 AND 30 THEN BalanceDue ELSE 0 END) AS 'Current', " +
+                                    "SUM(CASE WHEN DATEDIFF(day, Closed, '" + ParameterHelper.GetDateMax(endingDate ?? DateTime.Today) + "') BETWEEN 31 AND 60 THEN BalanceDue ELSE 0 END) AS '30', " +
+                                    "SUM(CASE WHEN DATEDIFF(day, Closed, '" + ParameterHelper.GetDateMax(endingDate ?? DateTime.Today) + "') BETWEEN 61 AND 90 THEN BalanceDue ELSE 0 END) AS '60', " +
+                                    "SUM(CASE WHEN DATEDIFF(day, Closed, '" + ParameterHelper.GetDateMax(endingDate ?? DateTime.Today) + "') BETWEEN 91 AND 120 THEN BalanceDue ELSE 0 END) AS '90', " +
+                                    "SUM(CASE WHEN DATEDIFF(day, Closed, '" + ParameterHelper.GetDateMax(endingDate ?? DateTime.Today) + "') > 120 THEN BalanceDue ELSE 0 END) AS '120', " +
                                     "SUM(BalanceDue) AS 'BalanceDue' " +
                                 "  FROM WorkOrder " +
                                 "WHERE " + querySearchCriteria + " ";
