@@ -242,10 +242,10 @@ namespace zennoZo
 
                 string SQL;
 
-                // ProfitPct = (WOAmt - (InvoiceAmount - ReturnAmount + OtherAmount)) / WOAmt, and
-                // 0 when WOAmt is 0 to avoid dividing by zero. Example: WOAmt 200, InvoiceAmount
-                // 120, ReturnAmount 20, OtherAmount 10 gives (200 - 110) / 200 = 0.45. The stored
-                // Costing.ProfitPct is renamed DiscProfitPct so the two do not clash.
+                // ProfitPct = (WOAmt - (InvoiceAmount - ReturnAmount)) / WOAmt, where InvoiceAmount
+                // already includes OtherAmount, and 0 when WOAmt is 0 to avoid dividing by zero.
+                // Example: WOAmt 200, InvoiceAmount 120, ReturnAmount 20 gives (200 - 100) / 200 = 0.5.
+                // The stored Costing.ProfitPct is renamed DiscProfitPct so the two do not clash.
                 SQL = "SELECT " +
                       "InvoiceNo, " +
                       "VInvoiceDate, " +
@@ -257,7 +257,7 @@ namespace zennoZo
                       "OtherAmount, " +
                       "ProfitPct AS 'DiscProfitPct', " +
                       "WOAmt, " +
-                      "CASE WHEN WOAmt != 0 THEN(WOAmt - (InvoiceAmount - ReturnAmount + OtherAmount)) / WOAmt ELSE 0 END AS 'ProfitPct' " +
+                      "CASE WHEN WOAmt != 0 THEN(WOAmt - (InvoiceAmount - ReturnAmount)) / WOAmt ELSE 0 END AS 'ProfitPct' " +
                       "FROM ( " +
                         "SELECT " +
                         "Costing.InvoiceNo, " +
