@@ -421,9 +421,8 @@ namespace zennoZo
 
                 // Tax is the work order's total Tax1 plus Tax2 scaled by this payment's share of
                 // GrandTotal. With 80 in tax, a 500 payment and a 1000 grand total, Tax is 80 *
-                // (500 / 1000) = 40. A zero GrandTotal makes the division fail in SQL Server, and
-                // the catch then returns an empty table.
-                string strSQL  = "SELECT Payments.PayID, Payments.PayAmt, Payments.Note, Payments.PayMethod, Payments.PayDate, WorkOrder.WorkOrderNumber, WorkOrder.ProfileDescriptionL1, (ISNULL((SELECT SUM(Tax1ActAmt) FROM Totals WHERE WONumber = WorkOrder.EntryNumber), 0) + ISNULL((SELECT SUM(Tax2ActAmt) FROM Totals WHERE WONumber = WorkOrder.EntryNumber), 0)) * (PayAmt / GrandTotal) AS 'Tax' ";
+                // (500 / 1000) = 40. A zero GrandTotal gives a NULL Tax for that payment row.
+                string strSQL  = "SELECT Payments.PayID, Payments.PayAmt, Payments.Note, Payments.PayMethod, Payments.PayDate, WorkOrder.WorkOrderNumber, WorkOrder.ProfileDescriptionL1, (ISNULL((SELECT SUM(Tax1ActAmt) FROM Totals WHERE WONumber = WorkOrder.EntryNumber), 0) + ISNULL((SELECT SUM(Tax2ActAmt) FROM Totals WHERE WONumber = WorkOrder.EntryNumber), 0)) * (PayAmt / NULLIF(GrandTotal, 0)) AS 'Tax' ";
                        // Rows with a zero PayAmt are left out here.
                        strSQL += "FROM Payments, WorkOrder WHERE Payments.WONumber = WorkOrder.EntryNumber AND (Payments.PayAmt <> 0) " + sqlWhereBetweenDate;
                        strSQL += "ORDER BY Payments.PayMethod, Payments.PayDate ";
