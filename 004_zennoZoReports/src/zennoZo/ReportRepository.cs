@@ -274,7 +274,7 @@ namespace zennoZo
                 // GLEach is the unit price, and a zero quantity gives 0 instead of a divide error.
                 // For example, 250.00 over 4 gives 62.50. Totals rows are matched by WONumber, and
                 // the caller passes the entry number for it.
-                string sqlStr = "SELECT Totals.GLCode, GenLedger.GLDescription, Totals.GLEstQty, 'GLEach' = CASE WHEN GLEstQty <> 0 THEN (Totals.GLEstAmt / Totals.GLEstQty) ELSE 0 END, Totals.GLEstAmt, Totals.GLTaxRate, ISNULL(Totals.Tax1EstAmt, 0) + ISNULL(Totals.Tax2EstAmt, 0) AS 'Tax', ISNULL(Totals.GLEstAmt, 0) + ISNULL(Totals.Tax1EstAmt, 0) AS 'GLTotal' FROM Totals INNER JOIN GenLedger ON Totals.GLCode = GenLedger.GLCode WHERE WONumber = ? ORDER BY Totals.GLCode ASC ";
+                string sqlStr = "SELECT Totals.GLCode, GenLedger.GLDescription, Totals.GLEstQty, 'GLEach' = CASE WHEN GLEstQty <> 0 THEN (Totals.GLEstAmt / Totals.GLEstQty) ELSE 0 END, Totals.GLEstAmt, Totals.GLTaxRate, ISNULL(Totals.Tax1EstAmt, 0) + ISNULL(Totals.Tax2EstAmt, 0) AS 'Tax', ISNULL(Totals.GLEstAmt, 0) + ISNULL(Totals.Tax1EstAmt, 0) + ISNULL(Totals.Tax2EstAmt, 0) AS 'GLTotal' FROM Totals INNER JOIN GenLedger ON Totals.GLCode = GenLedger.GLCode WHERE WONumber = ? ORDER BY Totals.GLCode ASC ";
                 OleDbConnection con = new OleDbConnection(connectionString);
                 OleDbCommand cmd = new OleDbCommand(sqlStr, con);
                 cmd.Parameters.AddWithValue("P1", workOrderEntryNumber);
@@ -671,7 +671,7 @@ namespace zennoZo
                 string connectionString = GetConnectionString();
                 // Returns only labor GL codes (GLLaborFlag = 1), with the unit rate worked out as
                 // amount over quantity.
-                string sqlStr = "SELECT GenLedger.GLCode, GenLedger.GLDescription AS 'Description', Totals.GLActQty AS 'Qty', (Totals.GLActAmt / Totals.GLActQty) AS 'Each' FROM Totals INNER JOIN GenLedger ON Totals.GLCode = GenLedger.GLCode WHERE Totals.WONumber = ? AND GenLedger.GLLaborFlag = 1 ORDER BY Totals.GLCode ";
+                string sqlStr = "SELECT GenLedger.GLCode, GenLedger.GLDescription AS 'Description', Totals.GLActQty AS 'Qty', CASE WHEN Totals.GLActQty = 0 THEN 0 ELSE (Totals.GLActAmt / Totals.GLActQty) END AS 'Each' FROM Totals INNER JOIN GenLedger ON Totals.GLCode = GenLedger.GLCode WHERE Totals.WONumber = ? AND GenLedger.GLLaborFlag = 1 ORDER BY Totals.GLCode ";
                 OleDbConnection con = new OleDbConnection(connectionString);
                 OleDbCommand cmd = new OleDbCommand(sqlStr, con);
                 cmd.Parameters.AddWithValue("P1", workOrderEntryNumber);
