@@ -34,8 +34,10 @@ namespace zennoZo
                 w.ShowDialog();
                 this.Show();
             }
-            catch
+            catch (Exception ex)
             {
+                this.Show();
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -50,8 +52,10 @@ namespace zennoZo
                 w.ShowDialog();
                 this.Show();
             }
-            catch
+            catch (Exception ex)
             {
+                this.Show();
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -65,8 +69,10 @@ namespace zennoZo
 
                 this.Show();
             }
-            catch
+            catch (Exception ex)
             {
+                this.Show();
+                MessageBox.Show(ex.Message);
             }
 
         }
