@@ -922,10 +922,10 @@ namespace zennoZo
             reportSettings.Category = this.txtCategory.Text;
             reportSettings.Department = this.txtDepartmentStatus.Text;
             reportSettings.InsuranceCompany = this.txtInsuranceCompany.Text;
-            // The work order box is read only while no work order is stored. Once the Part Labels
-            // dialog (see tvReports_NodeMouseClick) or an earlier run has stored one, later edits
-            // to the box are not picked up for the rest of the form's life.
-            if (reportSettings.WorkOrder.Length == 0)
+            // The work order box is read on every run, except for Part Labels reports, which keep
+            // the work order stored by the Part Labels dialog (see tvReports_NodeMouseClick).
+            if (reportSettings.WorkOrder.Length == 0 || tvReports.SelectedNode == null ||
+                tvReports.SelectedNode.Parent == null || tvReports.SelectedNode.Parent.Text != "Part Labels")
             {
                 reportSettings.WorkOrder = this.txtWorkOrder.Text;
             }
@@ -1017,7 +1017,7 @@ namespace zennoZo
                 {
                     // Stores the work order and its line items on the shared settings, where the
                     // label reports read them. Because GetReportSettings keeps a non-empty
-                    // WorkOrder, this value then wins over the Work Order box.
+                    // WorkOrder for label reports, this value then wins over the Work Order box.
                     reportSettings.WorkOrder = pl.GetWorkOrder();
                     reportSettings.LineNumbers = pl.GetLineItems();
                 }
