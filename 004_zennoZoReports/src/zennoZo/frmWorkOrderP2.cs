@@ -136,7 +136,7 @@ namespace zennoZo
 
             // SelectedNode can be null if nothing has been clicked yet; HideSelection is off, so
             // the last chosen form stays highlighted when focus moves to the buttons.
-            string reportName = tvReports.SelectedNode.Text;
+            string reportName = tvReports.SelectedNode != null ? tvReports.SelectedNode.Text : "Forms";
             string workOrderNumber = txtWorkorder.Text;
             // Hidden options were reset by ResetOptions, so forms that do not use them pass an
             // empty code and false flags.
