@@ -30,8 +30,8 @@ namespace zennoZo.Reports.Custom {
                 var dtCompanyData = _db.GetCompanyInfo();
                 var workorderUp = _db.WorkOrder_DirectionToPay(_workOrder);
 
-                // Only the first row is read. With no rows, Rows[0] throws and every box keeps its
-                // designer text.
+                // Only the first row is read. With no rows, Rows[0] throws and the error is passed
+                // on to the caller.
                 // The payee is the shop, read from the company information.
                 txtCompanyName.Text = dtCompanyData.Rows[0]["CompanyName"].ToString();
                 txtCustomer.Text = workorderUp.Rows[0]["ProfileDescriptionL1"].ToString();
@@ -44,7 +44,7 @@ namespace zennoZo.Reports.Custom {
                 ReportFormatHelper.FormatTextBoxCurrencyFields(txtInsuranceAmount);
             }
             catch (Exception) {
-
+                throw;
             }
         }
     }

@@ -23,6 +23,7 @@ namespace zennoZo.Reports.Custom
 			}
 			catch (System.Exception)
 			{
+				throw;
 			}
 		}
 
@@ -30,8 +31,8 @@ namespace zennoZo.Reports.Custom
 		{
 			try
 			{
-                // If the language service was never created or the key lookup throws, the
-                // exception is swallowed and the designer's English title stays.
+                // If the key lookup throws, the exception is swallowed and the designer's English
+                // title stays.
                 lblTitle.Text = langService.GetString("PreRepair_Title");
 			}
 			catch (System.Exception)
@@ -45,14 +46,12 @@ namespace zennoZo.Reports.Custom
 			{
 				System.Data.DataTable dt = new System.Data.DataTable();
 
-                // A failure here, including an empty company table, skips the work order lookup
-                // below, so the customer and RO fields keep their designer placeholders.
+                // A failure here, including an empty company table, is passed on to the caller.
                 dt = db.GetCompanyInfo();
                 string headerLine1 = (string)dt.Rows[0]["CompanyName"];
 
                 System.Data.DataTable PreRepair = db.WorkOrder_PreRepairWorksheet(WorkOrder);
-                // Only the first row is used; an empty result throws and leaves "Customer" and
-                // "RO" printed.
+                // Only the first row is used; an empty result throws and the error is passed on.
                 txtCustomerName.Text = PreRepair.Rows[0]["ProfileDescriptionL1"].ToString();
                 txtRO.Text = PreRepair.Rows[0]["WorkOrderNumber"].ToString();
 
@@ -65,6 +64,7 @@ namespace zennoZo.Reports.Custom
             }
 			catch (System.Exception)
             {
+				throw;
 			}
 		}
 

@@ -29,8 +29,8 @@ namespace zennoZo.Reports.Custom {
             try {
                 var workorderUp = _db.WorkOrder_RepairCheckList(_workOrder);
 
-                // Only the first row is read. With no rows, Rows[0] throws and every box keeps its
-                // designer text.
+                // Only the first row is read. With no rows, Rows[0] throws and the error is passed
+                // on to the caller.
                 txtRO.Text = workorderUp.Rows[0]["WorkOrderNumber"].ToString();
                 txtCustomer.Text = workorderUp.Rows[0]["Customer"].ToString();
                 txtPhone.Text = workorderUp.Rows[0]["Phone"].ToString();
@@ -41,7 +41,7 @@ namespace zennoZo.Reports.Custom {
                 txtVIN.Text = workorderUp.Rows[0]["VIN"].ToString();
             }
             catch (Exception) {
-
+                throw;
             }
         }
     }

@@ -29,8 +29,8 @@ namespace zennoZo.Reports.Custom {
             try {
                 var workorderUp = _db.SouthWest_Custom_Forms(_workOrder);
 
-                // Only the first row is read. With no rows, Rows[0] throws and every box keeps its
-                // designer text.
+                // Only the first row is read. With no rows, Rows[0] throws and the error is passed
+                // on to the caller.
                 txtRO.Text = workorderUp.Rows[0]["WorkOrderNumber"].ToString();
                 txtDateIn.Text = workorderUp.Rows[0]["DateInShop"].ToString();
                 txtName.Text = workorderUp.Rows[0]["ProfileDescriptionL1"].ToString();
@@ -52,7 +52,7 @@ namespace zennoZo.Reports.Custom {
                 ReportFormatHelper.FormatTextBoxCurrencyFields(txtDeductible);
             }
             catch (Exception) {
-
+                throw;
             }
         }
     }

@@ -31,9 +31,7 @@ namespace zennoZo.Reports.WorkOrder
 
         /// <summary>
         /// Both services are built from the shared ConnectionString settings before any section
-        /// formats. If construction throws, the error is swallowed and db or langService stays
-        /// null. Every later format handler then fails inside its own try block, and the designer
-        /// defaults print.
+        /// formats. If construction throws, the error is passed on to the caller.
         /// </summary>
         private void AFMIDirectionToPay_ReportStart(object sender, EventArgs e)
         {
@@ -51,7 +49,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -75,10 +73,8 @@ namespace zennoZo.Reports.WorkOrder
 
         private void Detail_Format(object sender, EventArgs e)
         {
-            // An exception anywhere in this block is swallowed. Everything assigned before the
-            // failing line stays on the page, and everything after it keeps its designer default.
-            // An empty company table or work order result makes Rows[0] throw on its first use, so
-            // the whole data and label block is skipped.
+            // An exception anywhere in this block is passed on to the caller. An empty company
+            // table or work order result makes Rows[0] throw on its first use.
             try
             {
                 // Only the first row of each table is read. Any further rows returned for the work
@@ -215,7 +211,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 

@@ -496,8 +496,8 @@ namespace zennoZo.Reports.WorkOrder
 		#region Event Handlers
 
         /// <summary>
-        /// Runs before binding. If connecting or querying throws, the exception is swallowed and
-        /// DataSource stays unset.
+        /// Runs before binding. If connecting or querying throws, the exception is passed on to the
+        /// caller.
         /// </summary>
         private void CarTag_ReportStart(object sender, EventArgs e)
         {
@@ -515,7 +515,7 @@ namespace zennoZo.Reports.WorkOrder
                 this.DataSource = dt.DefaultView.ToTable();
             }
             catch (Exception)
-            { }
+            { throw; }
         }
 
         /// <summary>

@@ -697,9 +697,7 @@ namespace zennoZo.Reports.WorkOrder
 
         /// <summary>
         /// Data and the language service are loaded when the report starts, not when it is
-        /// constructed. Any failure here is swallowed. The report then has no rows, and if
-        /// langService was never assigned, every Format handler below throws into its own empty
-        /// catch, so the labels keep their designer English text.
+        /// constructed. Any failure here is passed on to the caller.
         /// </summary>
         private void CartTag_ReportStart(object sender, EventArgs e)
         {
@@ -716,6 +714,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (System.Exception ex)
             {
+                throw;
             }
         }
 

@@ -1214,12 +1214,10 @@ namespace zennoZo.Reports.WorkOrder
 
         /// <summary>
         /// Repository and language service are created once per run, before any section formats. On
-        /// failure both stay null and every format handler below fails into its empty catch.
+        /// failure the error is passed on to the caller.
         /// </summary>
         private void EriePaymentAuthorization_ReportStart(object sender, System.EventArgs e)
         {
-           // A failure here is swallowed, so the report still renders using only designer text and
-           // DataField bindings.
            try
            {
                 //Initialize the Report Repository and the LanguageService
@@ -1229,6 +1227,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception exc)
             {
+                throw;
             }
         }
 
@@ -1239,8 +1238,6 @@ namespace zennoZo.Reports.WorkOrder
         {
             try
             {
-                // If ReportStart failed, langService is null and this throws; the catch keeps the
-                // designer title "AUTHORIZATION FOR PAYMENT".
                 this.lblAuthorizationForPayment.Text = langService.GetString("Authorization_For_Payment").ToUpper();
             }
             catch (Exception exc)
@@ -1250,15 +1247,15 @@ namespace zennoZo.Reports.WorkOrder
 
         /// <summary>
         /// Fills shop, claim, owner, vehicle and amount fields, then localizes the body labels.
-        /// Everything runs in one try block, so the first exception stops all assignments after it.
+        /// Everything runs in one try block, so the first exception stops all assignments after it
+        /// and is passed on to the caller.
         /// </summary>
         private void Detail_Format(object sender, System.EventArgs e)
         {
             try
             {
                 // Both tables are re-queried every time the detail section formats; only row 0 of
-                // each is read. An empty table throws on Rows[0] and the catch leaves every later
-                // field at its designer default.
+                // each is read. An empty table throws on Rows[0] and the catch passes the error on.
                 DataTable ShopInfo = db.GetCompanyInfo();
                 DataTable EriePaymentAuthorization = db.WorkOrder_EriePaymentAuthorization(this.WorkOrder);
                 this.txtShopName.Text       = ShopInfo.Rows[0]["CompanyName"].ToString();
@@ -1295,13 +1292,11 @@ namespace zennoZo.Reports.WorkOrder
                 this.txtModel.Text          = EriePaymentAuthorization.Rows[0]["Model"].ToString();
                 this.txtVIN.Text            = EriePaymentAuthorization.Rows[0]["VIN"].ToString();
                 // The raw column text is assigned here and the currency formatting is applied
-                // after all labels, at the end of the try block, so any failure in between leaves
-                // these amounts unformatted.
+                // after all labels, at the end of the try block.
                 this.txtGrandTotal.Text     = EriePaymentAuthorization.Rows[0]["GrandTotal"].ToString();
                 this.txtDeductible.Text     = EriePaymentAuthorization.Rows[0]["Deductible"].ToString();
                 this.txtBalanceDue.Text     = EriePaymentAuthorization.Rows[0]["BalanceDue"].ToString();
-                // Labels are set after the data fields, so a data error above skips all of them
-                // and the designer's English text stays.
+                // Labels are set after the data fields.
                 this.lblDisclaimer1.Text    = langService.GetString("EriePaymentAuthorization_Disclaimer1");
                 this.lblDisclaimer2.Text    = langService.GetString("EriePaymentAuthorization_Disclaimer2");
                 this.lblDisclaimer3.Text    = langService.GetString("EriePaymentAuthorization_Disclaimer3");
@@ -1319,14 +1314,14 @@ namespace zennoZo.Reports.WorkOrder
                 this.lblTotalRepairAmount.Text = langService.GetString("EriePaymentAuthorization_TotalRepairAmount");
                 this.lblDeductibleAmount.Text = langService.GetString("Deductible_amount");
                 this.lblAmountDueShop.Text  = langService.GetString("Amount_due_shop");
-                // These run last in the block; an exception in any earlier statement means the
-                // amounts print as raw values.
+                // These run last in the block.
                 ReportFormatHelper.FormatTextBoxCurrencyFields(txtGrandTotal);
                 ReportFormatHelper.FormatTextBoxCurrencyFields(txtDeductible);
                 ReportFormatHelper.FormatTextBoxCurrencyFields(txtBalanceDue);
             }
             catch (Exception exc)
             {
+                throw;
             }
         }
 

@@ -35,7 +35,7 @@ public class JacketLabel : ActiveReport
 
     /// <summary>
     /// Loads the label rows when the report starts. DefaultView.ToTable binds a new table built
-    /// from the view. If loading fails, DataSource stays unset.
+    /// from the view. If loading fails, the error is passed on to the caller.
     /// </summary>
     private void TrackingLabel_ReportStart(object sender, EventArgs e)
     {
@@ -50,7 +50,7 @@ public class JacketLabel : ActiveReport
         }
         catch
         {
-            //DO NOTHING
+            throw;
         }
     }
 

@@ -88,8 +88,7 @@ namespace zennoZo.Reports.WorkOrder
             try
             {
                 // The repository and language service are created once per run, before any section
-                // formats. If either constructor throws, the catch leaves the field null, so the
-                // header and detail handlers fail and their own catches keep the designer text.
+                // formats. If either constructor throws, the catch passes the error on.
                 db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 langService = new torbeLia.LanguageService(
                     ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password
@@ -97,7 +96,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch(Exception)
             {
-
+                throw;
             }
         }
 
@@ -119,8 +118,7 @@ namespace zennoZo.Reports.WorkOrder
 
         /// <summary>
         /// Fills every localized label, then the order data, inside one try block. A failure at any
-        /// step stops the rest of the assignments silently, so the sheet can print partly
-        /// translated.
+        /// step stops the rest of the assignments and is passed on to the caller.
         /// </summary>
         private void Detail_Format(object sender, EventArgs e)
         {
@@ -130,8 +128,7 @@ namespace zennoZo.Reports.WorkOrder
                 String str = "";
 
                 // Only the first company row supplies the shop name. An empty table or a DBNull
-                // name throws here, and every label after this point keeps its designer English
-                // text.
+                // name throws here.
                 d = db.GetCompanyInfo();
                 str = (String)d.Rows[0]["CompanyName"];
 
@@ -178,8 +175,7 @@ namespace zennoZo.Reports.WorkOrder
                 this.lblCollisionDmg.Text = langService.GetString("Collision_Damage");
 
                 // Only the first row is read. If the work order returns no rows, the indexer
-                // throws, the catch swallows it, and the customer name and RO box keep their
-                // designer text.
+                // throws and the catch passes the error on.
                 DataTable dt = db.WorkOrder_PreRepairWorksheet(WorkOrder);
                 txtCustomerName.Text = dt.Rows[0]["ProfileDescriptionL1"].ToString();
                 txtRO.Text = dt.Rows[0]["WorkOrderNumber"].ToString();
@@ -196,7 +192,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception)
             {
-
+                throw;
             }
 
 

@@ -40,9 +40,8 @@ namespace zennoZo.Reports.WorkOrder
 
         /// <summary>
         /// ReportStart fires before any section is formatted, so the repository and language
-        /// service must be created here. If either constructor throws, the exception is swallowed
-        /// and the field stays null, and every later format handler then fails on its first call
-        /// and leaves its designer default text in place.
+        /// service must be created here. If either constructor throws, the exception is passed on
+        /// to the caller.
         /// </summary>
         private void SentryDirectionToPay_ReportStart(object sender, EventArgs e)
         {
@@ -57,6 +56,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -73,8 +73,8 @@ namespace zennoZo.Reports.WorkOrder
         }
 
         /// <summary>
-        /// Every query result is read from row 0 only. An empty result throws and is swallowed, so
-        /// the form prints with blank fields and designer default labels instead of failing.
+        /// Every query result is read from row 0 only. An empty result throws and the error is
+        /// passed on to the caller.
         /// </summary>
         private void Detail_Format(object sender, EventArgs e)
         {
@@ -131,6 +131,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

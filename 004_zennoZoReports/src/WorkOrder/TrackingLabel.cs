@@ -37,7 +37,7 @@ public class TrackingLabel : ActiveReport
 
     /// <summary>
     /// Loads the label rows when the report starts. DefaultView.ToTable binds a new table built
-    /// from the view. If loading fails, DataSource stays unset.
+    /// from the view. If loading fails, the error is passed on to the caller.
     /// </summary>
     private void TrackingLabel_ReportStart(object sender, EventArgs e)
     {
@@ -52,7 +52,7 @@ public class TrackingLabel : ActiveReport
         }
         catch
         {
-            //DO NOTHING
+            throw;
         }
     }
 
