@@ -86,8 +86,7 @@ namespace zennoZo.Reports.WorkOrder
         {
             try
             {
-                // If the query throws, the empty catch leaves the report with no data source, and
-                // it renders without rows instead of failing.
+                // If the query throws, the catch passes the error on to the caller.
                 this.DataSource = _db.EmployeeLaborSummary(_entryNumber);
                 // The calculated fields must be registered here, before any rows are fetched, so
                 // FetchData can fill them and the group footer can subtotal c_Difference.
@@ -96,6 +95,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch
             {
+                throw;
             }
         }
 

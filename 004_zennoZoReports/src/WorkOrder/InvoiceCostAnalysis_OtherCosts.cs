@@ -588,8 +588,7 @@ namespace zennoZo.Reports.WorkOrder
 
 		private void InvoiceCostAnalysis_OtherCosts_DataInitialize(object sender, EventArgs e)
 		{
-			// Any failure while loading rows is swallowed, leaving the report with no DataSource
-			// set, so the subreport renders without data rather than stopping the parent report.
+			// Any failure while loading rows is passed on to the caller.
 			try
 			{
 				DataTable rptSource = _db.InvoiceCostAnalysis_OtherCosts(_entryNumber);
@@ -608,6 +607,7 @@ namespace zennoZo.Reports.WorkOrder
 			}
 			catch
 			{
+				throw;
 			}
 		}
 

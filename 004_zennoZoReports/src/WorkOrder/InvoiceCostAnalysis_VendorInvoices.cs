@@ -32,8 +32,7 @@ namespace zennoZo.Reports.WorkOrder
 
         private void InvoiceCostAnalysis_VendorInvoices_DataInitialize(object sender, EventArgs e)
         {
-            // Any failure here is swallowed, leaving DataSource unset; the report then raises
-            // NoData and hides all its sections rather than erroring.
+            // Any failure here is passed on to the caller.
             try
             {
                 langService = new LanguageService(ConnectionString.server, ConnectionString.database,
@@ -51,6 +50,7 @@ namespace zennoZo.Reports.WorkOrder
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -67,8 +67,6 @@ namespace zennoZo.Reports.WorkOrder
 
         private void reportHeader1_Format(object sender, EventArgs e)
         {
-            // If langService was never created because DataInitialize failed, this throws and is
-            // swallowed, so the designer's English labels stay in place.
             try
             {
                 // The section title is upper-cased to match the all-caps default text whatever the

@@ -267,8 +267,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
 
         /// <summary>
         /// Runs before any section formats, so db and langService are set here for the header and
-        /// footer handlers. Any failure is swallowed, which leaves DataSource unset and the NoData
-        /// handler then cancels this sub-report.
+        /// footer handlers. Any failure is passed on to the caller.
         /// </summary>
         private void WORepairWorksheet_HoursNotes_ReportStart(object sender, EventArgs e)
         {
@@ -287,9 +286,8 @@ namespace zennoZo.Reports.WorkOrder.SubReports
                 setLabor.Columns.Add("Description");
                 setLabor.Columns.Add("Hours");
                 
-                // Only row 0 of the query result is read. An empty result throws here and ends up
-                // in the catch, so nothing is shown. A null or zero value leaves that kind out of
-                // the list.
+                // Only row 0 of the query result is read. An empty result throws here and the
+                // catch passes the error on. A null or zero value leaves that kind out of the list.
                 if (setSH02D.Rows[0]["BodyHours"] != DBNull.Value && Convert.ToDecimal(setSH02D.Rows[0]["BodyHours"]) != 0)
                 {
                     setLabor.Rows.Add(langService.GetString("BL"), langService.GetString("Body_Labor"), setSH02D.Rows[0]["BodyHours"].ToString());
@@ -329,6 +327,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

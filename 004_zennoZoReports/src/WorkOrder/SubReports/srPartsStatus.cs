@@ -783,8 +783,8 @@ namespace zennoZo.Reports.WorkOrder.SubReports
         {
             try
             {
-                // Every Format handler reads langService. If this setup fails, their lookups throw
-                // and are swallowed, so the designer's English labels print.
+                // Every Format handler reads langService. If this setup fails, the catch passes
+                // the error on to the caller.
                 langService = new LanguageService(ConnectionString.server, ConnectionString.database,ConnectionString.user,ConnectionString.password);
                 db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 
@@ -804,6 +804,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 

@@ -43,7 +43,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
                 DataSource = dtItems.DefaultView.ToTable();
             }
             catch (Exception)
-            { }
+            { throw; }
         }
 
         private void srWORepairWorksheet_Normal_NoData(object sender, EventArgs e)
