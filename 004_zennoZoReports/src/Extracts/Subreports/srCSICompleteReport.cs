@@ -56,6 +56,7 @@ namespace zennoZo.Reports.Extracts.Subreports {
                 this.DataSource = dtReportData.DefaultView.ToTable();
             }
             catch (Exception ex) {
+                throw;
             }
         }
 

@@ -86,6 +86,7 @@ namespace zennoZo.Reports.Financial.Subreports
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 

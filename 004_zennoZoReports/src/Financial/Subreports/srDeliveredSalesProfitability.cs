@@ -728,9 +728,7 @@ namespace zennoZo.Reports.Financial.Subreports
 
         /// <summary>
         /// ReportStart opens the language service and the repository, and binds the data for the
-        /// date range. If anything here throws, the exception is swallowed, leaving DataSource and
-        /// langService unset. Later events then fail inside their own empty catches, and the cells
-        /// keep their design-time text.
+        /// date range. If anything here throws, the exception is passed on to the caller.
         /// </summary>
         private void srCompletedSalesProfitability_ReportStart(object sender, EventArgs e)
         {
@@ -747,6 +745,7 @@ namespace zennoZo.Reports.Financial.Subreports
 
             catch (Exception ep)
             {
+                throw;
             }
         }
 

@@ -621,14 +621,14 @@ namespace zennoZo.Reports.Financial.Subreports
                 // settings.
                 dtReportData = db.Financial_WorkInProgressJobsNotBilledSales_WorkOrders(ReportSettings.EndDate);
 
-				// The view, not the table, is bound. If any step above throws, DataSource is left
-				// unset and the report falls through to NoData.
+				// The view, not the table, is bound. If any step above throws, the exception is
+				// passed on to the caller.
 				this.DataSource = dtReportData.DefaultView;
 
 			}
 			catch (Exception ex)
 			{
-
+				throw;
 			}
 		}
 		/// <summary>

@@ -114,6 +114,7 @@ namespace zennoZo.Reports.HWIP.Subreports
 			}
 			catch (Exception excpt)
 			{
+				throw;
 			}
 		}
 

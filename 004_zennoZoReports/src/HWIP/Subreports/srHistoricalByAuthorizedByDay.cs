@@ -23,8 +23,8 @@ namespace zennoZo.Reports.HWIP.Subreports
 		#endregion
 
         /// <summary>
-        /// Any failure here is swallowed, including a null setting hitting Trim in GetFilterString.
-        /// The report then has no DataSource and falls through to NoData.
+        /// Any failure here, including a null setting hitting Trim in GetFilterString, is passed
+        /// on to the caller.
         /// </summary>
         private void srHistoricalByAuthorizedByDay_ReportStart(object sender, EventArgs e)
         {
@@ -38,7 +38,7 @@ namespace zennoZo.Reports.HWIP.Subreports
                 dtReportData.DefaultView.RowFilter = GetFilterString();
                 this.DataSource = dtReportData.DefaultView.ToTable();
             }
-            catch { }
+            catch { throw; }
         }
 
         private void srHistoricalByAuthorizedByDay_NoData(object sender, EventArgs e)

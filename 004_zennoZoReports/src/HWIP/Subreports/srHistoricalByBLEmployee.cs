@@ -1147,7 +1147,7 @@ namespace zennoZo.Reports.HWIP.Subreports
 
 		/// <summary>
 		/// Loads the data and sets the DataSource when the report starts; any exception is
-		/// swallowed, which leaves DataSource unset, and NoData then cancels this subreport.
+		/// passed on to the caller.
 		/// </summary>
 		private void srHistoricalByAuthorizedByDay_ReportStart(object sender, System.EventArgs e)
 		{
@@ -1166,6 +1166,7 @@ namespace zennoZo.Reports.HWIP.Subreports
 			}
 		catch(Exception)
 			{
+			throw;
 			}
 		
 		}
@@ -1220,8 +1221,7 @@ namespace zennoZo.Reports.HWIP.Subreports
 		}
 
 		/// <summary>
-		/// The header labels start as designer text and are replaced with translations here; if
-		/// langService was never created, the catch leaves the designer text in place.
+		/// The header labels start as designer text and are replaced with translations here.
 		/// </summary>
 		private void reportHeader1_Format(object sender, System.EventArgs e)
 		{

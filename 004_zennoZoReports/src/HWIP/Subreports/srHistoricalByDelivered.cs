@@ -1174,7 +1174,7 @@ namespace zennoZo.Reports.HWIP.Subreports
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 

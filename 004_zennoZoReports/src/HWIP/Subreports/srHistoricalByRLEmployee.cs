@@ -1168,8 +1168,7 @@ namespace zennoZo.Reports.HWIP.Subreports
 
 		/// <summary>
 		/// The language service and data are loaded here rather than in the constructor. Any
-		/// failure is swallowed, which leaves DataSource unset, so NoData then cancels the
-		/// subreport.
+		/// failure is passed on to the caller.
 		/// </summary>
 		private void srHistoricalByAuthorizedByDay_ReportStart( object sender , System.EventArgs e ) {
 			try {
@@ -1186,6 +1185,7 @@ namespace zennoZo.Reports.HWIP.Subreports
 				this.dtReportData.DefaultView.Sort = ReportSettings.GetOrderByString();
 				this.DataSource = dtReportData.DefaultView.ToTable();
 			} catch ( Exception ) {
+				throw;
 			}
 		}
 

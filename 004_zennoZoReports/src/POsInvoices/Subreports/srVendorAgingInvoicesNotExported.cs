@@ -123,6 +123,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
 			}
 			catch (Exception)
 			{
+				throw;
 			}
 		}
 

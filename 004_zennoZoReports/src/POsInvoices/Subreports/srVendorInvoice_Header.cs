@@ -470,8 +470,8 @@ namespace zennoZo.Reports.POsInvoices.Subreports
             try
             {
                 // The repository and language service are built here so they exist before
-                // detail_Format runs. If construction throws, both stay null, and detail_Format
-                // then fails and is caught, leaving the designer placeholder text.
+                // detail_Format runs. If construction throws, the exception is passed on to the
+                // caller.
                 this.db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 this.langService = new LanguageService(
                     ConnectionString.server,
@@ -482,6 +482,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
             }
             catch (Exception)
             {
+                throw;
             }
         }
         private void detail_Format(object sender, EventArgs e)

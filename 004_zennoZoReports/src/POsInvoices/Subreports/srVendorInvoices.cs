@@ -40,8 +40,8 @@ namespace zennoZo.Reports.POsInvoices.Subreports
         {
             try
             {
-                // Created here because reportHeader1_Format reads it. If this fails, the labels
-                // keep their designer text.
+                // Created here because reportHeader1_Format reads it. If this fails, the exception
+                // is passed on to the caller.
                 this.langService = new LanguageService
                     (
                         ConnectionString.server,
@@ -80,6 +80,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
             }
             catch (Exception)
             {
+                throw;
             }                    
         }
 

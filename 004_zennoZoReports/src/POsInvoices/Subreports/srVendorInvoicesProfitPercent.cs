@@ -675,7 +675,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
             }
             catch (Exception ex)
             {
-                // error
+                throw;
             }
         }
 

@@ -27,8 +27,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
         }
 
         /// <summary>
-        /// Any exception while connecting or loading is swallowed, so DataSource stays unset and
-        /// the report then raises NoData.
+        /// Any exception while connecting or loading is passed on to the caller.
         /// </summary>
         private void srVendorListing_DataInitialize(object sender, EventArgs e)
         {
@@ -52,6 +51,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
             }
             catch (Exception)
             {
+                throw;
             }
 		}
 
@@ -84,8 +84,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
         }
 
         /// <summary>
-        /// reportHeader1 starts hidden in the designer; Format only runs if something shows it. If
-        /// langService was never created, the catch leaves the designer texts in place.
+        /// reportHeader1 starts hidden in the designer; Format only runs if something shows it.
         /// </summary>
         private void reportHeader1_Format(object sender, EventArgs e)
         {

@@ -31,8 +31,8 @@ namespace zennoZo.Reports.Parts.Subreports
 		{
 			try
 			{
-				// The Format handlers below use langService. If this step fails, their exceptions
-				// are swallowed and the captions keep their design-time text.
+				// The Format handlers below use langService. If this step fails, the exception is
+				// passed on to the caller.
 				langService = new LanguageService(
 					ConnectionString.server,
 					ConnectionString.database,
@@ -73,7 +73,7 @@ namespace zennoZo.Reports.Parts.Subreports
 				// assigns them, and txtQty, txtAmount and the group subtotals bind to these names.
 				this.Fields.Add("Amount");
 			}
-			catch (Exception) {}
+			catch (Exception) { throw; }
 		}
 
 		private void srPartsStatus_NoData(object sender, EventArgs e)

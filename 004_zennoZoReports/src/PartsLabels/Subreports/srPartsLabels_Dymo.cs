@@ -65,7 +65,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
                 // take effect.
                 this.DataSource = dtReportData.DefaultView;
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         private void srPartsLabels_Paper_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)

@@ -39,8 +39,8 @@ namespace zennoZo.Reports.PartsLabels.Subreports
         }
 
         /// <summary>
-        /// Loads the label rows for the stored work order and line. Any failure is swallowed, so
-        /// the report then has no data source and the NoData handler hides the detail band.
+        /// Loads the label rows for the stored work order and line. Any failure is passed on to
+        /// the caller.
         /// </summary>
         private void srPartsLabels_Paper_DataInitialize(object sender, EventArgs e)
         {
@@ -59,6 +59,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

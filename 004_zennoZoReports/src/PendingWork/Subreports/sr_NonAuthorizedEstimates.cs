@@ -835,6 +835,7 @@ namespace zennoZo.Reports.PendingWork.Subreports
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

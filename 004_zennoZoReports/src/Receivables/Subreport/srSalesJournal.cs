@@ -23,9 +23,7 @@ namespace zennoZo.Reports.Receivables.Subreport
 		}
 
         /// <summary>
-        /// If the connection or query throws, the empty catch leaves DataSource unset and
-        /// langService null. The header Format handler then fails inside its own empty catch, so
-        /// the designer's default labels stay.
+        /// If the connection or query throws, the error is passed on to the caller.
         /// </summary>
         private void srSalesJournal_DataInitialize(object sender, EventArgs e)
         {
@@ -51,6 +49,7 @@ namespace zennoZo.Reports.Receivables.Subreport
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 

@@ -864,8 +864,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
         #region ActiveReport Events
         /// <summary>
         /// Runs before any Format handler. langService is created here, and the handlers depend on
-        /// it. If anything here throws, DataSource is never assigned and langService may stay null.
-        /// The handlers' GetString calls then throw, are caught, and the designer text is kept.
+        /// it. If anything here throws, the error is passed on to the caller.
         /// </summary>
         private void srItemsReturnByVendor_DataInitialize(object sender, EventArgs e)
         {
@@ -885,6 +884,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

@@ -782,6 +782,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
 			}
 			catch (Exception)
 			{
+				throw;
 			}
 
 		}

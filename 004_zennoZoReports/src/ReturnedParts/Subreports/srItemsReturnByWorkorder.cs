@@ -26,7 +26,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
             ReportSettings = srs;
         }
         /// <summary>
-        /// Any exception leaves DataSource unset and is swallowed here.
+        /// Any exception is passed on to the caller.
         /// </summary>
         private void srItemsReturnByVendor_DataInitialize(object sender, EventArgs e)
         {
@@ -49,7 +49,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
 
             }
             catch (System.Exception)
-            { }
+            { throw; }
         }
         private void srItemsReturnByVendor_FetchData(object sender, FetchEventArgs eArgs)
         {

@@ -25,6 +25,7 @@ namespace zennoZo.Reports.Statistical.Subreports
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

@@ -65,7 +65,7 @@ namespace zennoZo.Reports.Statistical.Subreports
 			}
 			catch (Exception)
 			{
-
+				throw;
 			}
 		}
 

@@ -956,8 +956,7 @@ namespace zennoZo.Reports.Statistical.Subreports {
 
         /// <summary>
         /// Creates langService, which every Format handler below depends on. If anything here
-        /// throws, those handlers fail and swallow the error, so the designer's default captions
-        /// are printed.
+        /// throws, the error is passed on to the caller.
         /// </summary>
         private void sr_WorkScheduledInByDay_ReportStart(object sender, EventArgs e) {
             try {
@@ -979,7 +978,7 @@ namespace zennoZo.Reports.Statistical.Subreports {
                 if (this.ReportSettings.AdditionalOptions.Contains(this.langService.GetString("RPTOPT_Include_Blank_Space"))) { this.txtBlankSpace.Visible = true; }
 
             } catch (Exception) {
-                // Swallow the error
+                throw;
             }
         }
 
@@ -1097,7 +1096,7 @@ namespace zennoZo.Reports.Statistical.Subreports {
         /// <summary>
         /// Builds a RowFilter from the non-blank report settings, joined with AND. If every setting
         /// is blank, it returns an empty string and the view keeps all rows. A null setting throws
-        /// on Trim, which ReportStart swallows before DataSource is assigned.
+        /// on Trim, which ReportStart passes on to the caller.
         /// </summary>
         private string GetFilterString() {
             String strFilter = "";

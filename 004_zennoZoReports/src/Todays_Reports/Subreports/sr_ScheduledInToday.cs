@@ -109,7 +109,7 @@ namespace zennoZo.Reports.Todays_Reports.Subreports
                 this.DataSource = dtReportData.DefaultView;
             }
             catch (Exception ex)
-            { }
+            { throw; }
         }
 
         private void sr_ScheduledInToday_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
