@@ -58,7 +58,7 @@ namespace zennoZo.Reports.Completed_Work
 			this.ReportSettings = srs;
 		}
 
-		private void AllCompletedWork_DataInitialize(object sender, EventArgs e)
+		private void AllDeliveredWork_DataInitialize(object sender, EventArgs e)
 		{
 			this.langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 			this.db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
@@ -74,7 +74,7 @@ namespace zennoZo.Reports.Completed_Work
 			SetOrientation();
 		}
 
-		private void AllCompletedWork_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
+		private void AllDeliveredWork_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
 		{
 
 		}
@@ -527,8 +527,8 @@ namespace zennoZo.Reports.Completed_Work
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
                         "lic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.AllCompletedWork_FetchData);
-            this.DataInitialize += new System.EventHandler(this.AllCompletedWork_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.AllDeliveredWork_FetchData);
+            this.DataInitialize += new System.EventHandler(this.AllDeliveredWork_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblHeaderCompany)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeaderTitle)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeaderPrinted)).EndInit();

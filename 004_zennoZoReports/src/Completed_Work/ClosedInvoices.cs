@@ -416,8 +416,8 @@ namespace zennoZo.Reports.Completed_Work
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
 			"lic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.AllCompletedWork_FetchData);
-			this.DataInitialize += new System.EventHandler(this.AllCompletedWork_DataInitialize);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.ClosedInvoices_FetchData);
+			this.DataInitialize += new System.EventHandler(this.ClosedInvoices_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblHeaderCompany)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblHeaderTitle)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblHeaderPrinted)).EndInit();
@@ -461,7 +461,7 @@ namespace zennoZo.Reports.Completed_Work
 		/// Runs before any section formats; the header and footer handlers depend on langService
 		/// and dtReportData set here.
 		/// </summary>
-		private void AllCompletedWork_DataInitialize(object sender, System.EventArgs e)
+		private void ClosedInvoices_DataInitialize(object sender, System.EventArgs e)
 		{
 			langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 			db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
@@ -475,7 +475,7 @@ namespace zennoZo.Reports.Completed_Work
 			SetOrientation();
 		}
 
-		private void AllCompletedWork_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+		private void ClosedInvoices_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
 		{
 		}
 

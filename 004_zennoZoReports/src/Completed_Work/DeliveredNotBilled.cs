@@ -69,7 +69,7 @@ namespace zennoZo.Reports.Completed_Work
         /// the header and footer handlers use. langService must exist before any Format event
         /// fires.
         /// </summary>
-        private void AllCompletedWork_DataInitialize(object sender, EventArgs e)
+        private void DeliveredNotBilled_DataInitialize(object sender, EventArgs e)
         {
             langService = new LanguageService(ConnectionString.server,ConnectionString.database,
                                 ConnectionString.user,ConnectionString.password);
@@ -95,7 +95,7 @@ namespace zennoZo.Reports.Completed_Work
         /// </summary>
         /// <param name="eof">True if there are no more records, False otherwise.</param>
         /// <remarks>This event is only used when the control is not bound to a data source.</remarks>
-        private void AllCompletedWork_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void DeliveredNotBilled_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
 
         }
@@ -559,8 +559,8 @@ namespace zennoZo.Reports.Completed_Work
              this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
              this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
              this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-             this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.AllCompletedWork_FetchData);
-             this.DataInitialize += new System.EventHandler(this.AllCompletedWork_DataInitialize);
+             this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.DeliveredNotBilled_FetchData);
+             this.DataInitialize += new System.EventHandler(this.DeliveredNotBilled_DataInitialize);
              ((System.ComponentModel.ISupportInitialize)(this.lblHeaderCompany)).EndInit();
              ((System.ComponentModel.ISupportInitialize)(this.lblHeaderTitle)).EndInit();
              ((System.ComponentModel.ISupportInitialize)(this.lblHeaderPrinted)).EndInit();

@@ -413,8 +413,8 @@ namespace zennoZo.Reports.Completed_Work {
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic" +
 						"", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.AllCompletedWork_FetchData);
-			this.DataInitialize += new System.EventHandler(this.AllCompletedWork_DataInitialize);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.BilledAwaitingPayment_FetchData);
+			this.DataInitialize += new System.EventHandler(this.BilledAwaitingPayment_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblHeaderCompany)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblHeaderTitle)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblHeaderPrinted)).EndInit();
@@ -456,7 +456,7 @@ namespace zennoZo.Reports.Completed_Work {
             this.ReportSettings = srs;
         }
 
-        private void AllCompletedWork_DataInitialize(object sender, System.EventArgs e)
+        private void BilledAwaitingPayment_DataInitialize(object sender, System.EventArgs e)
         {
             // Create the repository and get the company info
             langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
@@ -476,7 +476,7 @@ namespace zennoZo.Reports.Completed_Work {
         /// <summary>
         /// No fields are bound per record, so this handler adds nothing to each fetch.
         /// </summary>
-        private void AllCompletedWork_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void BilledAwaitingPayment_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
             
         }

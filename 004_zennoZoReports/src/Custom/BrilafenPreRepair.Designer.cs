@@ -728,7 +728,7 @@ namespace zennoZo.Reports.Custom
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: 'Times New Roman'; font-style: italic; font-variant: inherit; font-weight: bold; font-size: 14pt; font-size-adjust: inherit; font-stretch: inherit", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: 'inherit'; font-style: inherit; font-variant: inherit; font-weight: bold; font-size: 13pt; font-size-adjust: inherit; font-stretch: inherit", "Heading3", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("", "Heading4", "Normal"));
-			this.DataInitialize += new System.EventHandler(this.PreRepairInspectionWorkSheet_DataInitialize);
+			this.DataInitialize += new System.EventHandler(this.BrilafenPreRepair_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblCustomerName1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblRO)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblMileageIn)).EndInit();

@@ -12,7 +12,7 @@ namespace zennoZo.Reports.Custom
             WorkOrder = workOrder;
 		}
 
-		private void PreRepairInspectionWorkSheet_DataInitialize(object sender, System.EventArgs e)
+		private void BrilafenPreRepair_DataInitialize(object sender, System.EventArgs e)
 		{
 			try
 			{

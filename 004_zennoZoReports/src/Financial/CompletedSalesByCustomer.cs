@@ -114,7 +114,7 @@ namespace zennoZo.Reports.Financial {
             }
         }
 
-        private void CompletedSalesByWO_DataInitialize(object sender, System.EventArgs e) {
+        private void CompletedSalesByCustomer_DataInitialize(object sender, System.EventArgs e) {
             try {
                 // Runs before any section formats, which is why the header can use langService and
                 // dtReportData; if this fails the error is passed on to whoever runs the report.
@@ -428,7 +428,7 @@ namespace zennoZo.Reports.Financial {
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.CompletedSalesByWO_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.CompletedSalesByCustomer_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.txtCompany)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReportTitle)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPage)).EndInit();

@@ -32,7 +32,7 @@ namespace zennoZo.Reports.Financial
             SortBy = sortBy;
         }
 
-        private void CompletedSales_DataInitialize(object sender, EventArgs e)
+        private void CompletedSalesByDelivery_DataInitialize(object sender, EventArgs e)
         {
             // Any failure here is passed on to the caller, so the format handlers never run with
             // dtReportData and langService null.
@@ -54,7 +54,7 @@ namespace zennoZo.Reports.Financial
             }
         }
 
-        private void CompletedSales_FetchData(object sender, FetchEventArgs eArgs)
+        private void CompletedSalesByDelivery_FetchData(object sender, FetchEventArgs eArgs)
         {
         }
 
@@ -417,8 +417,8 @@ namespace zennoZo.Reports.Financial
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
                         "lic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.CompletedSales_FetchData);
-            this.DataInitialize += new System.EventHandler(this.CompletedSales_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.CompletedSalesByDelivery_FetchData);
+            this.DataInitialize += new System.EventHandler(this.CompletedSalesByDelivery_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.txtCompany)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReportTitle)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPage)).EndInit();

@@ -48,7 +48,7 @@ namespace zennoZo.Reports.Financial
 
 		}
 
-        private void CompletedSalesCost_DataInitialize(object sender, System.EventArgs e)
+        private void CompletedSalesCostByDelivery_DataInitialize(object sender, System.EventArgs e)
         {
             // Both the language service and repository are created here, per run, rather than in
             // the constructor, so nothing connects to the database until the report actually
@@ -65,7 +65,7 @@ namespace zennoZo.Reports.Financial
 
         }
 
-        private void CompletedSalesCost_FetchData(object sender,DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void CompletedSalesCostByDelivery_FetchData(object sender,DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
            
         }
@@ -391,8 +391,8 @@ namespace zennoZo.Reports.Financial
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
                         "lic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.CompletedSalesCost_FetchData);
-            this.DataInitialize += new System.EventHandler(this.CompletedSalesCost_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.CompletedSalesCostByDelivery_FetchData);
+            this.DataInitialize += new System.EventHandler(this.CompletedSalesCostByDelivery_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.txtCompany)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReportTitle)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPage)).EndInit();

@@ -53,7 +53,7 @@ namespace zennoZo.Reports.Financial
         /// formats. If construction throws, langService stays null and the later lookups fail
         /// silently.
         /// </summary>
-        private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+        private void CompletedSalesProfitability_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -426,7 +426,7 @@ namespace zennoZo.Reports.Financial
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
                         "lic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.CompletedSalesProfitability_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblBilled)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();

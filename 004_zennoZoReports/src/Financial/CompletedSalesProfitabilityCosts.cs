@@ -52,7 +52,7 @@ namespace zennoZo.Reports.Financial
         /// handler uses it. If construction throws, the error is swallowed and langService stays
         /// null.
         /// </summary>
-        private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+        private void CompletedSalesProfitabilityCosts_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -430,7 +430,7 @@ namespace zennoZo.Reports.Financial
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.CompletedSalesProfitabilityCosts_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblBilled)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();

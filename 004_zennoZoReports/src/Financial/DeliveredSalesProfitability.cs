@@ -281,7 +281,7 @@ namespace zennoZo.Reports.Financial
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: i" +
                         "talic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.DeliveredSalesProfitability_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblDelivered)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();
@@ -305,7 +305,7 @@ namespace zennoZo.Reports.Financial
         /// Builds the translator when data initializes. If this throws, langService stays null, and
         /// the header keeps the English design-time labels.
         /// </summary>
-        private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+        private void DeliveredSalesProfitability_DataInitialize(object sender, EventArgs e)
         {
             try
             {

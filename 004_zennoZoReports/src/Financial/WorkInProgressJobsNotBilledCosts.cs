@@ -44,7 +44,7 @@ namespace zennoZo.Reports.Financial
         /// if construction throws, the exception propagates so the report does not run without
         /// them.
         /// </summary>
-        private void WorkInProgressJobsNotBilledSales_DataInitialize(object sender, EventArgs e)
+        private void WorkInProgressJobsNotBilledCosts_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -57,7 +57,7 @@ namespace zennoZo.Reports.Financial
             }
         }
 
-        private void WorkInProgressJobsNotBilledSales_ReportStart(object sender, EventArgs e)
+        private void WorkInProgressJobsNotBilledCosts_ReportStart(object sender, EventArgs e)
         {
             try
             {
@@ -287,8 +287,8 @@ namespace zennoZo.Reports.Financial
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-st" +
                         "yle: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.ReportStart += new System.EventHandler(this.WorkInProgressJobsNotBilledSales_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.WorkInProgressJobsNotBilledSales_DataInitialize);
+            this.ReportStart += new System.EventHandler(this.WorkInProgressJobsNotBilledCosts_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.WorkInProgressJobsNotBilledCosts_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.txtDate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTime)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPage)).EndInit();

@@ -30,7 +30,7 @@ namespace zennoZo.Reports.Graphs
 		/// DataInitialize runs before any section formats, so langService and dtReportData are set
 		/// here before the header and footer handlers read them.
 		/// </summary>
-		private void BLTechEfficiency_DataInitialize(object sender, System.EventArgs eArgs)
+		private void MonthlySalesVolume_DataInitialize(object sender, System.EventArgs eArgs)
 		{
 			langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 			db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
@@ -42,7 +42,7 @@ namespace zennoZo.Reports.Graphs
 			SetOrientation();
 		}
 		
-		private void BLTechEfficiency_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+		private void MonthlySalesVolume_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
 		{
 			
 		}
@@ -200,8 +200,8 @@ namespace zennoZo.Reports.Graphs
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.BLTechEfficiency_FetchData);
-			this.DataInitialize += new System.EventHandler(this.BLTechEfficiency_DataInitialize);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.MonthlySalesVolume_FetchData);
+			this.DataInitialize += new System.EventHandler(this.MonthlySalesVolume_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblHeaderCompany)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblHeaderTitle)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblHeaderPrinted)).EndInit();

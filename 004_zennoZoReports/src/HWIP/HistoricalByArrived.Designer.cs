@@ -401,7 +401,7 @@ namespace zennoZo.Reports.HWIP
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.HistoricalByArrived_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblTotal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblPaintHours)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblPaint)).EndInit();

@@ -25,7 +25,7 @@ namespace zennoZo.Reports.HWIP
 		/// section formats. If the service cannot be created, langService stays null and the header
 		/// handler's exceptions are swallowed.
 		/// </summary>
-		private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+		private void HistoricalByArrived_DataInitialize(object sender, EventArgs e)
 		{
 			try
 			{

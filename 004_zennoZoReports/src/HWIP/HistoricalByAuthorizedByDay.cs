@@ -398,7 +398,7 @@ namespace zennoZo.Reports.HWIP {
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: " +
 				"italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+			this.DataInitialize += new System.EventHandler(this.HistoricalByAuthorizedByDay_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblTotal)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblPaintHours)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblPaint)).EndInit();
@@ -437,7 +437,7 @@ namespace zennoZo.Reports.HWIP {
 		/// If this throws, langService stays null and each Format handler below ends in its own
 		/// catch, so the captions keep their designer text.
 		/// </summary>
-		private void VendorAgingInvoicesNotExported_DataInitialize(object sender, System.EventArgs e) {
+		private void HistoricalByAuthorizedByDay_DataInitialize(object sender, System.EventArgs e) {
 			try {
 				//	Setup the language service
 				langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);

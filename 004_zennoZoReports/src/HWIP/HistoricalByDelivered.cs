@@ -33,7 +33,7 @@ namespace zennoZo.Reports.HWIP
 		/// Wired to DataInitialize in InitializeComponent. It runs before any section formats, so
 		/// the language service exists before headings are translated.
 		/// </summary>
-		private void VendorAgingInvoicesNotExported_DataInitialize(object sender, System.EventArgs e)
+		private void HistoricalByDelivered_DataInitialize(object sender, System.EventArgs e)
         {
             try
             {
@@ -556,7 +556,7 @@ namespace zennoZo.Reports.HWIP
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; fon" +
                         "t-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.HistoricalByDelivered_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblTotal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblPaintHours)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblPaint)).EndInit();

@@ -460,7 +460,7 @@ namespace zennoZo.Reports.HWIP
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ital" +
 										"ic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+			this.DataInitialize += new System.EventHandler(this.HistoricalByRLEmployee_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblTotal)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblPaintHours)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblPaint)).EndInit();
@@ -493,7 +493,7 @@ namespace zennoZo.Reports.HWIP
 			ReportSettings = srs;
 		}
 
-		private void VendorAgingInvoicesNotExported_DataInitialize(object sender, System.EventArgs e)
+		private void HistoricalByRLEmployee_DataInitialize(object sender, System.EventArgs e)
 		{
 			try
 			{

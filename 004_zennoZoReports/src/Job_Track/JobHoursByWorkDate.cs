@@ -312,8 +312,8 @@ namespace zennoZo.Reports.Job_Track
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
 				"lic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.JobHoursByEmployee_FetchData);
-			this.DataInitialize += new System.EventHandler(this.JobHoursByEmployee_DataInitialize);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.JobHoursByWorkDate_FetchData);
+			this.DataInitialize += new System.EventHandler(this.JobHoursByWorkDate_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblHeaderCompany)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblHeaderTitle)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblHeaderPrinted)).EndInit();
@@ -342,7 +342,7 @@ namespace zennoZo.Reports.Job_Track
 			ReportSettings = srs;
 		}
 
-		private void JobHoursByEmployee_DataInitialize(object sender, System.EventArgs e)
+		private void JobHoursByWorkDate_DataInitialize(object sender, System.EventArgs e)
 		{
 			// Both services are built here, not in the constructor, because ConnectionString is
 			// only usable once data initialization starts.
@@ -360,7 +360,7 @@ namespace zennoZo.Reports.Job_Track
 			SetOrientation();
 		}
 
-		private void JobHoursByEmployee_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+		private void JobHoursByWorkDate_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
 		{
 		}
 		private void pageHeader_Format(object sender, System.EventArgs e)

@@ -30,7 +30,7 @@ namespace zennoZo.Reports.Job_Track
 		}
         #region Private Methods
 
-        private void JobHoursByEmployee_DataInitialize(object sender, System.EventArgs eArgs)
+        private void JobHoursByWorkOrder_DataInitialize(object sender, System.EventArgs eArgs)
         {
             // These services are created here because DataInitialize runs before any section's
             // Format event, and the header and footer handlers use both langService and
@@ -46,7 +46,7 @@ namespace zennoZo.Reports.Job_Track
             SetMargins();
             SetOrientation();
         }
-        private void JobHoursByEmployee_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void JobHoursByWorkOrder_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
         }
 
@@ -381,8 +381,8 @@ namespace zennoZo.Reports.Job_Track
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.JobHoursByEmployee_FetchData);
-            this.DataInitialize += new System.EventHandler(this.JobHoursByEmployee_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.JobHoursByWorkOrder_FetchData);
+            this.DataInitialize += new System.EventHandler(this.JobHoursByWorkOrder_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblHeaderCompany)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeaderTitle)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeaderPrinted)).EndInit();

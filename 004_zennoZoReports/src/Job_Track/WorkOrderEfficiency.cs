@@ -30,7 +30,7 @@ namespace zennoZo.Reports.Job_Track
 
 		#region Report Initialization
 		////INITIALIZE REPORT
-		private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+		private void WorkOrderEfficiency_DataInitialize(object sender, EventArgs e)
 		{
 			// If the language service cannot be created, langService stays null and every later
 			// GetString call throws inside the format handlers' catch blocks, so captions are not
@@ -552,7 +552,7 @@ namespace zennoZo.Reports.Job_Track
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+			this.DataInitialize += new System.EventHandler(this.WorkOrderEfficiency_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblVehicle)).EndInit();

@@ -46,7 +46,7 @@ namespace zennoZo.Reports.Labor
 		/// Bound to DataInitialize, which runs before any section formats, so the language service
 		/// exists before the header asks it for text.
 		/// </summary>
-		private void VendorAgingInvoicesNotExported_DataInitialize(object sender, System.EventArgs e)
+		private void LaborAllocation_DataInitialize(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -264,7 +264,7 @@ namespace zennoZo.Reports.Labor
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+			this.DataInitialize += new System.EventHandler(this.LaborAllocation_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblEmployeeName)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblAddress)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblPhone)).EndInit();

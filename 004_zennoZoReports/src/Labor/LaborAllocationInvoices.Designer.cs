@@ -188,7 +188,7 @@ namespace zennoZo.Reports.Labor
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
                         "lic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+			this.DataInitialize += new System.EventHandler(this.LaborAllocationInvoices_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblEmployeeName)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblAddress)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblPhone)).EndInit();

@@ -15,7 +15,7 @@ namespace zennoZo.Reports.Labor
         }
 
 
-		private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+		private void LaborAllocationInvoices_DataInitialize(object sender, EventArgs e)
 		{
 			try
 			{

@@ -41,7 +41,7 @@ namespace zennoZo.Reports.Labor {
 		/// Runs once before data is read and creates langService for the Format handlers. If the
 		/// constructor throws, the exception is passed on to whoever runs the report.
 		/// </summary>
-		private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e) {
+		private void OverFlaggedLabor_DataInitialize(object sender, EventArgs e) {
 			try {
 				this.langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 			} catch (Exception) {
@@ -298,7 +298,7 @@ namespace zennoZo.Reports.Labor {
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style" +
 				": italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+			this.DataInitialize += new System.EventHandler(this.OverFlaggedLabor_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblServiceItem)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblArrived)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblSchedIn)).EndInit();

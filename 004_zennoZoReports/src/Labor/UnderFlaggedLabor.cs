@@ -31,7 +31,7 @@ namespace zennoZo.Reports.Labor
 			ReportSettings = srs;
 		}
 
-		private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+		private void UnderFlaggedLabor_DataInitialize(object sender, EventArgs e)
 		{
 			try
 			{
@@ -318,7 +318,7 @@ namespace zennoZo.Reports.Labor
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.UnderFlaggedLabor_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblServiceItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblArrived)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblSchedIn)).EndInit();

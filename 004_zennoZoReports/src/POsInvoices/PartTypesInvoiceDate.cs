@@ -35,7 +35,7 @@ namespace zennoZo.Reports.POsInvoices
         /// built here. If construction throws, langService stays null and each handler's try block
         /// exits at its first GetString call.
         /// </summary>
-        private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+        private void PartTypesInvoiceDate_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -399,7 +399,7 @@ namespace zennoZo.Reports.POsInvoices
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+			this.DataInitialize += new System.EventHandler(this.PartTypesInvoiceDate_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.txtFilteredBy)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblPartType)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblVendorCost)).EndInit();

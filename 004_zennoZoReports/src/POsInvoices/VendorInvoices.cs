@@ -251,7 +251,7 @@ namespace zennoZo.Reports.POsInvoices
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.VendorInvoices_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblInvNbr)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblInvDate)).EndInit();
@@ -276,7 +276,7 @@ namespace zennoZo.Reports.POsInvoices
         /// null, the label and header code below throws inside its own catch, and the designer's
         /// English labels remain.
         /// </summary>
-        private void VendorAgingInvoicesNotExported_DataInitialize(object sender, System.EventArgs e)
+        private void VendorInvoices_DataInitialize(object sender, System.EventArgs e)
         {
             try
             {

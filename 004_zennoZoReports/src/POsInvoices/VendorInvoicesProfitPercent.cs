@@ -32,7 +32,7 @@ namespace zennoZo.Reports.POsInvoices
 		/// null. Every lookup in pageHeader_Format then fails, so the header shows only its
 		/// designer English labels and no date header.
 		/// </summary>
-		private void VendorAgingInvoicesNotExported_DataInitialize(object sender, System.EventArgs e)
+		private void VendorInvoicesProfitPercent_DataInitialize(object sender, System.EventArgs e)
 		{
 			// Create instance for language service
 			try
@@ -340,7 +340,7 @@ namespace zennoZo.Reports.POsInvoices
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.VendorInvoicesProfitPercent_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblInvNbr)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblInvDate)).EndInit();

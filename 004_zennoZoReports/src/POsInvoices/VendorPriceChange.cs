@@ -107,7 +107,7 @@ namespace zennoZo.Reports.POsInvoices
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.DataInitialize += new System.EventHandler(this.PartStatus_DataInitialize);
+			this.DataInitialize += new System.EventHandler(this.VendorPriceChange_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 		}
 
@@ -120,7 +120,7 @@ namespace zennoZo.Reports.POsInvoices
 		/// for the title; if construction throws, langService stays null and the header falls back
 		/// to its own catch.
 		/// </summary>
-		private void PartStatus_DataInitialize(object sender, System.EventArgs e)
+		private void VendorPriceChange_DataInitialize(object sender, System.EventArgs e)
 		{
 			try
 			{

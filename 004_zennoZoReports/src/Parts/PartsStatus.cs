@@ -222,7 +222,7 @@ namespace zennoZo.Reports.Parts {
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: itali" +
 				"c", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.DataInitialize += new System.EventHandler(this.PartStatus_DataInitialize);
+			this.DataInitialize += new System.EventHandler(this.PartsStatus_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblVehicle)).EndInit();
@@ -236,7 +236,7 @@ namespace zennoZo.Reports.Parts {
 
 		private torbeLia.LanguageService langService;
 
-		private void PartStatus_DataInitialize(object sender, System.EventArgs e) {
+		private void PartsStatus_DataInitialize(object sender, System.EventArgs e) {
 			try {
 				// If this fails, langService stays null and the header falls back to its designer
 				// English headings with no title or date header, because each Format handler

@@ -67,9 +67,9 @@ namespace zennoZo.Reports.PartsLabels
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.PartsLabels_Paper_FetchData);
-			this.ReportStart += new System.EventHandler(this.PartsLabels_Paper_ReportStart);
-			this.DataInitialize += new System.EventHandler(this.PartsLabels_Paper_DataInitialize);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.PartsLabels_Avery5163And5963_FetchData);
+			this.ReportStart += new System.EventHandler(this.PartsLabels_Avery5163And5963_ReportStart);
+			this.DataInitialize += new System.EventHandler(this.PartsLabels_Avery5163And5963_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 		}
 		#endregion
@@ -85,7 +85,7 @@ namespace zennoZo.Reports.PartsLabels
         /// LineNumbers becomes the data source, so there is one detail pass, and one label, per
         /// entry. An empty list prints no labels.
         /// </summary>
-        private void PartsLabels_Paper_DataInitialize(object sender, EventArgs e)
+        private void PartsLabels_Avery5163And5963_DataInitialize(object sender, EventArgs e)
         {
             this.langService = new LanguageService(
                 ConnectionString.server,
@@ -99,7 +99,7 @@ namespace zennoZo.Reports.PartsLabels
         /// Intentionally empty; rows come straight from the bound DataSource, and no field values
         /// are changed here.
         /// </summary>
-        private void PartsLabels_Paper_FetchData( object sender, ActiveReport.FetchEventArgs eArgs )
+        private void PartsLabels_Avery5163And5963_FetchData( object sender, ActiveReport.FetchEventArgs eArgs )
         {
         }
         #endregion
@@ -108,7 +108,7 @@ namespace zennoZo.Reports.PartsLabels
         /// Margins are set at report start and override any designer defaults. Side margins of 0.06
         /// inches plus the 8.38-inch print width fill the 8.5-inch sheet: 0.06 + 8.38 + 0.06 = 8.5.
         /// </summary>
-        private void PartsLabels_Paper_ReportStart(object sender, EventArgs e)
+        private void PartsLabels_Avery5163And5963_ReportStart(object sender, EventArgs e)
         {
             this.SetMargins();
             this.SetOrientation();

@@ -71,15 +71,15 @@ namespace zennoZo.Reports.PartsLabels
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
                         "lic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.PartsLabels_Paper_FetchData);
-            this.ReportStart += new System.EventHandler(this.PartsLabels_Paper_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.PartsLabels_Paper_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.PartsLabels_BrotherQL500_FetchData);
+            this.ReportStart += new System.EventHandler(this.PartsLabels_BrotherQL500_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.PartsLabels_BrotherQL500_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
 
         #endregion
 
-        private void PartsLabels_Paper_DataInitialize(object sender, System.EventArgs e)
+        private void PartsLabels_BrotherQL500_DataInitialize(object sender, System.EventArgs e)
         {
             langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 
@@ -88,12 +88,12 @@ namespace zennoZo.Reports.PartsLabels
             this.DataSource = ReportSettings.LineNumbers;   
         }
 
-        private void PartsLabels_Paper_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void PartsLabels_BrotherQL500_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
 
         }
 
-        private void PartsLabels_Paper_ReportStart(object sender, System.EventArgs e)
+        private void PartsLabels_BrotherQL500_ReportStart(object sender, System.EventArgs e)
         {
             SetMargins();
             SetOrientation();

@@ -32,7 +32,7 @@ namespace zennoZo.Reports.PartsLabels
             ReportSettings = srs;
         }
 
-        private void PartsLabels_Paper_DataInitialize(object sender, EventArgs e)
+        private void PartsLabels_CreditLabels_DataInitialize(object sender, EventArgs e)
         {
             langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 
@@ -52,11 +52,11 @@ namespace zennoZo.Reports.PartsLabels
             srPartsLabels.Report = new zennoZo.Reports.PartsLabels.Subreports.srPartsLabels_CreditLabels(wo, LineNo);
         }
 
-        private void PartsLabels_Paper_FetchData(object sender, FetchEventArgs eArgs)
+        private void PartsLabels_CreditLabels_FetchData(object sender, FetchEventArgs eArgs)
         {
         }
 
-        private void PartsLabels_Paper_ReportStart(object sender, EventArgs e)
+        private void PartsLabels_CreditLabels_ReportStart(object sender, EventArgs e)
         {
             // Margins and orientation are set at ReportStart, before any page is laid out.
             SetMargins();
@@ -140,9 +140,9 @@ namespace zennoZo.Reports.PartsLabels
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.PartsLabels_Paper_FetchData);
-            this.ReportStart += new System.EventHandler(this.PartsLabels_Paper_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.PartsLabels_Paper_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.PartsLabels_CreditLabels_FetchData);
+            this.ReportStart += new System.EventHandler(this.PartsLabels_CreditLabels_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.PartsLabels_CreditLabels_DataInitialize);
             ((ISupportInitialize)(this)).EndInit();
         }
         private DataDynamics.ActiveReports.Detail detail;

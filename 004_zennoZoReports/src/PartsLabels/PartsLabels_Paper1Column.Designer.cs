@@ -65,9 +65,9 @@ namespace zennoZo.Reports.PartsLabels
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.PartsLabels_Paper_FetchData);
-            this.ReportStart += new System.EventHandler(this.PartsLabels_Paper_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.PartsLabels_Paper_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.PartsLabels_Paper1Column_FetchData);
+            this.ReportStart += new System.EventHandler(this.PartsLabels_Paper1Column_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.PartsLabels_Paper1Column_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
         #endregion

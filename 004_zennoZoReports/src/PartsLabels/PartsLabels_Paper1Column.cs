@@ -30,17 +30,17 @@ namespace zennoZo.Reports.PartsLabels
         /// <summary>
         /// Each element of LineNumbers becomes one detail row, and so one subreport.
         /// </summary>
-        private void PartsLabels_Paper_DataInitialize(object sender, EventArgs e)
+        private void PartsLabels_Paper1Column_DataInitialize(object sender, EventArgs e)
         {
             this.langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
             base.DataSource = ReportSettings.LineNumbers;
         }
 
-        private void PartsLabels_Paper_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
+        private void PartsLabels_Paper1Column_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
         {
         }
 
-        private void PartsLabels_Paper_ReportStart(object sender, EventArgs e)
+        private void PartsLabels_Paper1Column_ReportStart(object sender, EventArgs e)
         {
             SetMargins();
             SetOrientation();

@@ -51,7 +51,7 @@ namespace zennoZo.Reports.Receivables
 		/// The language service and repository are created here, at data initialization, not in the
 		/// constructor, so they exist before any header formats.
 		/// </summary>
-		private void Receivables_DataInitialize(object sender, EventArgs e)
+		private void HistoricReceivables_DataInitialize(object sender, EventArgs e)
 		{
 			langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 			db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
@@ -67,7 +67,7 @@ namespace zennoZo.Reports.Receivables
 			this.SetOrientation();
 		}
 
-		private void Receivables_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+		private void HistoricReceivables_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
 		{
 		}
 
@@ -491,8 +491,8 @@ namespace zennoZo.Reports.Receivables
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.Receivables_FetchData);
-			this.DataInitialize += new System.EventHandler(this.Receivables_DataInitialize);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.HistoricReceivables_FetchData);
+			this.DataInitialize += new System.EventHandler(this.HistoricReceivables_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.txtCompany)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtReportTitle)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtPage)).EndInit();

@@ -39,7 +39,7 @@ namespace zennoZo.Reports.Receivables {
         private DataDynamics.ActiveReports.TextBox lblSalesTax;
         #endregion
 
-        private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+        private void PaymentRecordedByTypeWithST_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -278,7 +278,7 @@ namespace zennoZo.Reports.Receivables {
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.PaymentRecordedByTypeWithST_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblPaymentMethod)).EndInit();

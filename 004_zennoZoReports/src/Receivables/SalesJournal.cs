@@ -297,7 +297,7 @@ namespace zennoZo.Reports.Receivables
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ital" +
                         "ic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.SalesJournal_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblTranDate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblTranType)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
@@ -328,7 +328,7 @@ namespace zennoZo.Reports.Receivables
         /// Runs before any section formats, so the language service exists before the first page
         /// header asks it for captions.
         /// </summary>
-        private void VendorAgingInvoicesNotExported_DataInitialize(object sender, System.EventArgs e)
+        private void SalesJournal_DataInitialize(object sender, System.EventArgs e)
         {
             try
             {

@@ -24,7 +24,7 @@ namespace zennoZo.Reports.Receivables
         /// Wired to DataInitialize in the designer, so langService is created before any section
         /// formats; every Format handler below depends on it.
         /// </summary>
-        private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+        private void SalesTaxCollected_DataInitialize(object sender, EventArgs e)
         {
             // If the language service cannot be built, langService stays null and the header
             // labels keep their designer text.

@@ -164,9 +164,9 @@ namespace zennoZo.Reports.ReturnedParts
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
 				"lic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.ItemsReturnByVendor_FetchData);
-			this.ReportStart += new System.EventHandler(this.ItemsReturnByVendor_ReportStart);
-			this.DataInitialize += new System.EventHandler(this.ItemsReturnByVendor_DataInitialize);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.ItemsAwaitingCreditByInvoice_FetchData);
+			this.ReportStart += new System.EventHandler(this.ItemsAwaitingCreditByInvoice_ReportStart);
+			this.DataInitialize += new System.EventHandler(this.ItemsAwaitingCreditByInvoice_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblVendorID)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblVendorName)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblInvoiceNbr)).EndInit();
@@ -181,7 +181,7 @@ namespace zennoZo.Reports.ReturnedParts
 			ReportSettings = srs;
 		}
 
-		private void ItemsReturnByVendor_DataInitialize(object sender, EventArgs e)
+		private void ItemsAwaitingCreditByInvoice_DataInitialize(object sender, EventArgs e)
 		{
 			try
 			{
@@ -195,11 +195,11 @@ namespace zennoZo.Reports.ReturnedParts
 			}
 		}
 
-		private void ItemsReturnByVendor_FetchData(object sender, FetchEventArgs eArgs)
+		private void ItemsAwaitingCreditByInvoice_FetchData(object sender, FetchEventArgs eArgs)
 		{
 		}
 
-		private void ItemsReturnByVendor_ReportStart(object sender, EventArgs e)
+		private void ItemsAwaitingCreditByInvoice_ReportStart(object sender, EventArgs e)
 		{
 			try
 			{

@@ -40,7 +40,7 @@ namespace zennoZo.Reports.ReturnedParts
         /// The handler names are shared with the vendor report; this one still only builds the
         /// language service.
         /// </summary>
-        private void ItemsReturnByVendor_DataInitialize(object sender, EventArgs e)
+        private void ItemsAwaitingCreditByReturned_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -59,7 +59,7 @@ namespace zennoZo.Reports.ReturnedParts
             }
         }
 
-        private void ItemsReturnByVendor_FetchData(object sender, FetchEventArgs eArgs)
+        private void ItemsAwaitingCreditByReturned_FetchData(object sender, FetchEventArgs eArgs)
         {
 
         }
@@ -68,7 +68,7 @@ namespace zennoZo.Reports.ReturnedParts
         /// Runs before layout, so the 0.1 inch margins and landscape orientation apply from the
         /// first page on.
         /// </summary>
-        private void ItemsReturnByVendor_ReportStart(object sender, EventArgs e)
+        private void ItemsAwaitingCreditByReturned_ReportStart(object sender, EventArgs e)
         {
             try
             {
@@ -265,9 +265,9 @@ namespace zennoZo.Reports.ReturnedParts
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: itali" +
                         "c", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.ItemsReturnByVendor_FetchData);
-            this.ReportStart += new System.EventHandler(this.ItemsReturnByVendor_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.ItemsReturnByVendor_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.ItemsAwaitingCreditByReturned_FetchData);
+            this.ReportStart += new System.EventHandler(this.ItemsAwaitingCreditByReturned_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.ItemsAwaitingCreditByReturned_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblReturned)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 

@@ -39,7 +39,7 @@ namespace zennoZo.Reports.ReturnedParts
         /// Runs before any section formats; every langService use below relies on this having
         /// succeeded.
         /// </summary>
-        private void ItemsReturnByVendor_DataInitialize(object sender, EventArgs e)
+        private void ItemsAwaitingCreditByVendor_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -57,7 +57,7 @@ namespace zennoZo.Reports.ReturnedParts
             }
         }
 
-        private void ItemsReturnByVendor_FetchData(object sender, FetchEventArgs eArgs)
+        private void ItemsAwaitingCreditByVendor_FetchData(object sender, FetchEventArgs eArgs)
         {
 
 
@@ -68,7 +68,7 @@ namespace zennoZo.Reports.ReturnedParts
         /// Margins and orientation are set here, before the first page is laid out, so every page
         /// uses them.
         /// </summary>
-        private void ItemsReturnByVendor_ReportStart(object sender, EventArgs e)
+        private void ItemsAwaitingCreditByVendor_ReportStart(object sender, EventArgs e)
         {
             try
             {
@@ -285,9 +285,9 @@ namespace zennoZo.Reports.ReturnedParts
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: itali" +
                         "c", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.ItemsReturnByVendor_FetchData);
-            this.ReportStart += new System.EventHandler(this.ItemsReturnByVendor_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.ItemsReturnByVendor_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.ItemsAwaitingCreditByVendor_FetchData);
+            this.ReportStart += new System.EventHandler(this.ItemsAwaitingCreditByVendor_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.ItemsAwaitingCreditByVendor_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblVendorID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblVendorName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();

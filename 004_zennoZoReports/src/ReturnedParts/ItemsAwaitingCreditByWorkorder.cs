@@ -171,9 +171,9 @@ namespace zennoZo.Reports.ReturnedParts {
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: itali" +
 				"c", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.FetchData += new FetchEventHandler(this.ItemsReturnByVendor_FetchData);
-			this.ReportStart += new System.EventHandler(this.ItemsReturnByVendor_ReportStart);
-			this.DataInitialize += new System.EventHandler(this.ItemsReturnByVendor_DataInitialize);
+			this.FetchData += new FetchEventHandler(this.ItemsAwaitingCreditByWorkorder_FetchData);
+			this.ReportStart += new System.EventHandler(this.ItemsAwaitingCreditByWorkorder_ReportStart);
+			this.DataInitialize += new System.EventHandler(this.ItemsAwaitingCreditByWorkorder_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblVendorID)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblVendorName)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblWONbr)).EndInit();
@@ -184,7 +184,7 @@ namespace zennoZo.Reports.ReturnedParts {
 
 		private torbeLia.LanguageService langService;
 
-		private void ItemsReturnByVendor_DataInitialize(object sender, System.EventArgs e) {
+		private void ItemsAwaitingCreditByWorkorder_DataInitialize(object sender, System.EventArgs e) {
 			try {
 				// If this fails, langService stays null and every later GetString call throws
 				// inside the Format handlers' catch blocks, so headings keep their designer
@@ -196,14 +196,14 @@ namespace zennoZo.Reports.ReturnedParts {
 			} catch (Exception) {}
 		}
 
-		private void ItemsReturnByVendor_FetchData(object sender, ActiveReport.FetchEventArgs eArgs) {
+		private void ItemsAwaitingCreditByWorkorder_FetchData(object sender, ActiveReport.FetchEventArgs eArgs) {
 		}
 
 		/// <summary>
 		/// Margins and orientation are set at report start, before any page is laid out; the 10.8
 		/// inch print width only fits once the page is landscape.
 		/// </summary>
-		private void ItemsReturnByVendor_ReportStart(object sender, System.EventArgs e) {
+		private void ItemsAwaitingCreditByWorkorder_ReportStart(object sender, System.EventArgs e) {
 			try {
 				SetMargins();
 				// Both the printer and the page settings are switched, so the rendered page and

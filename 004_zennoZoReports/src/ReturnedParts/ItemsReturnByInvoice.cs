@@ -202,9 +202,9 @@ namespace zennoZo.Reports.ReturnedParts
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: " +
                         "italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.ItemsReturnByVendor_FetchData);
-            this.ReportStart += new System.EventHandler(this.ItemsReturnByVendor_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.ItemsReturnByVendor_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.ItemsReturnByInvoice_FetchData);
+            this.ReportStart += new System.EventHandler(this.ItemsReturnByInvoice_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.ItemsReturnByInvoice_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblVendorID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblVendorName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblInvoiceDate)).EndInit();
@@ -213,7 +213,7 @@ namespace zennoZo.Reports.ReturnedParts
         }
 		#endregion
 
-        private void ItemsReturnByVendor_DataInitialize(object sender, System.EventArgs e)
+        private void ItemsReturnByInvoice_DataInitialize(object sender, System.EventArgs e)
         {
             try
             {
@@ -228,11 +228,11 @@ namespace zennoZo.Reports.ReturnedParts
             }
         }
 
-        private void ItemsReturnByVendor_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void ItemsReturnByInvoice_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
         }
 
-        private void ItemsReturnByVendor_ReportStart(object sender, System.EventArgs e)
+        private void ItemsReturnByInvoice_ReportStart(object sender, System.EventArgs e)
         {
             try
             {

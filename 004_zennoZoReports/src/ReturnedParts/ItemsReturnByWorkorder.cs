@@ -186,9 +186,9 @@ namespace zennoZo.Reports.ReturnedParts
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.ItemsReturnByVendor_FetchData);
-            this.ReportStart += new System.EventHandler(this.ItemsReturnByVendor_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.ItemsReturnByVendor_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.ItemsReturnByWorkorder_FetchData);
+            this.ReportStart += new System.EventHandler(this.ItemsReturnByWorkorder_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.ItemsReturnByWorkorder_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblVendorID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblVendorName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblInvoiceDate)).EndInit();
@@ -207,7 +207,7 @@ namespace zennoZo.Reports.ReturnedParts
            
 		}
 
-		private void ItemsReturnByVendor_DataInitialize(object sender, EventArgs e)
+		private void ItemsReturnByWorkorder_DataInitialize(object sender, EventArgs e)
 		{
 			try
 			{
@@ -223,12 +223,12 @@ namespace zennoZo.Reports.ReturnedParts
 			catch(Exception){}
 		}
 
-		private void ItemsReturnByVendor_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
+		private void ItemsReturnByWorkorder_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
 		{
 			
 		}
 
-		private void ItemsReturnByVendor_ReportStart(object sender, EventArgs e)
+		private void ItemsReturnByWorkorder_ReportStart(object sender, EventArgs e)
 		{
 			
 			try

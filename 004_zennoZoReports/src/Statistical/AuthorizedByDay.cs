@@ -386,9 +386,9 @@ namespace zennoZo.Reports.Statistical
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ital" +
                         "ic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.WorkScheduledInByDay_FetchData);
-            this.ReportStart += new System.EventHandler(this.WorkScheduledInByDay_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.WorkScheduledInByDay_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.AuthorizedByDay_FetchData);
+            this.ReportStart += new System.EventHandler(this.AuthorizedByDay_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.AuthorizedByDay_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblSchedOut)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();
@@ -419,11 +419,11 @@ namespace zennoZo.Reports.Statistical
             this.ReportSettings = srs;
 		}
 
-        private void WorkScheduledInByDay_DataInitialize(object sender, EventArgs e)
+        private void AuthorizedByDay_DataInitialize(object sender, EventArgs e)
         {
         }
 
-        private void WorkScheduledInByDay_FetchData(object sender, FetchEventArgs eArgs)
+        private void AuthorizedByDay_FetchData(object sender, FetchEventArgs eArgs)
         {
 
         }
@@ -432,7 +432,7 @@ namespace zennoZo.Reports.Statistical
         /// Runs before any section is formatted, so langService exists by the time the format
         /// handlers use it.
         /// </summary>
-        private void WorkScheduledInByDay_ReportStart(object sender, EventArgs e)
+        private void AuthorizedByDay_ReportStart(object sender, EventArgs e)
         {
             //Create a new instance of the language service object
             langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);

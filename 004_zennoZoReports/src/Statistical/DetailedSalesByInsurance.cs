@@ -42,7 +42,7 @@ namespace zennoZo.Reports.Statistical {
 			ReportSettings = srs;
 		}
 		// Header
-		private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e) {		
+		private void DetailedSalesByInsurance_DataInitialize(object sender, EventArgs e) {		
 			try {								
 				// Created in DataInitialize so the service exists before any section's Format
 				// handler asks it for translated text.
@@ -350,7 +350,7 @@ namespace zennoZo.Reports.Statistical {
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+			this.DataInitialize += new System.EventHandler(this.DetailedSalesByInsurance_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblInsuranceCompany)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblNbrROs)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblPercentROs)).EndInit();

@@ -271,7 +271,7 @@ namespace zennoZo.Reports.Statistical
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: " +
                         "italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.OLD_WIPPartTypes_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblPartType)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblVendorCost)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblProfitPercent)).EndInit();
@@ -295,7 +295,7 @@ namespace zennoZo.Reports.Statistical
             this.ReportSettings = srs;
         }
 
-        private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+        private void OLD_WIPPartTypes_DataInitialize(object sender, EventArgs e)
         {
             try
             {

@@ -292,7 +292,7 @@ namespace zennoZo.Reports.Statistical
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.PartTypes_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.txtFilteredBy)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblPartType)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblVendorCost)).EndInit();

@@ -31,7 +31,7 @@ namespace zennoZo.Reports.Statistical
         /// field stays null and every later GetString call fails inside its own catch, leaving the
         /// designer's default labels.
         /// </summary>
-        private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+        private void PartTypes_DataInitialize(object sender, EventArgs e)
         {
             try
             {

@@ -206,7 +206,7 @@ namespace zennoZo.Reports.Statistical
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic" +
                         "", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.ServiceItemListing_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblServiceItemDescription)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblNo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblDate)).EndInit();
@@ -232,7 +232,7 @@ namespace zennoZo.Reports.Statistical
         #region Events
 
         // On the initialization of the Data
-        private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+        private void ServiceItemListing_DataInitialize(object sender, EventArgs e)
         {
             try
             {

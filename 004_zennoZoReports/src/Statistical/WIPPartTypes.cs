@@ -311,7 +311,7 @@ namespace zennoZo.Reports.Statistical
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
 				"lic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.DataInitialize += new System.EventHandler(this.VendorAgingInvoicesNotExported_DataInitialize);
+			this.DataInitialize += new System.EventHandler(this.WIPPartTypes_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.txtFilteredBy)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblPartType)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblVendorCost)).EndInit();
@@ -343,7 +343,7 @@ namespace zennoZo.Reports.Statistical
 		/// handlers below read it; if construction throws, it stays null and each handler's catch
 		/// leaves the designer text in place.
 		/// </summary>
-		private void VendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+		private void WIPPartTypes_DataInitialize(object sender, EventArgs e)
 		{
 			try
 			{

@@ -400,9 +400,9 @@ namespace zennoZo.Reports.Todays_Reports
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; fo" +
 				"nt-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.ScheduledInToday_FetchData);
-			this.ReportStart += new System.EventHandler(this.ScheduledInToday_ReportStart);
-			this.DataInitialize += new System.EventHandler(this.ScheduledInToday_DataInitialize);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.ScheduledOutToday_FetchData);
+			this.ReportStart += new System.EventHandler(this.ScheduledOutToday_ReportStart);
+			this.DataInitialize += new System.EventHandler(this.ScheduledOutToday_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblSchedOut)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();
@@ -436,20 +436,20 @@ namespace zennoZo.Reports.Todays_Reports
 			ReportSettings = srs;
 		}
 
-		private void ScheduledInToday_DataInitialize(object sender, EventArgs e)
+		private void ScheduledOutToday_DataInitialize(object sender, EventArgs e)
 		{
 			// pageHeader_Format uses this service. If it is still null or a lookup throws, the
 			// catch there leaves the English designer headings in place.
 			langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 		}
 
-		private void ScheduledInToday_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+		private void ScheduledOutToday_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
 		{
 
 	
 		}
 
-		private void ScheduledInToday_ReportStart(object sender, EventArgs e)
+		private void ScheduledOutToday_ReportStart(object sender, EventArgs e)
 		{
 			SetMargins();
 			SetOrientation();

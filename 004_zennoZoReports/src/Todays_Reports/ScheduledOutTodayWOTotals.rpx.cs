@@ -310,9 +310,9 @@ namespace zennoZo.Reports.Todays_Reports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.ScheduledInToday_FetchData);
-            this.ReportStart += new System.EventHandler(this.ScheduledInToday_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.ScheduledInToday_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.ScheduledOutTodayWOTotals_FetchData);
+            this.ReportStart += new System.EventHandler(this.ScheduledOutTodayWOTotals_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.ScheduledOutTodayWOTotals_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblSchedOut)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();
@@ -331,7 +331,7 @@ namespace zennoZo.Reports.Todays_Reports
 
         #region Event Handlers
 
-        private void ScheduledInToday_DataInitialize(object sender, EventArgs e)
+        private void ScheduledOutTodayWOTotals_DataInitialize(object sender, EventArgs e)
         {
             // The language service is created here, before any section formats. The header handler
             // reads it, and if it is still null there, the exception is swallowed and the
@@ -339,11 +339,11 @@ namespace zennoZo.Reports.Todays_Reports
             langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
         }
 
-        private void ScheduledInToday_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
+        private void ScheduledOutTodayWOTotals_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
         {
         }
 
-        private void ScheduledInToday_ReportStart(object sender, EventArgs e)
+        private void ScheduledOutTodayWOTotals_ReportStart(object sender, EventArgs e)
         {
             SetMargins();
             SetOrientation();

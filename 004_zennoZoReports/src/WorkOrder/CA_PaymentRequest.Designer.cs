@@ -463,7 +463,7 @@ namespace zennoZo.Reports.WorkOrder
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.ReportStart += new System.EventHandler(this.PaymentRequest_ReportStart);
+            this.ReportStart += new System.EventHandler(this.CA_PaymentRequest_ReportStart);
             ((System.ComponentModel.ISupportInitialize)(this.txtCompany)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCompanyStreet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCompanyCityStateZip)).EndInit();

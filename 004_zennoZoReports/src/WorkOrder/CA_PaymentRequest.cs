@@ -25,7 +25,7 @@ namespace zennoZo.Reports.WorkOrder
         /// Runs once before any section formats, so db and langService must be set here;
         /// detail_Format depends on both.
         /// </summary>
-        private void PaymentRequest_ReportStart(object sender, EventArgs e)
+        private void CA_PaymentRequest_ReportStart(object sender, EventArgs e)
         {
             try
             {

@@ -35,7 +35,7 @@ namespace zennoZo.Reports.WorkOrder
         /// Creates the data and language services once, when the report starts. ReportStart runs
         /// before any section is formatted, so detail_Format can use them.
         /// </summary>
-        private void DirectionToPay_ReportStart(object sender, EventArgs e)
+        private void DirectionToPayWithoutTotals_ReportStart(object sender, EventArgs e)
         {
             try
             {
@@ -507,7 +507,7 @@ namespace zennoZo.Reports.WorkOrder
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.ReportStart += new System.EventHandler(this.DirectionToPay_ReportStart);
+            this.ReportStart += new System.EventHandler(this.DirectionToPayWithoutTotals_ReportStart);
             ((System.ComponentModel.ISupportInitialize)(this.txtClaim)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtInsuranceCompany)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtVIN)).EndInit();

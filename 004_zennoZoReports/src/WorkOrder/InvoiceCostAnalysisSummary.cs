@@ -47,7 +47,7 @@ namespace zennoZo.Reports.WorkOrder
         /// <summary>
         /// Intiialize the report data, load the data tables, and initialize the sub-reports.
         /// </summary>
-        private void InvoiceCostAnalysis_DataInitialize(object sender, EventArgs e)
+        private void InvoiceCostAnalysisSummary_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -414,7 +414,7 @@ namespace zennoZo.Reports.WorkOrder
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.InvoiceCostAnalysis_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.InvoiceCostAnalysisSummary_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.txtTitle)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtNo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtServiceRep)).EndInit();

@@ -31,7 +31,7 @@ namespace zennoZo.Reports.WorkOrder
             EntryNumber = entryNumber;
         }
 
-        private void InvoiceCostAnalysis_Labor_DataInitialize(object sender, EventArgs e)
+        private void InvoiceCostAnalysis_Recieved_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -741,7 +741,7 @@ namespace zennoZo.Reports.WorkOrder
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.InvoiceCostAnalysis_Labor_DataInitialize);
+            this.DataInitialize += new System.EventHandler(this.InvoiceCostAnalysis_Recieved_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.txtLineNo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGLCode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDescription)).EndInit();

@@ -37,7 +37,7 @@ public class JobMagnetLabel : ActiveReport
     /// Loads the label rows when the report starts. DefaultView.ToTable binds a new table built
     /// from the view. If loading fails, the error is passed on to the caller.
     /// </summary>
-    private void TrackingLabel_ReportStart(object sender, EventArgs e)
+    private void JobMagnetLabel_ReportStart(object sender, EventArgs e)
     {
         try
         {
@@ -153,7 +153,7 @@ public class JobMagnetLabel : ActiveReport
         this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style" +
                         ": italic", "Heading2", "Normal"));
         this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-        this.ReportStart += new System.EventHandler(this.TrackingLabel_ReportStart);
+        this.ReportStart += new System.EventHandler(this.JobMagnetLabel_ReportStart);
         ((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.txtVehicle)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();

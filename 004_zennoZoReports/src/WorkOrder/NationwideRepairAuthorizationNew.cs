@@ -39,7 +39,7 @@ namespace zennoZo.Reports.WorkOrder
         /// Repository and language service are created once per run, before any detail section
         /// formats. If construction throws, the exception is swallowed and db stays null.
         /// </summary>
-        private void NationwideRepairAuthorization_ReportStart(object sender, System.EventArgs e)
+        private void NationwideRepairAuthorizationNew_ReportStart(object sender, System.EventArgs e)
         {
             try
             {
@@ -272,7 +272,7 @@ namespace zennoZo.Reports.WorkOrder
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.ReportStart += new System.EventHandler(this.NationwideRepairAuthorization_ReportStart);
+            this.ReportStart += new System.EventHandler(this.NationwideRepairAuthorizationNew_ReportStart);
             ((System.ComponentModel.ISupportInitialize)(this.picture1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCompanyName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDateOfLoss)).EndInit();

@@ -854,7 +854,7 @@ namespace zennoZo.Reports.WorkOrder
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.ReportStart += new System.EventHandler(this.StateFarmRepairAuthorization_ReportStart);
+            this.ReportStart += new System.EventHandler(this.StateFarmRepairAuthorizationFraud_ReportStart);
             ((System.ComponentModel.ISupportInitialize)(this.txtInsuranceAmount)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCompanyName2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCompanyName1)).EndInit();

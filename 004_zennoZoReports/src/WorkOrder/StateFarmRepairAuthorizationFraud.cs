@@ -29,7 +29,7 @@ namespace zennoZo.Reports.WorkOrder
         /// Runs before detail_Format, which needs db and langService; if either constructor throws,
         /// the error is passed on to the caller.
         /// </summary>
-        private void StateFarmRepairAuthorization_ReportStart(object sender, EventArgs e)
+        private void StateFarmRepairAuthorizationFraud_ReportStart(object sender, EventArgs e)
         {
             try
             {

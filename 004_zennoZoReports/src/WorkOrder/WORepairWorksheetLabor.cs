@@ -53,7 +53,7 @@ namespace zennoZo.Reports.WorkOrder
         /// section formats. If this fails, the error is swallowed and later handlers throw on null
         /// db or langService, and their own empty catch blocks leave the designer text in place.
         /// </summary>
-        private void WORepairWorksheet_ReportStart(object sender, EventArgs e)
+        private void WORepairWorksheetLabor_ReportStart(object sender, EventArgs e)
         {
         try{
             db = new ReportRepository(server: ConnectionString.server, database: ConnectionString.database, user: ConnectionString.user, password: ConnectionString.password);

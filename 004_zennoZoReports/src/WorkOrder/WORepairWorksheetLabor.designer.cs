@@ -919,7 +919,7 @@ namespace zennoZo.Reports.WorkOrder {
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ital" +
                         "ic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.ReportStart += new System.EventHandler(this.WORepairWorksheet_ReportStart);
+            this.ReportStart += new System.EventHandler(this.WORepairWorksheetLabor_ReportStart);
             ((System.ComponentModel.ISupportInitialize)(this.lblLineNo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblOperation)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblDescription)).EndInit();

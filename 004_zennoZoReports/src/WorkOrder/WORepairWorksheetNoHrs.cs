@@ -22,7 +22,7 @@ namespace zennoZo.Reports.WorkOrder
 
         
 
-        private void WORepairWorksheet_ReportStart(object sender, EventArgs e)
+        private void WORepairWorksheetNoHrs_ReportStart(object sender, EventArgs e)
         {
                 // If the language service cannot be created the failure is swallowed, so
                 // langService stays null and every later GetString call throws inside its own try

@@ -350,7 +350,7 @@ namespace zennoZo.Reports.WorkOrder
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.ReportStart += new System.EventHandler(this.WORepairWorksheet_ReportStart);
+            this.ReportStart += new System.EventHandler(this.WORepairWorksheetNoPart_ReportStart);
             ((System.ComponentModel.ISupportInitialize)(this.lblLineNo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblOperation)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblDescription)).EndInit();
@@ -373,7 +373,7 @@ namespace zennoZo.Reports.WorkOrder
 		/// ReportStart runs before any section formats, so langService is ready before the handlers
 		/// below use it.
 		/// </summary>
-		private void WORepairWorksheet_ReportStart(object sender, System.EventArgs e)
+		private void WORepairWorksheetNoPart_ReportStart(object sender, System.EventArgs e)
 		{
             try
             {

@@ -47,7 +47,7 @@ namespace zennoZo.Reports.Work_In_Progress
         /// set here; the header and footer handlers use both and would fail if this step were moved
         /// later.
         /// </summary>
-        private void AllWorkInProgress_DataInitialize(object sender, System.EventArgs e)
+        private void AllWIP_DataInitialize(object sender, System.EventArgs e)
         {
             langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
             db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
@@ -62,7 +62,7 @@ namespace zennoZo.Reports.Work_In_Progress
             this.SetSubReports();
         }
 
-        private void AllWorkInProgress_FetchData(object sender, FetchEventArgs eArgs)
+        private void AllWIP_FetchData(object sender, FetchEventArgs eArgs)
         {
         }
 
@@ -550,8 +550,8 @@ namespace zennoZo.Reports.Work_In_Progress
             this.StyleSheet.Add(styleSheetRule2);
             this.StyleSheet.Add(styleSheetRule3);
             this.StyleSheet.Add(styleSheetRule4);
-            this.FetchData += new FetchEventHandler(this.AllWorkInProgress_FetchData);
-            this.DataInitialize += new System.EventHandler(this.AllWorkInProgress_DataInitialize);
+            this.FetchData += new FetchEventHandler(this.AllWIP_FetchData);
+            this.DataInitialize += new System.EventHandler(this.AllWIP_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblHeaderCompany)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeaderTitle)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeaderPrinted)).EndInit();

@@ -337,8 +337,8 @@ namespace zennoZo.Reports.Work_In_Progress
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
                         "lic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.AllWorkInProgress_FetchData);
-            this.DataInitialize += new System.EventHandler(this.AllWorkInProgress_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.AllWIPNoLbr_FetchData);
+            this.DataInitialize += new System.EventHandler(this.AllWIPNoLbr_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.lblHeaderCompany)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeaderTitle)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblHeaderPrinted)).EndInit();
@@ -367,7 +367,7 @@ namespace zennoZo.Reports.Work_In_Progress
         }
 
         #region Event Handlers
-        private void AllWorkInProgress_DataInitialize(object sender, EventArgs e)
+        private void AllWIPNoLbr_DataInitialize(object sender, EventArgs e)
         {
             // The language service is created here rather than in the constructor, so header and
             // footer labels can only be formatted after DataInitialize has run.
@@ -388,7 +388,7 @@ namespace zennoZo.Reports.Work_In_Progress
             this.SetSubReports();
         }
 
-        private void AllWorkInProgress_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void AllWIPNoLbr_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
         }
 

@@ -58,13 +58,13 @@ namespace zennoZo.Reports.Work_In_Progress {
 		/// If the connection fails, langService stays null and later handlers fall into their catch
 		/// blocks.
 		/// </summary>
-		private void AuthorizedWorkNotScheduled_DataInitialize(object sender, EventArgs e) {
+		private void OverdueWork_DataInitialize(object sender, EventArgs e) {
 			try {
 				//Initialize language service to translate the report
 				langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 			}
 			catch (Exception ex) {
-				System.Diagnostics.Debug.WriteLine("EXCEPTION:OverdueWork - AuthorizedWorkNotScheduled_DataInitialize:" + ex.Message);
+				System.Diagnostics.Debug.WriteLine("EXCEPTION:OverdueWork - OverdueWork_DataInitialize:" + ex.Message);
 			}
 		}
 
@@ -482,7 +482,7 @@ namespace zennoZo.Reports.Work_In_Progress {
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.DataInitialize += new System.EventHandler(this.AuthorizedWorkNotScheduled_DataInitialize);
+			this.DataInitialize += new System.EventHandler(this.OverdueWork_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblSchedOut)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();

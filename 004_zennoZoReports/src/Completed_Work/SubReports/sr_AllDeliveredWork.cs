@@ -161,7 +161,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
 
 		}
 
-		private void sr_AllCompletedWork_DataInitialize(object sender, EventArgs e)
+		private void sr_AllDeliveredWork_DataInitialize(object sender, EventArgs e)
 		{
 			try
 			{
@@ -194,7 +194,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
 			}
 		}
 
-		private void sr_AllCompletedWork_FetchData(object sender, FetchEventArgs eArgs)
+		private void sr_AllDeliveredWork_FetchData(object sender, FetchEventArgs eArgs)
 		{
 			bool eof = eArgs.EOF;
 		}
@@ -270,7 +270,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
 		/// With no rows after filtering the subreport cancels itself, so the parent shows nothing
 		/// for it instead of an empty footer with zero totals.
 		/// </summary>
-		private void sr_AllCompletedWork_NoData(object sender, EventArgs e)
+		private void sr_AllDeliveredWork_NoData(object sender, EventArgs e)
 		{
 			this.Cancel();
 		}
@@ -1000,9 +1000,9 @@ namespace zennoZo.Reports.Completed_Work.SubReports
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_AllCompletedWork_FetchData);
-			this.DataInitialize += new System.EventHandler(this.sr_AllCompletedWork_DataInitialize);
-			this.NoData += new System.EventHandler(this.sr_AllCompletedWork_NoData);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_AllDeliveredWork_FetchData);
+			this.DataInitialize += new System.EventHandler(this.sr_AllDeliveredWork_DataInitialize);
+			this.NoData += new System.EventHandler(this.sr_AllDeliveredWork_NoData);
 			((ISupportInitialize)(this.lblWO)).EndInit();
 			((ISupportInitialize)(this.lblCustomer)).EndInit();
 			((ISupportInitialize)(this.lblVehicle)).EndInit();

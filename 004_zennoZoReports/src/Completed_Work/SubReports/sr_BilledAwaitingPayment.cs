@@ -86,7 +86,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
 			return sort;
 		}
 
-		private void sr_AllCompletedWork_DataInitialize(object sender, System.EventArgs e)
+		private void sr_BilledAwaitingPayment_DataInitialize(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -112,7 +112,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
 			}
 		}
 
-		private void sr_AllCompletedWork_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+		private void sr_BilledAwaitingPayment_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
 		{
 		}
 
@@ -180,7 +180,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
 			this.PageSettings.Orientation = PageOrientation.Landscape;
 		}
 
-		private void sr_AllCompletedWork_NoData(object sender, System.EventArgs e)
+		private void sr_BilledAwaitingPayment_NoData(object sender, System.EventArgs e)
 		{
 			// With no rows after filtering, the sub-report is cancelled, so neither the column
 			// headings nor the footer totals are shown.
@@ -989,9 +989,9 @@ namespace zennoZo.Reports.Completed_Work.SubReports
             this.StyleSheet.Add(styleSheetRule2);
             this.StyleSheet.Add(styleSheetRule3);
             this.StyleSheet.Add(styleSheetRule4);
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_AllCompletedWork_FetchData);
-            this.DataInitialize += new System.EventHandler(this.sr_AllCompletedWork_DataInitialize);
-            this.NoData += new System.EventHandler(this.sr_AllCompletedWork_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_BilledAwaitingPayment_FetchData);
+            this.DataInitialize += new System.EventHandler(this.sr_BilledAwaitingPayment_DataInitialize);
+            this.NoData += new System.EventHandler(this.sr_BilledAwaitingPayment_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblVehicle)).EndInit();

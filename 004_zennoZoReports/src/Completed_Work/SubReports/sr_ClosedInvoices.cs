@@ -818,9 +818,9 @@ namespace zennoZo.Reports.Completed_Work.SubReports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_AllCompletedWork_FetchData);
-            this.DataInitialize += new System.EventHandler(this.sr_AllCompletedWork_DataInitialize);
-            this.NoData += new System.EventHandler(this.sr_AllCompletedWork_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_ClosedInvoices_FetchData);
+            this.DataInitialize += new System.EventHandler(this.sr_ClosedInvoices_DataInitialize);
+            this.NoData += new System.EventHandler(this.sr_ClosedInvoices_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblVehicle)).EndInit();
@@ -947,7 +947,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
             return retVal;
         }
 
-        private void sr_AllCompletedWork_DataInitialize(object sender, EventArgs e)
+        private void sr_ClosedInvoices_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -974,7 +974,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
             }
         }
 
-        private void sr_AllCompletedWork_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void sr_ClosedInvoices_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
             Boolean end = eArgs.EOF;
         }
@@ -1041,7 +1041,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
             this.PageSettings.Orientation = PageOrientation.Landscape;
         }
 
-        private void sr_AllCompletedWork_NoData(object sender, EventArgs e)
+        private void sr_ClosedInvoices_NoData(object sender, EventArgs e)
         {
             // An empty result cancels the report, so the host shows nothing here instead of an
             // empty table with a zero-count footer.

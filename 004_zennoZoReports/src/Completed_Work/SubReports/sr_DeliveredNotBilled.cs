@@ -102,7 +102,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
         /// through the DefaultView, then binds a snapshot copy. Any exception cancels this
         /// subreport instead of reaching the host report.
         /// </summary>
-        private void sr_AllCompletedWork_DataInitialize(object sender, EventArgs e)
+        private void sr_DeliveredNotBilled_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -132,7 +132,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
             }
         }
 
-        private void sr_AllCompletedWork_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
+        private void sr_DeliveredNotBilled_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
         {
             bool test = eArgs.EOF;
         }        
@@ -933,9 +933,9 @@ namespace zennoZo.Reports.Completed_Work.SubReports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_AllCompletedWork_FetchData);
-            this.DataInitialize += new System.EventHandler(this.sr_AllCompletedWork_DataInitialize);
-            this.NoData += new System.EventHandler(this.sr_AllCompletedWork_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_DeliveredNotBilled_FetchData);
+            this.DataInitialize += new System.EventHandler(this.sr_DeliveredNotBilled_DataInitialize);
+            this.NoData += new System.EventHandler(this.sr_DeliveredNotBilled_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblVehicle)).EndInit();
@@ -1075,7 +1075,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
         /// An empty result cancels the subreport, so the host report shows no empty header or
         /// footer for it.
         /// </summary>
-        private void sr_AllCompletedWork_NoData(object sender, EventArgs e)
+        private void sr_DeliveredNotBilled_NoData(object sender, EventArgs e)
         {
             this.Cancel();
         }

@@ -73,7 +73,7 @@ namespace zennoZo.Reports.Financial.Subreports
 		torbeLia.LanguageService langService;
 
 
-		private void srCompletedSalesProfitability_ReportStart(object sender, System.EventArgs e)
+		private void srCompletedSalesProfitabilityCosts_ReportStart(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -94,7 +94,7 @@ namespace zennoZo.Reports.Financial.Subreports
 		/// Every field set in FetchData must be added here first, because DataInitialize runs
 		/// before any row is fetched.
 		/// </summary>
-		private void srCompletedSalesProfitability_DataInitialize(object sender, System.EventArgs e)
+		private void srCompletedSalesProfitabilityCosts_DataInitialize(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -121,7 +121,7 @@ namespace zennoZo.Reports.Financial.Subreports
 			}
 		}
 
-		private void srCompletedSalesProfitability_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+		private void srCompletedSalesProfitabilityCosts_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
 		{
 			try
 			{
@@ -179,7 +179,7 @@ namespace zennoZo.Reports.Financial.Subreports
 			}
 		}
 
-		private void srCompletedSalesProfitability_NoData(object sender, System.EventArgs e)
+		private void srCompletedSalesProfitabilityCosts_NoData(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -896,10 +896,10 @@ namespace zennoZo.Reports.Financial.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
                         "lic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srCompletedSalesProfitability_FetchData);
-            this.ReportStart += new System.EventHandler(this.srCompletedSalesProfitability_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.srCompletedSalesProfitability_DataInitialize);
-            this.NoData += new System.EventHandler(this.srCompletedSalesProfitability_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srCompletedSalesProfitabilityCosts_FetchData);
+            this.ReportStart += new System.EventHandler(this.srCompletedSalesProfitabilityCosts_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.srCompletedSalesProfitabilityCosts_DataInitialize);
+            this.NoData += new System.EventHandler(this.srCompletedSalesProfitabilityCosts_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtBilled)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).EndInit();

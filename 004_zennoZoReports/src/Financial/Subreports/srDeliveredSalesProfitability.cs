@@ -670,10 +670,10 @@ namespace zennoZo.Reports.Financial.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: itali" +
                         "c", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srCompletedSalesProfitability_FetchData);
-            this.ReportStart += new System.EventHandler(this.srCompletedSalesProfitability_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.srCompletedSalesProfitability_DataInitialize);
-            this.NoData += new System.EventHandler(this.srCompletedSalesProfitability_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srDeliveredSalesProfitability_FetchData);
+            this.ReportStart += new System.EventHandler(this.srDeliveredSalesProfitability_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.srDeliveredSalesProfitability_DataInitialize);
+            this.NoData += new System.EventHandler(this.srDeliveredSalesProfitability_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDelivered)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).EndInit();
@@ -730,7 +730,7 @@ namespace zennoZo.Reports.Financial.Subreports
         /// ReportStart opens the language service and the repository, and binds the data for the
         /// date range. If anything here throws, the exception is passed on to the caller.
         /// </summary>
-        private void srCompletedSalesProfitability_ReportStart(object sender, EventArgs e)
+        private void srDeliveredSalesProfitability_ReportStart(object sender, EventArgs e)
         {
 
             try
@@ -754,7 +754,7 @@ namespace zennoZo.Reports.Financial.Subreports
         /// and the footer. A missing name makes those lookups throw, and the error is silently
         /// caught.
         /// </summary>
-        private void srCompletedSalesProfitability_DataInitialize(object sender, EventArgs e)
+        private void srDeliveredSalesProfitability_DataInitialize(object sender, EventArgs e)
         {
 
             try
@@ -781,7 +781,7 @@ namespace zennoZo.Reports.Financial.Subreports
 
         }
 
-        private void srCompletedSalesProfitability_FetchData(object sender, FetchEventArgs eArgs)
+        private void srDeliveredSalesProfitability_FetchData(object sender, FetchEventArgs eArgs)
         {
 
             try
@@ -849,7 +849,7 @@ namespace zennoZo.Reports.Financial.Subreports
         /// <summary>
         /// With no rows, the subreport cancels itself, so no header or footer is printed.
         /// </summary>
-        private void srCompletedSalesProfitability_NoData(object sender, EventArgs e)
+        private void srDeliveredSalesProfitability_NoData(object sender, EventArgs e)
         {
             try
             {

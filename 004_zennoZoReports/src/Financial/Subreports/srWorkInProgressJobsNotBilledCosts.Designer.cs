@@ -436,9 +436,9 @@ namespace zennoZo.Reports.Financial.Subreports {
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ital" +
 						"ic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_CompletedSalesCost_WorkOrder_FetchData);
-			this.DataInitialize += new System.EventHandler(this.sr_CompletedSalesCost_WorkOrder_DataInitialize);
-			this.NoData += new System.EventHandler(this.sr_CompletedSalesCost_WorkOrder_NoData);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srWorkInProgressJobsNotBilledCosts_FetchData);
+			this.DataInitialize += new System.EventHandler(this.srWorkInProgressJobsNotBilledCosts_DataInitialize);
+			this.NoData += new System.EventHandler(this.srWorkInProgressJobsNotBilledCosts_NoData);
 			((System.ComponentModel.ISupportInitialize)(this.txtNo)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtArrivedAuthorized)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtName)).EndInit();

@@ -29,7 +29,7 @@ namespace zennoZo.Reports.Financial.Subreports
         /// Runs before any section formats. The header and footer handlers depend on langService
         /// being set here.
         /// </summary>
-        private void sr_CompletedSalesCost_WorkOrder_DataInitialize(object sender, EventArgs e)
+        private void srWorkInProgressJobsNotBilledCosts_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -63,7 +63,7 @@ namespace zennoZo.Reports.Financial.Subreports
 
         }
 
-        private void sr_CompletedSalesCost_WorkOrder_FetchData(object sender, FetchEventArgs eArgs)
+        private void srWorkInProgressJobsNotBilledCosts_FetchData(object sender, FetchEventArgs eArgs)
         {
         }
 
@@ -121,7 +121,7 @@ namespace zennoZo.Reports.Financial.Subreports
             this.PageSettings.Orientation = PageOrientation.Portrait;
         }
 
-        private void sr_CompletedSalesCost_WorkOrder_NoData(object sender, EventArgs e)
+        private void srWorkInProgressJobsNotBilledCosts_NoData(object sender, EventArgs e)
         {
             // An empty result cancels the subreport, so none of its sections print.
             this.Cancel();

@@ -563,9 +563,9 @@ namespace zennoZo.Reports.Financial.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_CompletedSalesCost_Totals_FetchData);
-            this.DataInitialize += new System.EventHandler(this.sr_CompletedSalesCost_Totals_DataInitialize);
-            this.NoData += new System.EventHandler(this.sr_CompletedSalesCost_Totals_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srWorkInProgressJobsNotBilledCosts_Summary_FetchData);
+            this.DataInitialize += new System.EventHandler(this.srWorkInProgressJobsNotBilledCosts_Summary_DataInitialize);
+            this.NoData += new System.EventHandler(this.srWorkInProgressJobsNotBilledCosts_Summary_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtDescription)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTaxRate)).EndInit();
@@ -601,7 +601,7 @@ namespace zennoZo.Reports.Financial.Subreports
         /// <summary>
         /// Builds the services, loads the rows, then applies the page layout.
         /// </summary>
-        private void sr_CompletedSalesCost_Totals_DataInitialize(object sender, EventArgs e)
+        private void srWorkInProgressJobsNotBilledCosts_Summary_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -623,7 +623,7 @@ namespace zennoZo.Reports.Financial.Subreports
             }
         }
 
-        private void sr_CompletedSalesCost_Totals_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void srWorkInProgressJobsNotBilledCosts_Summary_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
             
         }
@@ -685,7 +685,7 @@ namespace zennoZo.Reports.Financial.Subreports
             this.PageSettings.Orientation = PageOrientation.Portrait;
         }
       
-        private void sr_CompletedSalesCost_Totals_NoData(object sender, EventArgs e)
+        private void srWorkInProgressJobsNotBilledCosts_Summary_NoData(object sender, EventArgs e)
         {
             // Cancels so that an empty result renders no sections.
             this.Cancel();

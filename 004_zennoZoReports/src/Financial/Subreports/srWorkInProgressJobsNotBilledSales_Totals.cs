@@ -451,9 +451,9 @@ namespace zennoZo.Reports.Financial.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_CompletedSales_Totals_FetchData);
-            this.DataInitialize += new System.EventHandler(this.sr_CompletedSales_Totals_DataInitialize);
-            this.NoData += new System.EventHandler(this.sr_CompletedSales_Totals_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srWorkInProgressJobsNotBilledSales_Totals_FetchData);
+            this.DataInitialize += new System.EventHandler(this.srWorkInProgressJobsNotBilledSales_Totals_DataInitialize);
+            this.NoData += new System.EventHandler(this.srWorkInProgressJobsNotBilledSales_Totals_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtCode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDescription)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtQty)).EndInit();
@@ -492,7 +492,7 @@ namespace zennoZo.Reports.Financial.Subreports
 
         #region ActiveReport Events
 
-        private void sr_CompletedSales_Totals_DataInitialize(object sender, EventArgs e) {
+        private void srWorkInProgressJobsNotBilledSales_Totals_DataInitialize(object sender, EventArgs e) {
             try {
                 langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
@@ -512,7 +512,7 @@ namespace zennoZo.Reports.Financial.Subreports
             }
         }
 
-        private void sr_CompletedSales_Totals_FetchData(object sender, FetchEventArgs eArgs) {
+        private void srWorkInProgressJobsNotBilledSales_Totals_FetchData(object sender, FetchEventArgs eArgs) {
             if(eArgs.EOF) {
                 return;
             }
@@ -564,7 +564,7 @@ namespace zennoZo.Reports.Financial.Subreports
         /// An empty result cancels the subreport, so no headings or zero grand totals appear for a
         /// period with no unbilled sales.
         /// </summary>
-        private void sr_CompletedSales_Totals_NoData(object sender, EventArgs e) {
+        private void srWorkInProgressJobsNotBilledSales_Totals_NoData(object sender, EventArgs e) {
             this.Cancel();
         }
 	}

@@ -460,9 +460,9 @@ namespace zennoZo.Reports.Financial.Subreports
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_CompletedSalesCost_WorkOrder_FetchData);
-			this.DataInitialize += new System.EventHandler(this.sr_CompletedSalesCost_WorkOrder_DataInitialize);
-			this.NoData += new System.EventHandler(this.sr_CompletedSalesCost_WorkOrder_NoData);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_CompletedSalesCost_WorkOrderByDelivery_FetchData);
+			this.DataInitialize += new System.EventHandler(this.sr_CompletedSalesCost_WorkOrderByDelivery_DataInitialize);
+			this.NoData += new System.EventHandler(this.sr_CompletedSalesCost_WorkOrderByDelivery_NoData);
 			((System.ComponentModel.ISupportInitialize)(this.txtNo)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtBilled)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtName)).EndInit();
@@ -492,7 +492,7 @@ namespace zennoZo.Reports.Financial.Subreports
         /// Runs once before data is fetched; it creates the language service that the header,
         /// footer and GetFilter all use, so those handlers depend on this having succeeded.
         /// </summary>
-        private void sr_CompletedSalesCost_WorkOrder_DataInitialize(object sender, EventArgs e) {
+        private void sr_CompletedSalesCost_WorkOrderByDelivery_DataInitialize(object sender, EventArgs e) {
             try {
                 langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 				//set connection string
@@ -578,7 +578,7 @@ namespace zennoZo.Reports.Financial.Subreports
 			lblTotalRecords.Text = langService.GetString("Records");
         }
 
-        private void sr_CompletedSalesCost_WorkOrder_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs) {
+        private void sr_CompletedSalesCost_WorkOrderByDelivery_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs) {
             try {
                 if (!eArgs.EOF) {            
 					// ProfitAmount is computed here per row, not read from the data, so both the
@@ -719,7 +719,7 @@ namespace zennoZo.Reports.Financial.Subreports
         /// Cancels the subreport when the filtered source has no rows, so no header or empty totals
         /// are printed.
         /// </summary>
-        private void sr_CompletedSalesCost_WorkOrder_NoData(object sender, EventArgs e) {
+        private void sr_CompletedSalesCost_WorkOrderByDelivery_NoData(object sender, EventArgs e) {
             this.Cancel();
         }
 	}

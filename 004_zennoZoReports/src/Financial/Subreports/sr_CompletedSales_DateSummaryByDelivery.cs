@@ -94,7 +94,7 @@ namespace zennoZo.Reports.Financial.Subreports
         /// <param name="sender">sender</param>
         /// <param name="e">event</param>
         /// </summary>
-        private void sr_CompletedSales_DateSummary_DataInitialize(object sender, System.EventArgs e)
+        private void sr_CompletedSales_DateSummaryByDelivery_DataInitialize(object sender, System.EventArgs e)
         {
             try
             {
@@ -128,7 +128,7 @@ namespace zennoZo.Reports.Financial.Subreports
                 // subreport, so nothing is printed for it.
                 this.Cancel();
             } //end catch
-        } //End sr_CompletedSales_DateSummary_DataInitialize
+        } //End sr_CompletedSales_DateSummaryByDelivery_DataInitialize
 
         /// <summary>
         /// Fetch each record
@@ -136,11 +136,11 @@ namespace zennoZo.Reports.Financial.Subreports
         /// <param name="sender">sender</param>
         /// <param name="eArgs">event</param>
         /// </summary>
-        private void sr_CompletedSales_DateSummary_FetchData(object sender, FetchEventArgs eArgs)
+        private void sr_CompletedSales_DateSummaryByDelivery_FetchData(object sender, FetchEventArgs eArgs)
         {
             // This handler does nothing. Rows come from the DataSource set in DataInitialize.
             if (eArgs.EOF == false) { };
-        }//End sr_CompletedSales_DateSummary_FetchData
+        }//End sr_CompletedSales_DateSummaryByDelivery_FetchData
 
         /// <summary>
         /// Format the report output
@@ -458,12 +458,12 @@ namespace zennoZo.Reports.Financial.Subreports
         /// <param name="sender">sender</param>
         /// <param name="e">event</param>
         /// </summary>
-        private void sr_CompletedSales_DateSummary_NoData(object sender, EventArgs e)
+        private void sr_CompletedSales_DateSummaryByDelivery_NoData(object sender, EventArgs e)
         {
             // If the query returns no rows, the subreport is cancelled, so the parent report
             // prints nothing for it.
             this.Cancel();
-        } //End sr_CompletedSales_DateSummary_NoData
+        } //End sr_CompletedSales_DateSummaryByDelivery_NoData
         #endregion Private Methods
 
         #region ActiveReports .NET Designer Generated Code
@@ -967,9 +967,9 @@ namespace zennoZo.Reports.Financial.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style" +
                         ": italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_CompletedSales_DateSummary_FetchData);
-            this.DataInitialize += new System.EventHandler(this.sr_CompletedSales_DateSummary_DataInitialize);
-            this.NoData += new System.EventHandler(this.sr_CompletedSales_DateSummary_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_CompletedSales_DateSummaryByDelivery_FetchData);
+            this.DataInitialize += new System.EventHandler(this.sr_CompletedSales_DateSummaryByDelivery_DataInitialize);
+            this.NoData += new System.EventHandler(this.sr_CompletedSales_DateSummaryByDelivery_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtLossFirst)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtLossLast)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtLossValid)).EndInit();

@@ -31,7 +31,7 @@ namespace zennoZo.Reports.Financial.Subreports
             ReportSettings = srs;
             SortBy = sortBy;
 		}
-        private void sr_CompletedSales_WorkOrder_DataInitialize(object sender, EventArgs e)
+        private void sr_CompletedSales_WorkOrderByDelivery_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -70,7 +70,7 @@ namespace zennoZo.Reports.Financial.Subreports
             }
         }
 
-        private void sr_CompletedSales_WorkOrder_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void sr_CompletedSales_WorkOrderByDelivery_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
             if (eArgs.EOF)
             {
@@ -322,7 +322,7 @@ namespace zennoZo.Reports.Financial.Subreports
             lblTotalTotal.Text = langService.GetString("Total").ToUpper();
         }
 
-        private void sr_CompletedSales_WorkOrder_NoData(object sender, EventArgs e)
+        private void sr_CompletedSales_WorkOrderByDelivery_NoData(object sender, EventArgs e)
         {
             // An empty result set cancels the sub-report, so no header or zero-valued footer is
             // printed.
@@ -934,9 +934,9 @@ namespace zennoZo.Reports.Financial.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
             "lic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_CompletedSales_WorkOrder_FetchData);
-            this.DataInitialize += new System.EventHandler(this.sr_CompletedSales_WorkOrder_DataInitialize);
-            this.NoData += new System.EventHandler(this.sr_CompletedSales_WorkOrder_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_CompletedSales_WorkOrderByDelivery_FetchData);
+            this.DataInitialize += new System.EventHandler(this.sr_CompletedSales_WorkOrderByDelivery_DataInitialize);
+            this.NoData += new System.EventHandler(this.sr_CompletedSales_WorkOrderByDelivery_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtNo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtAuthorized)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtBilled)).EndInit();

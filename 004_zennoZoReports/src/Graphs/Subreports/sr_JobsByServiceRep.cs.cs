@@ -22,7 +22,7 @@ namespace zennoZo.Reports.Graphs.Subreports
 			ReportSettings = srs;
 		}
 
-		private void sr_BLTechEfficiency_DataInitialize(object sender, EventArgs e)
+		private void sr_JobsByServiceRep_DataInitialize(object sender, EventArgs e)
 		{
 			langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);			
 			db = new ReportRepository(ConnectionString.server, ConnectionString.database,ConnectionString.user,ConnectionString.password);
@@ -70,7 +70,7 @@ namespace zennoZo.Reports.Graphs.Subreports
 			}
 		}
 
-		private void sr_BLTechEfficiency_FetchData(object sender, FetchEventArgs eArgs)
+		private void sr_JobsByServiceRep_FetchData(object sender, FetchEventArgs eArgs)
 		{
 
 		}
@@ -273,8 +273,8 @@ namespace zennoZo.Reports.Graphs.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
                         "lic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_BLTechEfficiency_FetchData);
-            this.DataInitialize += new System.EventHandler(this.sr_BLTechEfficiency_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_JobsByServiceRep_FetchData);
+            this.DataInitialize += new System.EventHandler(this.sr_JobsByServiceRep_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.chartMonthlySalesVolume)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 

@@ -25,7 +25,7 @@ namespace zennoZo.Reports.Graphs.Subreports
 			ReportSettings = srs;
 		}
 
-		private void sr_BLTechEfficiency_DataInitialize(object sender, EventArgs e)
+		private void sr_MonthlySalesVolume_DataInitialize(object sender, EventArgs e)
 		{
 			langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);			
 			db = new ReportRepository(ConnectionString.server, ConnectionString.database,ConnectionString.user,ConnectionString.password);
@@ -73,7 +73,7 @@ namespace zennoZo.Reports.Graphs.Subreports
 			}
 		}
 
-		private void sr_BLTechEfficiency_FetchData(object sender, FetchEventArgs eArgs)
+		private void sr_MonthlySalesVolume_FetchData(object sender, FetchEventArgs eArgs)
 		{
 
 		}
@@ -237,8 +237,8 @@ namespace zennoZo.Reports.Graphs.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
                         "lic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_BLTechEfficiency_FetchData);
-            this.DataInitialize += new System.EventHandler(this.sr_BLTechEfficiency_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_MonthlySalesVolume_FetchData);
+            this.DataInitialize += new System.EventHandler(this.sr_MonthlySalesVolume_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.chartMonthlySalesVolume)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 

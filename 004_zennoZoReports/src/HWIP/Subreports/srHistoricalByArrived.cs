@@ -90,7 +90,7 @@ namespace zennoZo.Reports.HWIP.Subreports
 			ReportSettings = srs;		
 		}
 
-		private void srHistoricalByAuthorizedByDay_ReportStart(object sender, System.EventArgs e)
+		private void srHistoricalByArrived_ReportStart(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -119,7 +119,7 @@ namespace zennoZo.Reports.HWIP.Subreports
 		}
 
 
-		private void srHistoricalByAuthorizedByDay_NoData(object sender, System.EventArgs e)
+		private void srHistoricalByArrived_NoData(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -1381,8 +1381,8 @@ namespace zennoZo.Reports.HWIP.Subreports
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
 				"lic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.ReportStart += new System.EventHandler(this.srHistoricalByAuthorizedByDay_ReportStart);
-			this.NoData += new System.EventHandler(this.srHistoricalByAuthorizedByDay_NoData);
+			this.ReportStart += new System.EventHandler(this.srHistoricalByArrived_ReportStart);
+			this.NoData += new System.EventHandler(this.srHistoricalByArrived_NoData);
 			((System.ComponentModel.ISupportInitialize)(this.txtTotal)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtPaintTech)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtPaintHours)).EndInit();

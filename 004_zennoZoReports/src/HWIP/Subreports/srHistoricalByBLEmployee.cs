@@ -1080,8 +1080,8 @@ namespace zennoZo.Reports.HWIP.Subreports
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: it" +
 				"alic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.ReportStart += new System.EventHandler(this.srHistoricalByAuthorizedByDay_ReportStart);
-			this.NoData += new System.EventHandler(this.srHistoricalByAuthorizedByDay_NoData);
+			this.ReportStart += new System.EventHandler(this.srHistoricalByBLEmployee_ReportStart);
+			this.NoData += new System.EventHandler(this.srHistoricalByBLEmployee_NoData);
 			((System.ComponentModel.ISupportInitialize)(this.txtTotal)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtPaintTech)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtPaintHours)).EndInit();
@@ -1149,7 +1149,7 @@ namespace zennoZo.Reports.HWIP.Subreports
 		/// Loads the data and sets the DataSource when the report starts; any exception is
 		/// passed on to the caller.
 		/// </summary>
-		private void srHistoricalByAuthorizedByDay_ReportStart(object sender, System.EventArgs e)
+		private void srHistoricalByBLEmployee_ReportStart(object sender, System.EventArgs e)
 		{
 		try
 			{
@@ -1171,7 +1171,7 @@ namespace zennoZo.Reports.HWIP.Subreports
 		
 		}
 
-		private void srHistoricalByAuthorizedByDay_NoData(object sender, System.EventArgs e)
+		private void srHistoricalByBLEmployee_NoData(object sender, System.EventArgs e)
 		{
 		try
 			{

@@ -1069,8 +1069,8 @@ namespace zennoZo.Reports.HWIP.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ital" +
             "ic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.ReportStart += new System.EventHandler(this.srHistoricalByAuthorizedByDay_ReportStart);
-            this.NoData += new System.EventHandler(this.srHistoricalByAuthorizedByDay_NoData);
+            this.ReportStart += new System.EventHandler(this.srHistoricalByDelivered_ReportStart);
+            this.NoData += new System.EventHandler(this.srHistoricalByDelivered_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtTotal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPaintTech)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPaintHours)).EndInit();
@@ -1154,7 +1154,7 @@ namespace zennoZo.Reports.HWIP.Subreports
             ReportSettings = srs;
         }
 
-        private void srHistoricalByAuthorizedByDay_ReportStart(object sender, EventArgs e)
+        private void srHistoricalByDelivered_ReportStart(object sender, EventArgs e)
         {
             try
             {
@@ -1178,7 +1178,7 @@ namespace zennoZo.Reports.HWIP.Subreports
             }
         }
 
-        private void srHistoricalByAuthorizedByDay_NoData(object sender, EventArgs e)
+        private void srHistoricalByDelivered_NoData(object sender, EventArgs e)
         {
             try
             {

@@ -1088,8 +1088,8 @@ namespace zennoZo.Reports.HWIP.Subreports
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style" +
                     ": italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.ReportStart += new System.EventHandler(this.srHistoricalByAuthorizedByDay_ReportStart);
-			this.NoData += new System.EventHandler(this.srHistoricalByAuthorizedByDay_NoData);
+			this.ReportStart += new System.EventHandler(this.srHistoricalByRLEmployee_ReportStart);
+			this.NoData += new System.EventHandler(this.srHistoricalByRLEmployee_NoData);
 			((System.ComponentModel.ISupportInitialize)(this.txtTotal)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtPaintTech)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtPaintHours)).EndInit();
@@ -1170,7 +1170,7 @@ namespace zennoZo.Reports.HWIP.Subreports
 		/// The language service and data are loaded here rather than in the constructor. Any
 		/// failure is passed on to the caller.
 		/// </summary>
-		private void srHistoricalByAuthorizedByDay_ReportStart( object sender , System.EventArgs e ) {
+		private void srHistoricalByRLEmployee_ReportStart( object sender , System.EventArgs e ) {
 			try {
 				this.langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 				this.db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
@@ -1193,7 +1193,7 @@ namespace zennoZo.Reports.HWIP.Subreports
 		/// With no rows, the subreport cancels itself instead of printing empty headers and zero
 		/// totals.
 		/// </summary>
-		private void srHistoricalByAuthorizedByDay_NoData( object sender , System.EventArgs e ) {
+		private void srHistoricalByRLEmployee_NoData( object sender , System.EventArgs e ) {
 			try {
 				this.Cancel();
 			} catch ( Exception ) {

@@ -47,7 +47,7 @@ namespace zennoZo.Reports.Job_Track.Subreports
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void sr_JobHoursByEmployee_DataInitialize(object sender, System.EventArgs e)
+        private void sr_JobHoursByWorkDate_DataInitialize(object sender, System.EventArgs e)
         {
             try
             {
@@ -77,7 +77,7 @@ namespace zennoZo.Reports.Job_Track.Subreports
 
 
 
-        private void sr_JobHoursByEmployee_FetchData(object sender, FetchEventArgs eArgs)
+        private void sr_JobHoursByWorkDate_FetchData(object sender, FetchEventArgs eArgs)
         {
         }
 
@@ -727,8 +727,8 @@ namespace zennoZo.Reports.Job_Track.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_JobHoursByEmployee_FetchData);
-            this.DataInitialize += new System.EventHandler(this.sr_JobHoursByEmployee_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_JobHoursByWorkDate_FetchData);
+            this.DataInitialize += new System.EventHandler(this.sr_JobHoursByWorkDate_DataInitialize);
             ((System.ComponentModel.ISupportInitialize)(this.txtDate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).EndInit();

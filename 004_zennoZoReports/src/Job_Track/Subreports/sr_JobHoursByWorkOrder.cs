@@ -512,8 +512,8 @@ namespace zennoZo.Reports.Job_Track.Subreports
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_JobHoursByEmployee_FetchData);
-			this.DataInitialize += new System.EventHandler(this.sr_JobHoursByEmployee_DataInitialize);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_JobHoursByWorkOrder_FetchData);
+			this.DataInitialize += new System.EventHandler(this.sr_JobHoursByWorkOrder_DataInitialize);
 			((System.ComponentModel.ISupportInitialize)(this.txtDate)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).EndInit();
@@ -554,7 +554,7 @@ namespace zennoZo.Reports.Job_Track.Subreports
             this.ReportSettings = srs;
         }
 
-        private void sr_JobHoursByEmployee_DataInitialize(object sender, EventArgs e)
+        private void sr_JobHoursByWorkOrder_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -578,7 +578,7 @@ namespace zennoZo.Reports.Job_Track.Subreports
             }
         }
 
-        private void sr_JobHoursByEmployee_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void sr_JobHoursByWorkOrder_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
 
         }

@@ -885,8 +885,8 @@ namespace zennoZo.Reports.Labor.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.srLaborAllocation_DataInitialize);
-            this.NoData += new System.EventHandler(this.srLaborAllocation_NoData);
+            this.DataInitialize += new System.EventHandler(this.srLaborAllocationInvoices_DataInitialize);
+            this.NoData += new System.EventHandler(this.srLaborAllocationInvoices_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtDate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCode)).EndInit();

@@ -30,7 +30,7 @@ namespace zennoZo.Reports.Labor.Subreports
 
         #region Report Control Events
 
-        private void srLaborAllocation_DataInitialize(object sender, EventArgs e)
+        private void srLaborAllocationInvoices_DataInitialize(object sender, EventArgs e)
         {
             // If anything here fails, the error is passed on to whoever runs the report.
             try
@@ -54,7 +54,7 @@ namespace zennoZo.Reports.Labor.Subreports
             }
         }
 
-        private void srLaborAllocation_NoData(object sender, EventArgs e)
+        private void srLaborAllocationInvoices_NoData(object sender, EventArgs e)
         {
             try
             {

@@ -95,7 +95,7 @@ namespace zennoZo.Reports.Labor.Subreports
 		/// depend on it. If this step throws, the exception is passed on to whoever runs the
 		/// report.
 		/// </summary>
-		private void srLaborAllocation_DataInitialize(object sender, System.EventArgs e)
+		private void srLaborAllocationWIP_DataInitialize(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -115,7 +115,7 @@ namespace zennoZo.Reports.Labor.Subreports
 			}
 		}
 
-		private void srLaborAllocation_NoData(object sender, System.EventArgs e)
+		private void srLaborAllocationWIP_NoData(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -1127,8 +1127,8 @@ namespace zennoZo.Reports.Labor.Subreports
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.DataInitialize += new System.EventHandler(this.srLaborAllocation_DataInitialize);
-			this.NoData += new System.EventHandler(this.srLaborAllocation_NoData);
+			this.DataInitialize += new System.EventHandler(this.srLaborAllocationWIP_DataInitialize);
+			this.NoData += new System.EventHandler(this.srLaborAllocationWIP_NoData);
 			((System.ComponentModel.ISupportInitialize)(this.txtDate)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtCode)).EndInit();

@@ -710,8 +710,8 @@ namespace zennoZo.Reports.Labor.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ital" +
                         "ic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.srOverFlaggedLabor_DataInitialize);
-            this.NoData += new System.EventHandler(this.srOverFlaggedLabor_NoData);
+            this.DataInitialize += new System.EventHandler(this.srUnderFlaggedLabor_DataInitialize);
+            this.NoData += new System.EventHandler(this.srUnderFlaggedLabor_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtGLCode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtHours)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtFlagged)).EndInit();
@@ -746,7 +746,7 @@ namespace zennoZo.Reports.Labor.Subreports
 
         #endregion
 
-        private void srOverFlaggedLabor_DataInitialize(object sender, EventArgs e)
+        private void srUnderFlaggedLabor_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -774,7 +774,7 @@ namespace zennoZo.Reports.Labor.Subreports
         /// <summary>
         /// This runs when the data source yields no rows.
         /// </summary>
-        private void srOverFlaggedLabor_NoData(object sender, EventArgs e)
+        private void srUnderFlaggedLabor_NoData(object sender, EventArgs e)
         {
             try
             {

@@ -327,8 +327,8 @@ namespace zennoZo.Reports.Labor.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.LaborTimeSummary_FetchData);
-            this.DataInitialize += new System.EventHandler(this.LaborTimeSummary_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_LaborTime_FetchData);
+            this.DataInitialize += new System.EventHandler(this.sr_LaborTime_DataInitialize);
             this.NoData += new System.EventHandler(this.sr_LaborTime_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtBlank)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtEmployeeName)).EndInit();

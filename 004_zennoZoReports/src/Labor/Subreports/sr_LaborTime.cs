@@ -44,7 +44,7 @@ namespace zennoZo.Reports.Labor.Subreports
             return filter;
         }
 
-        private void LaborTimeSummary_DataInitialize(object sender, EventArgs e)
+        private void sr_LaborTime_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -72,7 +72,7 @@ namespace zennoZo.Reports.Labor.Subreports
             }
         }
 
-        private void LaborTimeSummary_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void sr_LaborTime_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
         }
 

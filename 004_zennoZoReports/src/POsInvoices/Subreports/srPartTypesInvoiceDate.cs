@@ -915,9 +915,9 @@ namespace zennoZo.Reports.POsInvoices.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srPartTypes_FetchData);
-            this.DataInitialize += new System.EventHandler(this.srPartTypes_DataInitialize);
-            this.NoData += new System.EventHandler(this.srPartTypes_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srPartTypesInvoiceDate_FetchData);
+            this.DataInitialize += new System.EventHandler(this.srPartTypesInvoiceDate_DataInitialize);
+            this.NoData += new System.EventHandler(this.srPartTypesInvoiceDate_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtVendorCostPart)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtProfitPercentPart)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtQtyInEstPart)).EndInit();
@@ -1032,7 +1032,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
         /// Loads the rows and the report-wide amount before any row is fetched. The calculated
         /// fields must exist before FetchData assigns them by name.
         /// </summary>
-        private void srPartTypes_DataInitialize(object sender, EventArgs e)
+        private void srPartTypesInvoiceDate_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -1065,7 +1065,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
         /// matters: c_TotalAmount and c_TotalQty are set first because the profit and supplement
         /// fields read them.
         /// </summary>
-        private void srPartTypes_FetchData(object sender, FetchEventArgs eArgs)
+        private void srPartTypesInvoiceDate_FetchData(object sender, FetchEventArgs eArgs)
         {
             try
             {
@@ -1090,7 +1090,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
         /// <summary>
         /// A run with no rows is cancelled instead of rendering empty sections.
         /// </summary>
-        private void srPartTypes_NoData(object sender, EventArgs e)
+        private void srPartTypesInvoiceDate_NoData(object sender, EventArgs e)
         {
             try
             {

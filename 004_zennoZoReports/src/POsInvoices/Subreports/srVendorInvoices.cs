@@ -36,7 +36,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
             this.ReportSettings = srs;
         }
 
-        private void srVendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+        private void srVendorInvoices_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -88,7 +88,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
         /// Runs once per source row, before that row's sections are formatted. The summary boxes
         /// add up the values set here.
         /// </summary>
-        private void srVendorAgingInvoicesNotExported_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
+        private void srVendorInvoices_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
         {
             try
             {
@@ -121,7 +121,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
             }                                
         }
 
-        private void srVendorAgingInvoicesNotExported_NoData(object sender, EventArgs e)
+        private void srVendorInvoices_NoData(object sender, EventArgs e)
         {
             try
             {
@@ -736,9 +736,9 @@ namespace zennoZo.Reports.POsInvoices.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
                         "lic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srVendorAgingInvoicesNotExported_FetchData);
-            this.DataInitialize += new System.EventHandler(this.srVendorAgingInvoicesNotExported_DataInitialize);
-            this.NoData += new System.EventHandler(this.srVendorAgingInvoicesNotExported_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srVendorInvoices_FetchData);
+            this.DataInitialize += new System.EventHandler(this.srVendorInvoices_DataInitialize);
+            this.NoData += new System.EventHandler(this.srVendorInvoices_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtInvNbr)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtInvDate)).EndInit();

@@ -601,9 +601,9 @@ namespace zennoZo.Reports.POsInvoices.Subreports
       this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-styl" +
                   "e: italic", "Heading2", "Normal"));
       this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-      this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srVendorAgingInvoicesNotExported_FetchData);
-      this.DataInitialize += new System.EventHandler(this.srVendorAgingInvoicesNotExported_DataInitialize);
-      this.NoData += new System.EventHandler(this.srVendorAgingInvoicesNotExported_NoData);
+      this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srVendorInvoicesProfitPercent_FetchData);
+      this.DataInitialize += new System.EventHandler(this.srVendorInvoicesProfitPercent_DataInitialize);
+      this.NoData += new System.EventHandler(this.srVendorInvoicesProfitPercent_NoData);
       ((System.ComponentModel.ISupportInitialize)(this.txtInvNbr)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.txtInvDate)).EndInit();
@@ -656,7 +656,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
         }
         #endregion
 
-        private void srVendorAgingInvoicesNotExported_DataInitialize(object sender, EventArgs e)
+        private void srVendorInvoicesProfitPercent_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -679,7 +679,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
             }
         }
 
-        private void srVendorAgingInvoicesNotExported_FetchData(object sender, FetchEventArgs eArgs)
+        private void srVendorInvoicesProfitPercent_FetchData(object sender, FetchEventArgs eArgs)
         {
             try
             {
@@ -712,7 +712,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
             }
         }
 
-        private void srVendorAgingInvoicesNotExported_NoData(object sender, EventArgs e)
+        private void srVendorInvoicesProfitPercent_NoData(object sender, EventArgs e)
         {
             try
             {

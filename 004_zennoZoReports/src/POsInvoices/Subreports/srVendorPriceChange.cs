@@ -83,7 +83,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
         /// Loads the label translator and the data before the first row is fetched. Because "Diff"
         /// is added to Fields here, any column bound to it resolves to the value set in FetchData.
         /// </summary>
-        private void VendorPriceChange_DataInitialize(object sender, EventArgs e)
+        private void srVendorPriceChange_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -119,7 +119,7 @@ namespace zennoZo.Reports.POsInvoices.Subreports
         /// When the query returns no rows, the subreport is cancelled, so nothing is rendered for
         /// it.
         /// </summary>
-        private void VendorPriceChange_NoData(object sender, EventArgs e)
+        private void srVendorPriceChange_NoData(object sender, EventArgs e)
         {
             try
             {
@@ -944,8 +944,8 @@ namespace zennoZo.Reports.POsInvoices.Subreports
                         "c", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
             this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srVendorPriceChange_FetchData);
-            this.DataInitialize += new System.EventHandler(this.VendorPriceChange_DataInitialize);
-            this.NoData += new System.EventHandler(this.VendorPriceChange_NoData);
+            this.DataInitialize += new System.EventHandler(this.srVendorPriceChange_DataInitialize);
+            this.NoData += new System.EventHandler(this.srVendorPriceChange_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtLine)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGLCode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDescription)).EndInit();

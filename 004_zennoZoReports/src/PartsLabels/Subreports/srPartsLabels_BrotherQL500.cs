@@ -351,10 +351,10 @@ namespace zennoZo.Reports.PartsLabels.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
                         "lic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srPartsLabels_Paper_FetchData);
-            this.ReportStart += new System.EventHandler(this.srPartsLabels_Paper_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.srPartsLabels_Paper_DataInitialize);
-            this.NoData += new System.EventHandler(this.srPartsLabels_Paper_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srPartsLabels_BrotherQL500_FetchData);
+            this.ReportStart += new System.EventHandler(this.srPartsLabels_BrotherQL500_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.srPartsLabels_BrotherQL500_DataInitialize);
+            this.NoData += new System.EventHandler(this.srPartsLabels_BrotherQL500_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();
@@ -378,7 +378,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
         }
         #endregion
 
-        private void srPartsLabels_Paper_DataInitialize(object sender, System.EventArgs e)
+        private void srPartsLabels_BrotherQL500_DataInitialize(object sender, System.EventArgs e)
         {
             try
             {
@@ -396,7 +396,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
             catch (Exception) { throw; }
         }
 
-        private void srPartsLabels_Paper_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void srPartsLabels_BrotherQL500_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
            
         }
@@ -405,7 +405,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
         /// With no rows, hiding the detail keeps a label showing the design-time sample text from
         /// printing.
         /// </summary>
-        private void srPartsLabels_Paper_NoData(object sender, System.EventArgs e)
+        private void srPartsLabels_BrotherQL500_NoData(object sender, System.EventArgs e)
         {
             this.detail.Visible = false;
         }
@@ -414,7 +414,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
         /// Runs when the report starts, so the paper size set here replaces the 8.5 x 11 in size
         /// set by the designer.
         /// </summary>
-        private void srPartsLabels_Paper_ReportStart(object sender, System.EventArgs e)
+        private void srPartsLabels_BrotherQL500_ReportStart(object sender, System.EventArgs e)
         {
             try
             {

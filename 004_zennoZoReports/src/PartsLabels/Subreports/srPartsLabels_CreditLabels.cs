@@ -370,10 +370,10 @@ namespace zennoZo.Reports.PartsLabels.Subreports
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ital" +
                         "ic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.ReportStart += new System.EventHandler(this.srPartsLabels_Paper_ReportStart);
-            this.FetchData += new FetchEventHandler(this.srPartsLabels_Paper_FetchData);
-            this.DataInitialize += new EventHandler(this.srPartsLabels_Paper_DataInitialize);
-            this.NoData += new EventHandler(this.srPartsLabels_Paper_NoData);
+			this.ReportStart += new System.EventHandler(this.srPartsLabels_CreditLabels_ReportStart);
+            this.FetchData += new FetchEventHandler(this.srPartsLabels_CreditLabels_FetchData);
+            this.DataInitialize += new EventHandler(this.srPartsLabels_CreditLabels_DataInitialize);
+            this.NoData += new EventHandler(this.srPartsLabels_CreditLabels_NoData);
 			((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();
@@ -406,7 +406,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
             this.lineNumber = lineNumber;
         }
 
-        private void srPartsLabels_Paper_DataInitialize(object sender, EventArgs e)
+        private void srPartsLabels_CreditLabels_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -428,19 +428,19 @@ namespace zennoZo.Reports.PartsLabels.Subreports
             }
         }
 
-        private void srPartsLabels_Paper_FetchData(object sender, FetchEventArgs eArgs)
+        private void srPartsLabels_CreditLabels_FetchData(object sender, FetchEventArgs eArgs)
         {
 
         }
 
-        private void srPartsLabels_Paper_NoData(object sender, EventArgs e)
+        private void srPartsLabels_CreditLabels_NoData(object sender, EventArgs e)
         {
             // With no rows the detail band is hidden, so the label prints blank rather than
             // showing the designer placeholder text.
             this.detail.Visible = false;
         }
 
-        private void srPartsLabels_Paper_ReportStart(object sender, System.EventArgs e)
+        private void srPartsLabels_CreditLabels_ReportStart(object sender, System.EventArgs e)
 		{
 			try
 			{               

@@ -45,7 +45,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
         #endregion
 
         #region Data, Report Start and Fetch Methods
-        private void srPartsLabels_Paper_DataInitialize(object sender, EventArgs e)
+        private void srPartsLabels_Dymo_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -68,18 +68,18 @@ namespace zennoZo.Reports.PartsLabels.Subreports
             catch (Exception) { throw; }
         }
 
-        private void srPartsLabels_Paper_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void srPartsLabels_Dymo_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
         }
 
-        private void srPartsLabels_Paper_NoData(object sender, EventArgs e)
+        private void srPartsLabels_Dymo_NoData(object sender, EventArgs e)
         {
             // With no rows the detail section is hidden, so the placeholder texts set in the
             // designer never print.
             detail.Visible = false;
         }
 
-        private void srPartsLabels_Paper_ReportStart(object sender, EventArgs e)
+        private void srPartsLabels_Dymo_ReportStart(object sender, EventArgs e)
         {
             try
             {
@@ -451,10 +451,10 @@ namespace zennoZo.Reports.PartsLabels.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srPartsLabels_Paper_FetchData);
-            this.ReportStart += new System.EventHandler(this.srPartsLabels_Paper_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.srPartsLabels_Paper_DataInitialize);
-            this.NoData += new System.EventHandler(this.srPartsLabels_Paper_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srPartsLabels_Dymo_FetchData);
+            this.ReportStart += new System.EventHandler(this.srPartsLabels_Dymo_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.srPartsLabels_Dymo_DataInitialize);
+            this.NoData += new System.EventHandler(this.srPartsLabels_Dymo_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();

@@ -42,7 +42,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
         /// Loads the label rows for the stored work order and line. Any failure is passed on to
         /// the caller.
         /// </summary>
-        private void srPartsLabels_Paper_DataInitialize(object sender, EventArgs e)
+        private void srPartsLabels_Dymo4Inch_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -63,11 +63,11 @@ namespace zennoZo.Reports.PartsLabels.Subreports
             }
         }
 
-        private void srPartsLabels_Paper_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void srPartsLabels_Dymo4Inch_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
         }
 
-        private void srPartsLabels_Paper_NoData(object sender, EventArgs e)
+        private void srPartsLabels_Dymo4Inch_NoData(object sender, EventArgs e)
         {
             // Hiding the detail keeps the sample design-time text ("9999", "Smith") from printing
             // when there are no rows.
@@ -78,7 +78,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
         /// Zero margins and landscape are applied before the report starts rendering. An exception
         /// here is ignored and the report prints with the designed page settings.
         /// </summary>
-        private void srPartsLabels_Paper_ReportStart(object sender, EventArgs e)
+        private void srPartsLabels_Dymo4Inch_ReportStart(object sender, EventArgs e)
         {
             
             try
@@ -213,10 +213,10 @@ namespace zennoZo.Reports.PartsLabels.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srPartsLabels_Paper_FetchData);
-            this.ReportStart += new System.EventHandler(this.srPartsLabels_Paper_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.srPartsLabels_Paper_DataInitialize);
-            this.NoData += new System.EventHandler(this.srPartsLabels_Paper_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srPartsLabels_Dymo4Inch_FetchData);
+            this.ReportStart += new System.EventHandler(this.srPartsLabels_Dymo4Inch_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.srPartsLabels_Dymo4Inch_DataInitialize);
+            this.NoData += new System.EventHandler(this.srPartsLabels_Dymo4Inch_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtVehicle)).EndInit();

@@ -202,10 +202,10 @@ namespace zennoZo.Reports.PartsLabels.Subreports
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ita" +
                         "lic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srPartsLabels_Paper_FetchData);
-			this.ReportStart += new System.EventHandler(this.srPartsLabels_Paper_ReportStart);
-			this.DataInitialize += new System.EventHandler(this.srPartsLabels_Paper_DataInitialize);
-			this.NoData += new System.EventHandler(this.srPartsLabels_Paper_NoData);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srPartsLabels_JacketLabel_FetchData);
+			this.ReportStart += new System.EventHandler(this.srPartsLabels_JacketLabel_ReportStart);
+			this.DataInitialize += new System.EventHandler(this.srPartsLabels_JacketLabel_DataInitialize);
+			this.NoData += new System.EventHandler(this.srPartsLabels_JacketLabel_NoData);
 			((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtVehicle)).EndInit();

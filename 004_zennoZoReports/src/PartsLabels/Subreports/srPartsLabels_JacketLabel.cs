@@ -22,7 +22,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
 
         #region Event Handlers
 
-        private void srPartsLabels_Paper_DataInitialize(object sender, EventArgs e)
+        private void srPartsLabels_JacketLabel_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -46,18 +46,18 @@ namespace zennoZo.Reports.PartsLabels.Subreports
             }
         }
 
-        private void srPartsLabels_Paper_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void srPartsLabels_JacketLabel_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
         }
 
-        private void srPartsLabels_Paper_NoData(object sender, EventArgs e)
+        private void srPartsLabels_JacketLabel_NoData(object sender, EventArgs e)
         {
             // With no rows, hide the detail so the designer sample text ("9999", "Jon Smith") is
             // not printed as a label.
             detail.Visible = false;
         }
 
-        private void srPartsLabels_Paper_ReportStart(object sender, EventArgs e)
+        private void srPartsLabels_JacketLabel_ReportStart(object sender, EventArgs e)
         {
             try
             {

@@ -314,10 +314,10 @@ namespace zennoZo.Reports.PartsLabels.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srPartsLabels_Paper_FetchData);
-            this.ReportStart += new System.EventHandler(this.srPartsLabels_Paper_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.srPartsLabels_Paper_DataInitialize);
-            this.NoData += new System.EventHandler(this.srPartsLabels_Paper_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srPartsLabels_Paper1Column_FetchData);
+            this.ReportStart += new System.EventHandler(this.srPartsLabels_Paper1Column_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.srPartsLabels_Paper1Column_DataInitialize);
+            this.NoData += new System.EventHandler(this.srPartsLabels_Paper1Column_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCustomer)).EndInit();

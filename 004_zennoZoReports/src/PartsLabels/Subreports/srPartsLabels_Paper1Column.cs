@@ -37,7 +37,7 @@ namespace zennoZo.Reports.PartsLabels.Subreports
         /// Runs before any rows are read, so the data source must be assigned here. Any failure is
         /// passed on to the caller.
         /// </summary>
-        private void srPartsLabels_Paper_DataInitialize(object sender, EventArgs e)
+        private void srPartsLabels_Paper1Column_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -59,19 +59,19 @@ namespace zennoZo.Reports.PartsLabels.Subreports
             }
         }
 
-        private void srPartsLabels_Paper_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
+        private void srPartsLabels_Paper1Column_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
         {
         }
 
         /// <summary>
         /// With no rows, the detail section is hidden so that an empty label is not printed.
         /// </summary>
-        private void srPartsLabels_Paper_NoData(object sender, EventArgs e)
+        private void srPartsLabels_Paper1Column_NoData(object sender, EventArgs e)
         {
             this.detail.Visible = false;
         }
 
-        private void srPartsLabels_Paper_ReportStart(object sender, EventArgs e)
+        private void srPartsLabels_Paper1Column_ReportStart(object sender, EventArgs e)
         {
             try
             {

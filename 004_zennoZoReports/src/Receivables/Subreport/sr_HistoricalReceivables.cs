@@ -631,8 +631,8 @@ namespace zennoZo.Reports.Receivables.Subreport
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_Receivables_FetchData);
-            this.DataInitialize += new System.EventHandler(this.sr_Receivables_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_HistoricalReceivables_FetchData);
+            this.DataInitialize += new System.EventHandler(this.sr_HistoricalReceivables_DataInitialize);
             this.NoData += new System.EventHandler(this.sr_HistoricalReceivables_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtAging)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtWorkOrder)).EndInit();
@@ -686,7 +686,7 @@ namespace zennoZo.Reports.Receivables.Subreport
         /// Runs once before any rows are fetched. It loads the data, builds the filtered and sorted
         /// view, and sets up the band totals that FetchData and the footer use.
         /// </summary>
-        private void sr_Receivables_DataInitialize(object sender, EventArgs e)
+        private void sr_HistoricalReceivables_DataInitialize(object sender, EventArgs e)
         {
             langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
             db = new ReportRepository(ConnectionString.server,ConnectionString.database,ConnectionString.user,ConnectionString.password);
@@ -716,7 +716,7 @@ namespace zennoZo.Reports.Receivables.Subreport
         /// Adds each row's Balance to the running total for its aging band. The footer reads these
         /// totals after the last row.
         /// </summary>
-        private void sr_Receivables_FetchData(object sender, FetchEventArgs eArgs)
+        private void sr_HistoricalReceivables_FetchData(object sender, FetchEventArgs eArgs)
         {
             if(!eArgs.EOF)
             {

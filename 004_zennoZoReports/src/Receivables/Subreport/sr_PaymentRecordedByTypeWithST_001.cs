@@ -494,9 +494,9 @@ namespace zennoZo.Reports.Receivables.Subreport
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_PaymentRecordedByType_FetchData);
-            this.DataInitialize += new System.EventHandler(this.sr_PaymentRecordedByType_DataInitialize);
-            this.NoData += new System.EventHandler(this.sr_PaymentRecordedByType_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_PaymentRecordedByTypeWithST_FetchData);
+            this.DataInitialize += new System.EventHandler(this.sr_PaymentRecordedByTypeWithST_DataInitialize);
+            this.NoData += new System.EventHandler(this.sr_PaymentRecordedByTypeWithST_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPaymentMethod)).EndInit();
@@ -579,7 +579,7 @@ namespace zennoZo.Reports.Receivables.Subreport
         /// handler depend on them. The data source must also be set before the first row is
         /// fetched.
         /// </summary>
-        private void sr_PaymentRecordedByType_DataInitialize(object sender, System.EventArgs e)
+        private void sr_PaymentRecordedByTypeWithST_DataInitialize(object sender, System.EventArgs e)
         {
             langService = new LanguageService(ConnectionString.server
                                               , ConnectionString.database
@@ -609,7 +609,7 @@ namespace zennoZo.Reports.Receivables.Subreport
             SetOrientation();
         }
 
-        private void sr_PaymentRecordedByType_FetchData(object sender, FetchEventArgs eArgs)
+        private void sr_PaymentRecordedByTypeWithST_FetchData(object sender, FetchEventArgs eArgs)
         {
             try
             {
@@ -701,7 +701,7 @@ namespace zennoZo.Reports.Receivables.Subreport
         /// With no matching payments the report is cancelled, so it prints nothing rather than
         /// empty headers and zero totals.
         /// </summary>
-        private void sr_PaymentRecordedByType_NoData(object sender, EventArgs e)
+        private void sr_PaymentRecordedByTypeWithST_NoData(object sender, EventArgs e)
         {
             this.Cancel();
         }

@@ -106,7 +106,7 @@ namespace zennoZo.Reports.Receivables.Subreport
         /// because the section Format handlers read langService and the data source must be set
         /// before fetching begins.
         /// </summary>
-        private void sr_PaymentRecordedByType_DataInitialize(object sender, EventArgs e)
+        private void sr_SalesTaxCollected_DataInitialize(object sender, EventArgs e)
         {
             this.langService = new torbeLia.LanguageService(
                 ConnectionString.server,
@@ -139,7 +139,7 @@ namespace zennoZo.Reports.Receivables.Subreport
         /// Row-level formatting is done in the section Format handlers, so this handler only sees
         /// the end-of-data signal and adds nothing to the rows.
         /// </summary>
-        private void sr_PaymentRecordedByType_FetchData(object sender, FetchEventArgs eArgs)
+        private void sr_SalesTaxCollected_FetchData(object sender, FetchEventArgs eArgs)
         {
             try
             {
@@ -218,7 +218,7 @@ namespace zennoZo.Reports.Receivables.Subreport
         /// With no rows the subreport cancels itself and prints nothing, so there are no empty
         /// headers or zero totals.
         /// </summary>
-        private void sr_PaymentRecordedByType_NoData(object sender, EventArgs e)
+        private void sr_SalesTaxCollected_NoData(object sender, EventArgs e)
         {
             this.Cancel();
         }
@@ -666,9 +666,9 @@ namespace zennoZo.Reports.Receivables.Subreport
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: i" +
                         "talic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_PaymentRecordedByType_FetchData);
-            this.DataInitialize += new System.EventHandler(this.sr_PaymentRecordedByType_DataInitialize);
-            this.NoData += new System.EventHandler(this.sr_PaymentRecordedByType_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_SalesTaxCollected_FetchData);
+            this.DataInitialize += new System.EventHandler(this.sr_SalesTaxCollected_DataInitialize);
+            this.NoData += new System.EventHandler(this.sr_SalesTaxCollected_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPaymentMethod)).EndInit();

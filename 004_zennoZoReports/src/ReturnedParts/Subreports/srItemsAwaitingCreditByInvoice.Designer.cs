@@ -702,10 +702,10 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srItemsReturnByVendor_FetchData);
-            this.ReportStart += new System.EventHandler(this.srItemsReturnByVendor_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.srItemsReturnByVendor_DataInitialize);
-            this.NoData += new System.EventHandler(this.srItemsReturnByVendor_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srItemsAwaitingCreditByInvoice_FetchData);
+            this.ReportStart += new System.EventHandler(this.srItemsAwaitingCreditByInvoice_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.srItemsAwaitingCreditByInvoice_DataInitialize);
+            this.NoData += new System.EventHandler(this.srItemsAwaitingCreditByInvoice_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtInvoiceNbr)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtWONbr)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtLineNbr)).EndInit();
@@ -753,7 +753,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
          }
         #endregion
         #region DataImitialize, FetchData, ReportDataInitialize
-        private void srItemsReturnByVendor_DataInitialize(object sender, EventArgs e)
+        private void srItemsAwaitingCreditByInvoice_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -766,10 +766,10 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
             }
             catch (Exception) { throw; }
         }
-        private void srItemsReturnByVendor_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void srItemsAwaitingCreditByInvoice_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
         }
-        private void srItemsReturnByVendor_NoData(object sender, EventArgs e)
+        private void srItemsAwaitingCreditByInvoice_NoData(object sender, EventArgs e)
         {
             try
             {
@@ -781,7 +781,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
             }
             catch (Exception) { }
         }
-        private void srItemsReturnByVendor_ReportStart(object sender, EventArgs e)
+        private void srItemsAwaitingCreditByInvoice_ReportStart(object sender, EventArgs e)
         {
             try
             {

@@ -852,10 +852,10 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
             ((System.ComponentModel.ISupportInitialize)(this.lblVendorName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblVendorID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srItemsReturnByVendor_FetchData);
-            this.ReportStart += new System.EventHandler(this.srItemsReturnByVendor_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.srItemsReturnByVendor_DataInitialize);
-            this.NoData += new System.EventHandler(this.srItemsReturnByVendor_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srItemsAwaitingCreditByReturned_FetchData);
+            this.ReportStart += new System.EventHandler(this.srItemsAwaitingCreditByReturned_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.srItemsAwaitingCreditByReturned_DataInitialize);
+            this.NoData += new System.EventHandler(this.srItemsAwaitingCreditByReturned_NoData);
 
         }
 
@@ -866,7 +866,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
         /// Runs before any Format handler. langService is created here, and the handlers depend on
         /// it. If anything here throws, the error is passed on to the caller.
         /// </summary>
-        private void srItemsReturnByVendor_DataInitialize(object sender, EventArgs e)
+        private void srItemsAwaitingCreditByReturned_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -888,12 +888,12 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
             }
         }
 
-        private void srItemsReturnByVendor_FetchData(object sender, FetchEventArgs eArgs)
+        private void srItemsAwaitingCreditByReturned_FetchData(object sender, FetchEventArgs eArgs)
         {
 
         }
 
-        private void srItemsReturnByVendor_NoData(object sender, EventArgs e)
+        private void srItemsAwaitingCreditByReturned_NoData(object sender, EventArgs e)
         {
             try
             {
@@ -913,7 +913,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
         /// 0.1 inch margins, the 10.8 inch print width plus 0.2 equals the 11 inch width of a
         /// landscape letter page.
         /// </summary>
-        private void srItemsReturnByVendor_ReportStart(object sender, EventArgs e)
+        private void srItemsAwaitingCreditByReturned_ReportStart(object sender, EventArgs e)
         {
             try
             {

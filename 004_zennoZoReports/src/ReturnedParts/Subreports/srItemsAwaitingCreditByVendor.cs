@@ -29,7 +29,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports {
 
         #region Active Reports Events
 
-        private void srItemsReturnByVendor_DataInitialize(object sender, EventArgs e) {
+        private void srItemsAwaitingCreditByVendor_DataInitialize(object sender, EventArgs e) {
             try {
                 this.langService = new torbeLia.LanguageService(
                     ConnectionString.server,
@@ -53,15 +53,15 @@ namespace zennoZo.Reports.ReturnedParts.Subreports {
                 this.DataSource = this.dtReportData.DefaultView;
             } catch (Exception exc) {
 #if DEBUG
-                System.Windows.Forms.MessageBox.Show(exc.ToString(), "srItemsReturnByVendor_DataInitialize()");
+                System.Windows.Forms.MessageBox.Show(exc.ToString(), "srItemsAwaitingCreditByVendor_DataInitialize()");
 #endif
             }
         }
 
-        private void srItemsReturnByVendor_FetchData(object sender, ActiveReport.FetchEventArgs eArgs) {
+        private void srItemsAwaitingCreditByVendor_FetchData(object sender, ActiveReport.FetchEventArgs eArgs) {
         }
 
-        private void srItemsReturnByVendor_NoData(object sender, EventArgs e) {
+        private void srItemsAwaitingCreditByVendor_NoData(object sender, EventArgs e) {
             try {
                 this.reportHeader1.Visible = false;
                 this.groupHeader1.Visible = false;
@@ -70,18 +70,18 @@ namespace zennoZo.Reports.ReturnedParts.Subreports {
                 this.reportHeader1.Visible = false;
             } catch (Exception exc) {
 #if DEBUG
-                System.Windows.Forms.MessageBox.Show(exc.ToString(), "srItemsReturnByVendor_NoData()");
+                System.Windows.Forms.MessageBox.Show(exc.ToString(), "srItemsAwaitingCreditByVendor_NoData()");
 #endif
             }
         }
 
-        private void srItemsReturnByVendor_ReportStart(object sender, EventArgs e) {
+        private void srItemsAwaitingCreditByVendor_ReportStart(object sender, EventArgs e) {
             try {
                 this.SetMargins();
                 this.SetOrientation();
             } catch (Exception exc) {
 #if DEBUG
-                System.Windows.Forms.MessageBox.Show(exc.ToString(), "srItemsReturnByVendor_ReportStart()");
+                System.Windows.Forms.MessageBox.Show(exc.ToString(), "srItemsAwaitingCreditByVendor_ReportStart()");
 #endif
             }
         }

@@ -657,10 +657,10 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic" +
                         "", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srItemsReturnByVendor_FetchData);
-            this.ReportStart += new System.EventHandler(this.srItemsReturnByVendor_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.srItemsReturnByVendor_DataInitialize);
-            this.NoData += new System.EventHandler(this.srItemsReturnByVendor_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srItemsAwaitingCreditByWorkorder_FetchData);
+            this.ReportStart += new System.EventHandler(this.srItemsAwaitingCreditByWorkorder_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.srItemsAwaitingCreditByWorkorder_DataInitialize);
+            this.NoData += new System.EventHandler(this.srItemsAwaitingCreditByWorkorder_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtInvoiceNbr)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtLineNbr)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPartNbr)).EndInit();
@@ -710,7 +710,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
             ReportSettings = srs;
         }
 
-        private void srItemsReturnByVendor_DataInitialize(object sender, EventArgs e)
+        private void srItemsAwaitingCreditByWorkorder_DataInitialize(object sender, EventArgs e)
         {
 			try {
 				// The Format handlers use langService. If this setup throws, the exception is
@@ -733,14 +733,14 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
         /// <summary>
         /// Bound fields come from DataSource, so nothing is fetched by hand.
         /// </summary>
-        private void srItemsReturnByVendor_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void srItemsAwaitingCreditByWorkorder_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
         }
 
         /// <summary>
         /// Every section is hidden so an empty result prints nothing rather than bare headings.
         /// </summary>
-        private void srItemsReturnByVendor_NoData(object sender, EventArgs e)
+        private void srItemsAwaitingCreditByWorkorder_NoData(object sender, EventArgs e)
         {
 			try {
 				this.reportHeader1.Visible = false;
@@ -752,7 +752,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
 			}
         }
 
-        private void srItemsReturnByVendor_ReportStart(object sender, EventArgs e)
+        private void srItemsAwaitingCreditByWorkorder_ReportStart(object sender, EventArgs e)
         {
             try
             {

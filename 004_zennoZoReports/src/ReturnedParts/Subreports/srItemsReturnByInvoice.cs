@@ -708,10 +708,10 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srItemsReturnByVendor_FetchData);
-			this.ReportStart += new System.EventHandler(this.srItemsReturnByVendor_ReportStart);
-			this.DataInitialize += new System.EventHandler(this.srItemsReturnByVendor_DataInitialize);
-			this.NoData += new System.EventHandler(this.srItemsReturnByVendor_NoData);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srItemsReturnByInvoice_FetchData);
+			this.ReportStart += new System.EventHandler(this.srItemsReturnByInvoice_ReportStart);
+			this.DataInitialize += new System.EventHandler(this.srItemsReturnByInvoice_DataInitialize);
+			this.NoData += new System.EventHandler(this.srItemsReturnByInvoice_NoData);
 			((System.ComponentModel.ISupportInitialize)(this.txtWONbr)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtLineNbr)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtPartNbr)).EndInit();
@@ -763,7 +763,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
 
 		#region Report Events
 
-		private void srItemsReturnByVendor_DataInitialize(object sender, EventArgs e)
+		private void srItemsReturnByInvoice_DataInitialize(object sender, EventArgs e)
 		{
 			try
 			{
@@ -787,11 +787,11 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
 
 		}
 
-		private void srItemsReturnByVendor_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
+		private void srItemsReturnByInvoice_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
 		{
 		}
 
-		private void srItemsReturnByVendor_NoData(object sender, EventArgs e)
+		private void srItemsReturnByInvoice_NoData(object sender, EventArgs e)
 		{
 			try
 			{
@@ -808,7 +808,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
 			}
 		}
 
-		private void srItemsReturnByVendor_ReportStart(object sender, EventArgs e)
+		private void srItemsReturnByInvoice_ReportStart(object sender, EventArgs e)
 		{
 			try
 			{

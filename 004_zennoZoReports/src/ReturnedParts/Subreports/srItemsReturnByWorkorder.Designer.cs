@@ -644,10 +644,10 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srItemsReturnByVendor_FetchData);
-            this.ReportStart += new System.EventHandler(this.srItemsReturnByVendor_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.srItemsReturnByVendor_DataInitialize);
-            this.NoData += new System.EventHandler(this.srItemsReturnByVendor_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srItemsReturnByWorkorder_FetchData);
+            this.ReportStart += new System.EventHandler(this.srItemsReturnByWorkorder_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.srItemsReturnByWorkorder_DataInitialize);
+            this.NoData += new System.EventHandler(this.srItemsReturnByWorkorder_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtInvoiceNbr)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtLineNbr)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPartNbr)).EndInit();

@@ -28,7 +28,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
         /// <summary>
         /// Any exception is passed on to the caller.
         /// </summary>
-        private void srItemsReturnByVendor_DataInitialize(object sender, EventArgs e)
+        private void srItemsReturnByWorkorder_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -51,7 +51,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
             catch (System.Exception)
             { throw; }
         }
-        private void srItemsReturnByVendor_FetchData(object sender, FetchEventArgs eArgs)
+        private void srItemsReturnByWorkorder_FetchData(object sender, FetchEventArgs eArgs)
         {
 
         }
@@ -59,7 +59,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
         /// Hides every section so an empty result prints nothing, rather than headings and zero
         /// totals.
         /// </summary>
-        private void srItemsReturnByVendor_NoData(object sender, EventArgs e)
+        private void srItemsReturnByWorkorder_NoData(object sender, EventArgs e)
         {
             try
             {
@@ -72,7 +72,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
             catch (System.Exception)
             { }
         }
-        private void srItemsReturnByVendor_ReportStart(object sender, EventArgs e)
+        private void srItemsReturnByWorkorder_ReportStart(object sender, EventArgs e)
         {
             try
             {

@@ -924,9 +924,9 @@ namespace zennoZo.Reports.Statistical.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srPartTypes_FetchData);
-            this.DataInitialize += new System.EventHandler(this.srPartTypes_DataInitialize);
-            this.NoData += new System.EventHandler(this.srPartTypes_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.OLD_srWIPPartTypes_FetchData);
+            this.DataInitialize += new System.EventHandler(this.OLD_srWIPPartTypes_DataInitialize);
+            this.NoData += new System.EventHandler(this.OLD_srWIPPartTypes_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtVendorCostPart)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtProfitPercentPart)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtQtyInEstPart)).EndInit();
@@ -990,7 +990,7 @@ namespace zennoZo.Reports.Statistical.Subreports
 
 		#region Event Handlers
 
-        private void srPartTypes_DataInitialize(object sender, System.EventArgs e)
+        private void OLD_srWIPPartTypes_DataInitialize(object sender, System.EventArgs e)
         {
             try
             {
@@ -1029,7 +1029,7 @@ namespace zennoZo.Reports.Statistical.Subreports
         /// Runs once per data row, before the row's fields are bound. It derives the five
         /// calculated fields registered in DataInitialize, so those names must match exactly.
         /// </summary>
-        private void srPartTypes_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void OLD_srWIPPartTypes_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
             try
             {
@@ -1056,7 +1056,7 @@ namespace zennoZo.Reports.Statistical.Subreports
             }
         }
 
-        private void srPartTypes_NoData(object sender, System.EventArgs e)
+        private void OLD_srWIPPartTypes_NoData(object sender, System.EventArgs e)
         {
             try
             {

@@ -955,9 +955,9 @@ namespace zennoZo.Reports.Statistical.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srPartTypes_FetchData);
-            this.DataInitialize += new System.EventHandler(this.srPartTypes_DataInitialize);
-            this.NoData += new System.EventHandler(this.srPartTypes_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.srWIPPartTypes_FetchData);
+            this.DataInitialize += new System.EventHandler(this.srWIPPartTypes_DataInitialize);
+            this.NoData += new System.EventHandler(this.srWIPPartTypes_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtVendorCostPart)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtProfitPercentPart)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtQtyInEstPart)).EndInit();

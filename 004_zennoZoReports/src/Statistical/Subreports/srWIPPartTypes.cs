@@ -31,7 +31,7 @@ namespace zennoZo.Reports.Statistical.Subreports
         /// Runs once before data is fetched: opens the language and data services, binds the rows
         /// and registers the calculated fields that FetchData fills.
         /// </summary>
-        private void srPartTypes_DataInitialize(object sender, System.EventArgs e)
+        private void srWIPPartTypes_DataInitialize(object sender, System.EventArgs e)
         {
             try
             {
@@ -67,7 +67,7 @@ namespace zennoZo.Reports.Statistical.Subreports
         /// Runs for each data row before it is bound, so the per-row derived values exist before
         /// any summary reads them.
         /// </summary>
-        private void srPartTypes_FetchData(object sender, FetchEventArgs eArgs)
+        private void srWIPPartTypes_FetchData(object sender, FetchEventArgs eArgs)
         {
             try
             {
@@ -96,7 +96,7 @@ namespace zennoZo.Reports.Statistical.Subreports
         /// <summary>
         /// With no rows the subreport is cancelled rather than printing empty headers and totals.
         /// </summary>
-        private void srPartTypes_NoData(object sender, System.EventArgs e)
+        private void srWIPPartTypes_NoData(object sender, System.EventArgs e)
         {
             try
             {

@@ -870,10 +870,10 @@ namespace zennoZo.Reports.Statistical.Subreports {
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: ital" +
                         "ic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_WorkScheduledInByDay_FetchData);
-            this.ReportStart += new System.EventHandler(this.sr_WorkScheduledInByDay_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.sr_WorkScheduledInByDay_DataInitialize);
-            this.NoData += new System.EventHandler(this.sr_WorkScheduledInByDay_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_AuthorizedByDay_FetchData);
+            this.ReportStart += new System.EventHandler(this.sr_AuthorizedByDay_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.sr_AuthorizedByDay_DataInitialize);
+            this.NoData += new System.EventHandler(this.sr_AuthorizedByDay_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSchedOut)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).EndInit();
@@ -932,17 +932,17 @@ namespace zennoZo.Reports.Statistical.Subreports {
         }
 
         #region "Event Handlers"
-        private void sr_WorkScheduledInByDay_DataInitialize(object sender, EventArgs e) {            
+        private void sr_AuthorizedByDay_DataInitialize(object sender, EventArgs e) {            
         }
 
-        private void sr_WorkScheduledInByDay_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs) {            
+        private void sr_AuthorizedByDay_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs) {            
         }
 
         /// <summary>
         /// Hides every section, so an empty result adds no header, captions or zero totals to the
         /// parent report.
         /// </summary>
-        private void sr_WorkScheduledInByDay_NoData(object sender, EventArgs e) {
+        private void sr_AuthorizedByDay_NoData(object sender, EventArgs e) {
             try {
                 this.reportHeader1.Visible = false;
                 this.groupHeader1.Visible = false;
@@ -958,7 +958,7 @@ namespace zennoZo.Reports.Statistical.Subreports {
         /// Creates langService, which every Format handler below depends on. If anything here
         /// throws, the error is passed on to the caller.
         /// </summary>
-        private void sr_WorkScheduledInByDay_ReportStart(object sender, EventArgs e) {
+        private void sr_AuthorizedByDay_ReportStart(object sender, EventArgs e) {
             try {
                 this.langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 this.db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);

@@ -730,10 +730,10 @@ namespace zennoZo.Reports.Todays_Reports.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_ScheduledInToday_FetchData);
-            this.ReportStart += new System.EventHandler(this.sr_ScheduledInToday_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.sr_ScheduledInToday_DataInitialize);
-            this.NoData += new System.EventHandler(this.sr_ScheduledInToday_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_ScheduledOutToday_FetchData);
+            this.ReportStart += new System.EventHandler(this.sr_ScheduledOutToday_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.sr_ScheduledOutToday_DataInitialize);
+            this.NoData += new System.EventHandler(this.sr_ScheduledOutToday_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSchedOut)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).EndInit();

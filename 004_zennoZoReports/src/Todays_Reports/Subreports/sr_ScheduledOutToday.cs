@@ -29,7 +29,7 @@ namespace zennoZo.Reports.Todays_Reports.Subreports
             ReportSettings = srs;
         }
 
-        private void sr_ScheduledInToday_DataInitialize(object sender, EventArgs e)
+        private void sr_ScheduledOutToday_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -55,11 +55,11 @@ namespace zennoZo.Reports.Todays_Reports.Subreports
             }
         }
 
-        private void sr_ScheduledInToday_FetchData(object sender, FetchEventArgs eArgs)
+        private void sr_ScheduledOutToday_FetchData(object sender, FetchEventArgs eArgs)
         {
         }
 
-        private void sr_ScheduledInToday_NoData(object sender, EventArgs e)
+        private void sr_ScheduledOutToday_NoData(object sender, EventArgs e)
         {
             try
             {
@@ -75,7 +75,7 @@ namespace zennoZo.Reports.Todays_Reports.Subreports
 
         }
 
-        private void sr_ScheduledInToday_ReportStart(object sender, EventArgs e)
+        private void sr_ScheduledOutToday_ReportStart(object sender, EventArgs e)
         {
             try
             {

@@ -535,10 +535,10 @@ namespace zennoZo.Reports.Todays_Reports.Subreports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: itali" +
                         "c", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_ScheduledInToday_FetchData);
-            this.ReportStart += new System.EventHandler(this.sr_ScheduledInToday_ReportStart);
-            this.DataInitialize += new System.EventHandler(this.sr_ScheduledInToday_DataInitialize);
-            this.NoData += new System.EventHandler(this.sr_ScheduledInToday_NoData);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_ScheduledOutTodayWOTotals_FetchData);
+            this.ReportStart += new System.EventHandler(this.sr_ScheduledOutTodayWOTotals_ReportStart);
+            this.DataInitialize += new System.EventHandler(this.sr_ScheduledOutTodayWOTotals_DataInitialize);
+            this.NoData += new System.EventHandler(this.sr_ScheduledOutTodayWOTotals_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSchedOut)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCustomer)).EndInit();
@@ -583,7 +583,7 @@ namespace zennoZo.Reports.Todays_Reports.Subreports
         }
 
         #region Reports
-        private void sr_ScheduledInToday_DataInitialize(object sender, EventArgs e)
+        private void sr_ScheduledOutTodayWOTotals_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -611,7 +611,7 @@ namespace zennoZo.Reports.Todays_Reports.Subreports
             }
         }
 
-        private void sr_ScheduledInToday_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
+        private void sr_ScheduledOutTodayWOTotals_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
         {
             
         }
@@ -619,7 +619,7 @@ namespace zennoZo.Reports.Todays_Reports.Subreports
         /// <summary>
         /// With no rows, all sections are hidden so the subreport takes no space in its parent.
         /// </summary>
-        private void sr_ScheduledInToday_NoData(object sender, EventArgs e)
+        private void sr_ScheduledOutTodayWOTotals_NoData(object sender, EventArgs e)
         {
             try
             {
@@ -633,7 +633,7 @@ namespace zennoZo.Reports.Todays_Reports.Subreports
             }
         }
 
-        private void sr_ScheduledInToday_ReportStart(object sender, EventArgs e)
+        private void sr_ScheduledOutTodayWOTotals_ReportStart(object sender, EventArgs e)
         {
             try
             {

@@ -45,7 +45,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
 		/// Connections and the data source are set up when the report starts, before any section is
 		/// formatted. The detail and footer handlers use langService, so it must be created here.
 		/// </summary>
-		private void srWORepairWorksheet_Normal_ReportStart(object sender, System.EventArgs e)
+		private void srWORepairWorksheet_Labor_ReportStart(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -73,7 +73,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
 			}
 		}
 
-		private void srWORepairWorksheet_Normal_NoData(object sender, System.EventArgs e)
+		private void srWORepairWorksheet_Labor_NoData(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -529,8 +529,8 @@ namespace zennoZo.Reports.WorkOrder.SubReports
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-			this.ReportStart += new System.EventHandler(this.srWORepairWorksheet_Normal_ReportStart);
-			this.NoData += new System.EventHandler(this.srWORepairWorksheet_Normal_NoData);
+			this.ReportStart += new System.EventHandler(this.srWORepairWorksheet_Labor_ReportStart);
+			this.NoData += new System.EventHandler(this.srWORepairWorksheet_Labor_NoData);
 			((System.ComponentModel.ISupportInitialize)(this.txtLineNo)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtOperation)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtDescription)).EndInit();

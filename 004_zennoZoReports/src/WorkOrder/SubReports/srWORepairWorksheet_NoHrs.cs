@@ -29,7 +29,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
             ShowNotes = showNotes;
         }
 
-        private void srWORepairWorksheet_Normal_ReportStart(object sender, EventArgs e)
+        private void srWORepairWorksheet_NoHrs_ReportStart(object sender, EventArgs e)
         {
             try
             {
@@ -59,7 +59,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
             }
         }
 
-        private void srWORepairWorksheet_Normal_NoData(object sender, EventArgs e)
+        private void srWORepairWorksheet_NoHrs_NoData(object sender, EventArgs e)
         {
             try
             {
@@ -482,8 +482,8 @@ namespace zennoZo.Reports.WorkOrder.SubReports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.ReportStart += new System.EventHandler(this.srWORepairWorksheet_Normal_ReportStart);
-            this.NoData += new System.EventHandler(this.srWORepairWorksheet_Normal_NoData);
+            this.ReportStart += new System.EventHandler(this.srWORepairWorksheet_NoHrs_ReportStart);
+            this.NoData += new System.EventHandler(this.srWORepairWorksheet_NoHrs_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtLineNo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtOperation)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDescription)).EndInit();

@@ -390,8 +390,8 @@ namespace zennoZo.Reports.WorkOrder.SubReports {
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: itali" +
                         "c", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.ReportStart += new System.EventHandler(this.srWORepairWorksheet_Normal_ReportStart);
-            this.NoData += new System.EventHandler(this.srWORepairWorksheet_Normal_NoData);
+            this.ReportStart += new System.EventHandler(this.srWORepairWorksheet_NoPart_ReportStart);
+            this.NoData += new System.EventHandler(this.srWORepairWorksheet_NoPart_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtLineNo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtOperation)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDescription)).EndInit();

@@ -28,7 +28,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
         /// ReportStart runs before any rows are read. The language service built here is used later
         /// by the detail and footer handlers.
         /// </summary>
-        private void srWORepairWorksheet_Normal_ReportStart(object sender, EventArgs e)
+        private void srWORepairWorksheet_NoPart_ReportStart(object sender, EventArgs e)
         {
             try
             {
@@ -46,7 +46,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
             { throw; }
         }
 
-        private void srWORepairWorksheet_Normal_NoData(object sender, EventArgs e)
+        private void srWORepairWorksheet_NoPart_NoData(object sender, EventArgs e)
         {
             try
             {

@@ -806,8 +806,8 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.AuthorizedWorkNotScheduled_DataInitialize);
-            this.NoData += new System.EventHandler(this.AuthorizedWorkNotScheduled_NoData);
+            this.DataInitialize += new System.EventHandler(this.srAuthorizedWorkNotScheduled_DataInitialize);
+            this.NoData += new System.EventHandler(this.srAuthorizedWorkNotScheduled_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtInternalNotes)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtExternalNotes)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtBlankSpace)).EndInit();
@@ -855,7 +855,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
 
         }
 
-        private void AuthorizedWorkNotScheduled_DataInitialize(object sender, EventArgs e)
+        private void srAuthorizedWorkNotScheduled_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -881,7 +881,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
         /// When no rows are returned, every section is hidden, so the subreport renders nothing
         /// instead of an empty grid.
         /// </summary>
-        private void AuthorizedWorkNotScheduled_NoData(object sender, EventArgs e)
+        private void srAuthorizedWorkNotScheduled_NoData(object sender, EventArgs e)
         {
             try
             {

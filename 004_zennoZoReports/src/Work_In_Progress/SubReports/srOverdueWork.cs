@@ -801,8 +801,8 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.DataInitialize += new System.EventHandler(this.AuthorizedWorkNotScheduled_DataInitialize);
-            this.NoData += new System.EventHandler(this.AuthorizedWorkNotScheduled_NoData);
+            this.DataInitialize += new System.EventHandler(this.srOverdueWork_DataInitialize);
+            this.NoData += new System.EventHandler(this.srOverdueWork_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtInternalNotes)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtExternalNotes)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtBlankSpace)).EndInit();
@@ -854,7 +854,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
         /// Format handlers depend on, then loads, filters and sorts the rows. If anything here
         /// throws, the exception is passed on to the caller.
         /// </summary>
-        private void AuthorizedWorkNotScheduled_DataInitialize(object sender, EventArgs e)
+        private void srOverdueWork_DataInitialize(object sender, EventArgs e)
         {
             try
             {
@@ -879,7 +879,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
         /// With no rows, every section is hidden so the parent report shows nothing for this
         /// subreport, not an empty header and footer.
         /// </summary>
-        private void AuthorizedWorkNotScheduled_NoData(object sender, EventArgs e)
+        private void srOverdueWork_NoData(object sender, EventArgs e)
         {
             try
             {

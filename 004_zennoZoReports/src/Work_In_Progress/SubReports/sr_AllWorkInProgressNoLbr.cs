@@ -164,7 +164,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             return sSortString;
         }
 
-        private void sr_AllWorkInProgress_DataInitialize(object sender, EventArgs e)
+        private void sr_AllWorkInProgressNoLbr_DataInitialize(object sender, EventArgs e)
         {
             // Both services are built when data initializes, and the header and footer labels
             // depend on langService existing by the time they format.
@@ -310,7 +310,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             }
         }
         
-        private void sr_AllWorkInProgress_FetchData(object sender, FetchEventArgs eArgs)
+        private void sr_AllWorkInProgressNoLbr_FetchData(object sender, FetchEventArgs eArgs)
         {
             // At EOF no current row exists, so the fields are read only before it.
             if (eArgs.EOF == false)
@@ -825,8 +825,8 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new FetchEventHandler(this.sr_AllWorkInProgress_FetchData);
-            this.DataInitialize += new EventHandler(this.sr_AllWorkInProgress_DataInitialize);
+            this.FetchData += new FetchEventHandler(this.sr_AllWorkInProgressNoLbr_FetchData);
+            this.DataInitialize += new EventHandler(this.sr_AllWorkInProgressNoLbr_DataInitialize);
             this.NoData += new EventHandler(this.sr_AllWorkInProgressNoLbr_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.txtWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSchedIn)).EndInit();

@@ -730,8 +730,8 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: italic", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_WIPByBLTech_FetchData);
-            this.DataInitialize += new System.EventHandler(this.sr_WIPByBLTech_DataInitialize);
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport.FetchEventHandler(this.sr_WIPByRLTech_FetchData);
+            this.DataInitialize += new System.EventHandler(this.sr_WIPByRLTech_DataInitialize);
             this.NoData += new System.EventHandler(this.sr_WIPByRLTech_NoData);
             ((System.ComponentModel.ISupportInitialize)(this.lblWO)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblSchedIn)).EndInit();

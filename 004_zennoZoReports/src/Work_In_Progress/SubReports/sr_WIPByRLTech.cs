@@ -98,7 +98,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
         }
 
 
-        private void sr_WIPByBLTech_DataInitialize(object sender, System.EventArgs e)
+        private void sr_WIPByRLTech_DataInitialize(object sender, System.EventArgs e)
         {
             //Call Language Service
             langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
@@ -115,7 +115,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             SetOrientation();
         }
 
-        private void sr_WIPByBLTech_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
+        private void sr_WIPByRLTech_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)
         {
             // At EOF there is no current row to read fields from.
             if (eArgs.EOF)
