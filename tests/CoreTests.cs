@@ -15,7 +15,7 @@ using static Tests.ProgramWindows;
 
 namespace Tests
 {
-    // Jobs C1-C6 of the core library (002) on sample data in a new stand-in database per test.
+    // The core library (002) on sample data in a new stand-in database per test.
     public class CoreTests
     {
         private readonly string db;
@@ -31,7 +31,6 @@ namespace Tests
             return TestDatabase.Query(db, "SELECT " + column + " FROM WorkOrder WHERE EntryNumber = 343").Rows[0][0].ToString();
         }
 
-        // C1
         [Fact]
         public void NotesWindowListsAddsModifiesAndDeletesWorkOrderNotesKeepingItsColumnsInStep()
         {
@@ -87,7 +86,6 @@ namespace Tests
             }
         }
 
-        // C2
         [Fact]
         public void SavingPartTypeAccountsUpdatesAutoLook()
         {
@@ -118,7 +116,6 @@ namespace Tests
             Assert.Equal("4110", TestDatabase.Query(db, "SELECT WVDescription FROM AutoLook WHERE Description = 'Glass'").Rows[0][0]);
         }
 
-        // C3
         [Fact]
         public void FinalizingABatchPaymentGivesTheChosenMethodAndReference()
         {
@@ -149,7 +146,6 @@ namespace Tests
             Assert.Equal(500m, Convert.ToDecimal(TestDatabase.Query(db, "SELECT BalanceDue FROM WorkOrder").Rows[0][0]));
         }
 
-        // C4
         [Fact]
         public void StatusBarShowsTheWorkOrdersProgress()
         {
@@ -189,7 +185,6 @@ namespace Tests
             Assert.Equal(1, TestDatabase.Query(db, "SELECT Description FROM AutoLook WHERE Type = 'StatusBarEnabled'").Rows.Count);
         }
 
-        // C5
         [Fact]
         public void WorkOrderNotesMoveIntoANewQuickNoteTableOneNotePerNonBlankColumn()
         {
@@ -228,7 +223,6 @@ namespace Tests
             Assert.Equal(new[] { "alex alex@shop.example", "sam " }, repository.GetAllUserEmails().Rows.Cast<DataRow>().Select(r => r["UserID"] + " " + r["Email"]).OrderBy(e => e));
         }
 
-        // C6
         [Fact]
         public void BilledInvoicesAreDeliveredClosedUnarchivedAndOwingAndFilterByWorkOrderCustomerAndInsurance()
         {

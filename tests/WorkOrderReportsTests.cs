@@ -9,7 +9,7 @@ using static Tests.ProgramWindows;
 
 namespace Tests
 {
-    // Jobs R3-R6 of the reports program (004): the work order documents and forms, printed by the printer
+    // The reports program (004): the work order documents and forms, printed by the printer
     // stand-in (a text file per document in REPORT_PRINT_DIR) or shown in frmPreview, on the sample data.
     public class WorkOrderReportsTests : IDisposable
     {
@@ -44,7 +44,7 @@ namespace Tests
             return document.ToText();
         }
 
-        // R3: the Phase I window builds the chosen document for the typed work order number.
+        // The Phase I window builds the chosen document for the typed work order number.
         [Fact]
         public void PhaseOneWindowPreviewsTheInvoiceOfTheTypedWorkOrder()
         {
@@ -65,7 +65,7 @@ namespace Tests
             Assert.Matches(@"BALANCE DUE\s+\D*1,116\.20", text);
         }
 
-        // R4: the Phase II window prints the chosen form; the techs' worksheet keeps the lines of the labor code.
+        // The Phase II window prints the chosen form; the techs' worksheet keeps the lines of the labor code.
         [Fact]
         public void PhaseTwoWindowPrintsTheTechsWorksheetOfTheLaborCode()
         {
@@ -89,7 +89,7 @@ namespace Tests
             Assert.DoesNotContain("Paint Materials", text);
         }
 
-        // R5: the main window's Test button previews the SouthWest check-in sheet of work order 110007.
+        // The main window's Test button previews the SouthWest check-in sheet of work order 110007.
         [Fact]
         public void MainWindowTestButtonPreviewsTheSouthWestCheckInOfWorkOrder110007()
         {
@@ -102,7 +102,7 @@ namespace Tests
             Assert.Matches(@"Beacon Casualty Co\s+BC-7730-07\s+\D*250\.00", text);
         }
 
-        // R6: each document the host asks ReportSelector for prints with the entry's figures.
+        // Each document the host asks ReportSelector for prints with the entry's figures.
         [Fact]
         public void ReportSelectorPrintsEachWorkOrderDocumentOfTheEntry()
         {
