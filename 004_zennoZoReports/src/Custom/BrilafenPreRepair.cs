@@ -44,10 +44,8 @@ namespace zennoZo.Reports.Custom
 		{
 			try
 			{
-				System.Data.DataTable dt = new System.Data.DataTable();
-
                 // A failure here, including an empty company table, is passed on to the caller.
-                dt = db.GetCompanyInfo();
+                System.Data.DataTable dt = db.GetCompanyInfo();
                 string headerLine1 = (string)dt.Rows[0]["CompanyName"];
 
                 System.Data.DataTable PreRepair = db.WorkOrder_PreRepairWorksheet(WorkOrder);

@@ -1200,8 +1200,8 @@ namespace zennoZo.Reports.Custom
             {
                 string iniFile = "";
                 iniFile = db.GetNetworkIniFileLocation();
-                string sUnits = Utility.GetIniFileString(iniFile, "Accounting", "SalesTaxItemName", "Tax");
-                lblHST.Text = sUnits;
+                string salesTaxItemName = Utility.GetIniFileString(iniFile, "Accounting", "SalesTaxItemName", "Tax");
+                lblHST.Text = salesTaxItemName;
             }
             catch
             {

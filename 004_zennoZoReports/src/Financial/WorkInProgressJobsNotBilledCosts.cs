@@ -95,8 +95,7 @@ namespace zennoZo.Reports.Financial
                 // with "*".
                 string title = langService.GetString("Sales_Costs_for_Work_In_Progress_and_Jobs_Delivered_Not_Billed_as_of") + " - " + asOfDate + "*";
 
-                DataTable companyInfo = new DataTable();
-                companyInfo = db.GetCompanyInfo();
+                DataTable companyInfo = db.GetCompanyInfo();
                 // Assumes GetCompanyInfo returns at least one row; an empty table throws and
                 // leaves the whole header unfilled.
                 string companyName = (string)companyInfo.Rows[0]["CompanyName"];

@@ -770,10 +770,9 @@ namespace zennoZo.Reports.Receivables
                 lbl90.Text = "90+ " + langService.GetString("Days");
                 lbl120.Text = "120+ " + langService.GetString("Days");
                 lblBalanceDue.Text = langService.GetString("Balance_Due");
-                DataTable dt = new DataTable();
                 // Row 0 must contain Current, 30, 60, 90, 120 and BalanceDue. The values are shown
                 // as returned, with no arithmetic here.
-                dt = db.Receivables_Statements_AgingTotals(m_isCustomer, name, address, cityState, m_endingDate);
+                DataTable dt = db.Receivables_Statements_AgingTotals(m_isCustomer, name, address, cityState, m_endingDate);
                 txtCurrent.Text = dt.Rows[0]["Current"].ToString();
                 txt30.Text = dt.Rows[0]["30"].ToString();
                 txt60.Text = dt.Rows[0]["60"].ToString();
@@ -781,17 +780,15 @@ namespace zennoZo.Reports.Receivables
                 txt120.Text = dt.Rows[0]["120"].ToString();
                 txtBalanceDue.Text = dt.Rows[0]["BalanceDue"].ToString();
 
-                DataTable dtingvlTotal = new DataTable();
-                dtingvlTotal = db.Receivables_Statements(m_isCustomer, name, address, cityState ,m_endingDate);
+                DataTable dtCharges = db.Receivables_Statements(m_isCustomer, name, address, cityState ,m_endingDate);
                 decimal grandTotal;
                 // Charge total is the sum of GrandTotal over the account's statement rows, for
                 // example 100.00 + 25.50 = 125.50.
-                object chargeSum = dtingvlTotal.Compute("SUM(GrandTotal)", "");
+                object chargeSum = dtCharges.Compute("SUM(GrandTotal)", "");
                 grandTotal = chargeSum == DBNull.Value ? 0m : (decimal)chargeSum;
                 txtTotalCharge.Text = grandTotal.ToString();
 
-                DataTable dtCfAmount = new DataTable();
-                dtCfAmount = db.Receivables_Statements_PaymentTotals(m_isCustomer, name, address, cityState ,m_endingDate);
+                DataTable dtCfAmount = db.Receivables_Statements_PaymentTotals(m_isCustomer, name, address, cityState ,m_endingDate);
                 txtTotalCredit.Text = dtCfAmount.Rows[0]["PaymentTotal"].ToString();
 
                 // Currency formatting runs after every amount box has been assigned, so each box

@@ -151,8 +151,7 @@ namespace zennoZo.Reports.Sections
                     ConnectionString.user,
                     ConnectionString.password);
             
-            System.Data.DataTable tblCompy = new System.Data.DataTable();
-            tblCompy = db.GetCompanyInfo();            
+            System.Data.DataTable tblCompy = db.GetCompanyInfo();            
             // Takes the first row only; an empty company table throws here, and a DBNull
             // CompanyName fails the cast.
             _companyName = (String)tblCompy.Rows[0]["CompanyName"];

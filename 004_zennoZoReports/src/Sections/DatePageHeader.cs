@@ -24,8 +24,7 @@ namespace zennoZo.Reports.Sections
 			_pageNumber = pageNumber;
 			db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 			langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
-			DataTable dt = new DataTable();
-			dt = db.GetCompanyInfo();
+			DataTable dt = db.GetCompanyInfo();
 			// The first row of the company info supplies the name. An empty table throws here, and
 			// the cast fails if the value is not a string.
 			_companyName = (string)dt.Rows[0]["CompanyName"];

@@ -41,8 +41,7 @@ namespace zennoZo.Reports.Sections
 
             // The first row of company info supplies the name. An empty table throws here, and a
             // DBNull name fails the cast.
-            DataTable dtCompanyInfo = new DataTable();
-            dtCompanyInfo = db.GetCompanyInfo();
+            DataTable dtCompanyInfo = db.GetCompanyInfo();
             _companyName = (String)dtCompanyInfo.Rows[0]["CompanyName"];
         }
 

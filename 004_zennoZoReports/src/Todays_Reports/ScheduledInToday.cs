@@ -413,7 +413,7 @@ namespace zennoZo.Reports.Todays_Reports
 		private void ScheduledInToday_DataInitialize(object sender, System.EventArgs e)
 		{
 			// This runs before any section formats, so the header can use langService.
-			langService =  new torbeLia.LanguageService((string) ConnectionString.server, (string) ConnectionString.database, (string) ConnectionString.user, (string) ConnectionString.password);
+			langService =  new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 		}
 
 		private void ScheduledInToday_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport.FetchEventArgs eArgs)

@@ -45,8 +45,7 @@ namespace zennoZo.Reports.WorkOrder
         {
             try
             {
-                DataTable dt = new DataTable();
-                dt = db.GetCompanyInfo();
+                DataTable dt = db.GetCompanyInfo();
                 // Only the first row of the company info table is read; Convert.ToString turns a
                 // DBNull value into an empty string, so a missing column prints blank.
                 txtCompany.Text = Convert.ToString(dt.Rows[0]["CompanyName"]);
@@ -70,8 +69,7 @@ namespace zennoZo.Reports.WorkOrder
                 lblDateOfLoss.Text = langService.GetString("Date_of_Loss") + ":";
                 lblClaimNumber.Text = langService.GetString("Claim_Number") + ":";
 
-                DataTable ds = new DataTable();
-                ds = db.WorkOrder_PaymentRequest(this.WorkOrder);
+                DataTable ds = db.WorkOrder_PaymentRequest(this.WorkOrder);
                 // Only the first row for the work order is used; an empty result throws here and
                 // the exception is passed on to the caller.
                 txtInsuranceAdjuster.Text =  Convert.ToString(ds.Rows[0]["AdjusterDescriptionL1"]);

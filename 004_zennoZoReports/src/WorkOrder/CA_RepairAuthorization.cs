@@ -50,8 +50,7 @@ namespace zennoZo.Reports.WorkOrder
         {
             try
             {
-                DataTable dtInfo = new DataTable();
-                dtInfo = db.GetCompanyInfo();
+                DataTable dtInfo = db.GetCompanyInfo();
 
                 // Only the first row of the company table is used. Convert.ToString prints a DBNull
                 // column as blank; Rows[0] on an empty table throws, and the catch below then
@@ -62,10 +61,9 @@ namespace zennoZo.Reports.WorkOrder
                 txtCompanyCityStateZip.Text = Convert.ToString(dtInfo.Rows[0]["MailCity"]) + ", " + Convert.ToString(dtInfo.Rows[0]["MailState"]) + " " + Convert.ToString(dtInfo.Rows[0]["MailZip"]);
                 txtCompanyPhoneEmailFax.Text = langService.GetString("Phone") + " " +Convert.ToString(dtInfo.Rows[0]["PhoneNumb"]) + "   " + langService.GetString("E_mail") + " " + Convert.ToString(dtInfo.Rows[0]["ReplyAddress"]) + "   " + langService.GetString("Fax") + " " + Convert.ToString(dtInfo.Rows[0]["FaxNumb"]);
 
-                DataTable dtCustomer = new DataTable();
                 // Gets the owner and vehicle row for the work order passed to the constructor;
                 // only row 0 is read.
-                dtCustomer = db.WorkOrder_RepairAuthorization(this.WorkOrder);
+                DataTable dtCustomer = db.WorkOrder_RepairAuthorization(this.WorkOrder);
 
                 // Convert.ToString turns DBNull into an empty string, so a missing customer or
                 // vehicle column prints blank instead of aborting the rest of the section.

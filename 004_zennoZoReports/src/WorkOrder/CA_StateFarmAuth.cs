@@ -39,10 +39,8 @@ namespace zennoZo.Reports.WorkOrder
         {
             try
             {
-                DataTable companyInfo = new DataTable();
-                companyInfo = db.GetCompanyInfo();
-                DataTable dt=new DataTable();
-                dt = db.WorkOrder_StateFarmInsurance(WorkOrder);
+                DataTable companyInfo = db.GetCompanyInfo();
+                DataTable dt = db.WorkOrder_StateFarmInsurance(WorkOrder);
                 txtCust.Text = Convert.ToString(dt.Rows[0]["Customer"]);
                 txtCustStreet.Text = Convert.ToString(dt.Rows[0]["Street"]);
                 txtCustCityState.Text = Convert.ToString(dt.Rows[0]["CityState"]);

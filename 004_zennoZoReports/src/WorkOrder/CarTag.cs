@@ -506,9 +506,7 @@ namespace zennoZo.Reports.WorkOrder
                 this.db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 this.langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 
-                System.Data.DataTable dt = new System.Data.DataTable();
-
-                dt = this.db.WorkOrder_CarTag(this.WorkOrder);
+                System.Data.DataTable dt = this.db.WorkOrder_CarTag(this.WorkOrder);
 
                 // Binds to a table copied from the default view rather than to the returned table
                 // itself.

@@ -705,8 +705,7 @@ namespace zennoZo.Reports.WorkOrder
             {
                 this.db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
-                System.Data.DataTable dt = new System.Data.DataTable();
-                dt = db.WorkOrder_CartTag(this.WorkOrder);
+                System.Data.DataTable dt = db.WorkOrder_CartTag(this.WorkOrder);
                 // Binds a table copied from the default view, which has no filter or sort, so rows
                 // keep the order the query returned.
                 this.DataSource = dt.DefaultView.ToTable();

@@ -43,9 +43,8 @@ public class JacketLabel : ActiveReport
         {
             db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
             langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
-            DataTable dtTrackingLabel = new DataTable();
-            dtTrackingLabel = db.WorkOrder_JacketLabel(WorkOrder);
-            this.DataSource = dtTrackingLabel.DefaultView.ToTable();
+            DataTable dtJacketLabel = db.WorkOrder_JacketLabel(WorkOrder);
+            this.DataSource = dtJacketLabel.DefaultView.ToTable();
 
         }
         catch

@@ -43,9 +43,8 @@ public class JobMagnetLabel : ActiveReport
         {
             db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
             langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
-            DataTable dtTrackingLabel = new DataTable();
-            dtTrackingLabel = db.WorkOrder_JobMagnetLabel(WorkOrder);
-            this.DataSource = dtTrackingLabel.DefaultView.ToTable();
+            DataTable dtJobMagnetLabel = db.WorkOrder_JobMagnetLabel(WorkOrder);
+            this.DataSource = dtJobMagnetLabel.DefaultView.ToTable();
 
         }
         catch

@@ -55,10 +55,9 @@ namespace zennoZo.Reports.WorkOrder
         {
             try
             {
-                DataTable dt = new DataTable();
                 // The query runs every time Detail formats, and only the first row of the result
                 // is read.
-                dt = db.WorkOrder_RepairCheckList(WorkOrder);
+                DataTable dt = db.WorkOrder_RepairCheckList(WorkOrder);
 
                 // Rows[0] needs at least one row for this work order. These column names must
                 // exist in the returned table, because the text set here replaces the designer

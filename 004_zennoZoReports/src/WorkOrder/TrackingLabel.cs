@@ -45,8 +45,7 @@ public class TrackingLabel : ActiveReport
         {
             db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
             langService = new LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
-            DataTable dtTrackingLabel = new DataTable();
-            dtTrackingLabel = db.WorkOrder_TrackingLabel(WorkOrder);
+            DataTable dtTrackingLabel = db.WorkOrder_TrackingLabel(WorkOrder);
             this.DataSource = dtTrackingLabel.DefaultView.ToTable();
 
         }

@@ -260,11 +260,7 @@ namespace zennoZo
 		DataTable Customer_TormeTorInvoice(string workOrder);
 		DataTable WorkOrder_PartStatus(string workOrder, bool showReceived, bool showReturned, bool showNotOrdered, bool showOrdered, bool showBackOrdered);
 		DataTable WorkOrder_PreRepairWorksheet(string workOrder);
-		/// <summary>
-		/// In this member the range parameters are ordered to, then from, unlike the others.
-		/// Callers must pass them in this order.
-		/// </summary>
-		DataTable Financial_CompletedSalesProfitability(DateTime? to, DateTime? from, bool searchAll);
+		DataTable Financial_CompletedSalesProfitability(DateTime? from, DateTime? to, bool searchAll);
 		DataTable WorkOrder_InsuranceFaxCoverSheet(string workOrder);
 		DataTable Financial_DeliveredSalesProfitability(DateTime? from, DateTime? to, bool searchAll);
 		DataTable Statistical_ServiceItemListing(DateTime? from, DateTime? to, bool searchAll);

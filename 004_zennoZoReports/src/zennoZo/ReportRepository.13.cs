@@ -35,8 +35,7 @@ namespace zennoZo
             }
             catch (Exception e)
             {
-                DataTable vTable = new DataTable();
-                return vTable;
+                return new DataTable();
             }
         }
        
@@ -66,8 +65,7 @@ namespace zennoZo
             }
             catch (Exception e)
             {
-                DataTable vTable = new DataTable();
-                return vTable;
+                return new DataTable();
             }
         }
 
@@ -99,8 +97,7 @@ namespace zennoZo
             }
             catch (Exception e)
             {
-                DataTable vTable = new DataTable();
-                return vTable;
+                return new DataTable();
             }
         }
 
@@ -140,8 +137,7 @@ namespace zennoZo
             }
             catch (Exception e)
             {
-                DataTable vTable = new DataTable();
-                return vTable;
+                return new DataTable();
             }
         }
 
@@ -172,8 +168,7 @@ namespace zennoZo
             }
             catch (Exception e)
             {
-                DataTable vTable = new DataTable();
-                return vTable;
+                return new DataTable();
             }
         }
 
@@ -197,8 +192,7 @@ namespace zennoZo
             }
             catch (Exception e)
             {
-                DataTable vTable = new DataTable();
-                return vTable;
+                return new DataTable();
             }
         }
         public DataTable POsInvoices_PartTypesInvoiceDate(DateTime? from, DateTime? to, bool searchAll, string vendorSortName)
@@ -249,8 +243,7 @@ namespace zennoZo
             }
             catch (Exception e)
             {
-                DataTable vTable = new DataTable();
-                return vTable;
+                return new DataTable();
             }
         
         }
@@ -298,8 +291,7 @@ namespace zennoZo
             }
             catch (Exception e)
             {
-                DataTable vTable = new DataTable();
-                return vTable;
+                return new DataTable();
             }
 
         }

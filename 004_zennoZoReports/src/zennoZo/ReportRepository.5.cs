@@ -294,7 +294,7 @@ namespace zennoZo
                 string ConnectionString = GetConnectionString();
                 // This holds an optional SQL fragment. It stays empty when no company is chosen,
                 // and then the WHERE clause has only the date and status conditions.
-                string wereInsuranceCompany = "";
+                string whereInsuranceCompany = "";
                 // A company made only of spaces counts as no company. For example, "   " trims to
                 // length 0, so there is no filter.
                 if (insuranceCompany.Trim().Length > 0)
@@ -302,11 +302,11 @@ namespace zennoZo
                     // The company name is bound as a parameter, not pasted into the SQL. The
                     // trailing space keeps it apart from the GROUP BY that follows in the
                     // concatenation.
-                    wereInsuranceCompany = "AND InsuranceDescriptionL1 = ? ";
+                    whereInsuranceCompany = "AND InsuranceDescriptionL1 = ? ";
                 }
                 // Create Query string that will return the associated data.
                 
-                string QueryStr = "SELECT Category, COUNT(WorkOrderNumber) AS 'NumRO', SUM(GrandTotal) AS 'DollarVolume', AVG(GrandTotal) AS 'ROAverage', SUM(ISNULL(BodyHours,0)+ISNULL(StructHours,0)+ISNULL(OtherHours,0)+ISNULL(RefinishHours,0)+ISNULL(GlassHours,0)+ISNULL(FrameHours,0)+ISNULL(MechHours,0)) AS 'LaborHours', ROUND(AVG(ISNULL(BodyHours,0)+ISNULL(StructHours,0)+ISNULL(OtherHours,0)+ISNULL(RefinishHours,0)+ISNULL(GlassHours,0)+ISNULL(FrameHours,0)+ISNULL(MechHours,0)), 2) AS 'AvgLabor', ROUND(AVG(CAST(CASE WHEN Delivered IS NOT NULL AND Arrived IS NOT NULL THEN ABS(DATEDIFF(day, Delivered, Arrived)) + 1 WHEN Delivered IS NULL THEN 1 WHEN Delivered IS NOT NULL AND Arrived IS NULL THEN ABS(DATEDIFF(day, Delivered, Estimated)) + 1 END AS float)), 2) AS 'DaysInShopAvg', ROUND(SUM(CAST(CASE WHEN Delivered IS NOT NULL AND Arrived IS NOT NULL THEN ABS(DATEDIFF(day, Delivered, Arrived)) + 1 WHEN Delivered IS NULL THEN 1 WHEN Delivered IS NOT NULL AND Arrived IS NULL THEN ABS(DATEDIFF(day, Delivered, Estimated)) + 1 END AS float)), 2) AS 'DaysInShopTotal' FROM WorkOrder WHERE WorkOrder.Archived = 0 AND WorkOrder.Closed IS NOT NULL AND Closed BETWEEN ? AND ? " + wereInsuranceCompany + "GROUP BY Category ORDER BY SUM(GrandTotal) DESC ";
+                string QueryStr = "SELECT Category, COUNT(WorkOrderNumber) AS 'NumRO', SUM(GrandTotal) AS 'DollarVolume', AVG(GrandTotal) AS 'ROAverage', SUM(ISNULL(BodyHours,0)+ISNULL(StructHours,0)+ISNULL(OtherHours,0)+ISNULL(RefinishHours,0)+ISNULL(GlassHours,0)+ISNULL(FrameHours,0)+ISNULL(MechHours,0)) AS 'LaborHours', ROUND(AVG(ISNULL(BodyHours,0)+ISNULL(StructHours,0)+ISNULL(OtherHours,0)+ISNULL(RefinishHours,0)+ISNULL(GlassHours,0)+ISNULL(FrameHours,0)+ISNULL(MechHours,0)), 2) AS 'AvgLabor', ROUND(AVG(CAST(CASE WHEN Delivered IS NOT NULL AND Arrived IS NOT NULL THEN ABS(DATEDIFF(day, Delivered, Arrived)) + 1 WHEN Delivered IS NULL THEN 1 WHEN Delivered IS NOT NULL AND Arrived IS NULL THEN ABS(DATEDIFF(day, Delivered, Estimated)) + 1 END AS float)), 2) AS 'DaysInShopAvg', ROUND(SUM(CAST(CASE WHEN Delivered IS NOT NULL AND Arrived IS NOT NULL THEN ABS(DATEDIFF(day, Delivered, Arrived)) + 1 WHEN Delivered IS NULL THEN 1 WHEN Delivered IS NOT NULL AND Arrived IS NULL THEN ABS(DATEDIFF(day, Delivered, Estimated)) + 1 END AS float)), 2) AS 'DaysInShopTotal' FROM WorkOrder WHERE WorkOrder.Archived = 0 AND WorkOrder.Closed IS NOT NULL AND Closed BETWEEN ? AND ? " + whereInsuranceCompany + "GROUP BY Category ORDER BY SUM(GrandTotal) DESC ";
                 // Create connection to Db through OleDb.
                 OleDbConnection Connection = new OleDbConnection(ConnectionString);
 
@@ -319,7 +319,7 @@ namespace zennoZo
                 Command.Parameters.AddWithValue("P2", ParameterHelper.GetDateMax((DateTime)to));
                 // The third parameter is added only when the fragment added a third "?". A count
                 // mismatch between markers and parameters makes the command fail.
-                if (wereInsuranceCompany.Length > 0)
+                if (whereInsuranceCompany.Length > 0)
                 {
                     // The untrimmed value is bound, so the match is against the name exactly as
                     // passed, surrounding spaces included.
@@ -361,17 +361,17 @@ namespace zennoZo
                 string ConnectionString = GetConnectionString();
                 // Stays empty unless a company is given. In that case the query has no parameters
                 // at all.
-                string wereInsuranceCompany = "";
+                string whereInsuranceCompany = "";
                 // Whitespace-only input is treated as all companies.
                 if (insuranceCompany.Trim().Length > 0)
                 {
                     // In this variant the company marker is the only "?" in the query. The
                     // trailing space separates it from GROUP BY.
-                    wereInsuranceCompany = "AND InsuranceDescriptionL1 = ? ";
+                    whereInsuranceCompany = "AND InsuranceDescriptionL1 = ? ";
                 }
                 // Create Query string that will return the associated data.
                
-                string QueryStr = "SELECT Category, COUNT(WorkOrderNumber) AS 'NumRO', SUM(GrandTotal) AS 'DollarVolume', AVG(GrandTotal) AS 'ROAverage', SUM(ISNULL(BodyHours,0)+ISNULL(StructHours,0)+ISNULL(OtherHours,0)+ISNULL(RefinishHours,0)+ISNULL(GlassHours,0)+ISNULL(FrameHours,0)+ISNULL(MechHours,0)) AS 'LaborHours', ROUND(AVG(ISNULL(BodyHours,0)+ISNULL(StructHours,0)+ISNULL(OtherHours,0)+ISNULL(RefinishHours,0)+ISNULL(GlassHours,0)+ISNULL(FrameHours,0)+ISNULL(MechHours,0)), 2) AS 'AvgLabor', ROUND(AVG(CAST(CASE WHEN Delivered IS NOT NULL AND Arrived IS NOT NULL THEN ABS(DATEDIFF(day, Delivered, Arrived)) + 1 WHEN Delivered IS NULL THEN 1 WHEN Delivered IS NOT NULL AND Arrived IS NULL THEN ABS(DATEDIFF(day, Delivered, Estimated)) + 1 END AS float)), 2) AS 'DaysInShopAvg', ROUND(SUM(CAST(CASE WHEN Delivered IS NOT NULL AND Arrived IS NOT NULL THEN ABS(DATEDIFF(day, Delivered, Arrived)) + 1 WHEN Delivered IS NULL THEN 1 WHEN Delivered IS NOT NULL AND Arrived IS NULL THEN ABS(DATEDIFF(day, Delivered, Estimated)) + 1 END AS float)), 2) AS 'DaysInShopTotal' FROM WorkOrder WHERE WorkOrder.Archived = 0 AND WorkOrder.Closed IS NOT NULL " + wereInsuranceCompany + "GROUP BY Category ORDER BY SUM(GrandTotal) DESC ";
+                string QueryStr = "SELECT Category, COUNT(WorkOrderNumber) AS 'NumRO', SUM(GrandTotal) AS 'DollarVolume', AVG(GrandTotal) AS 'ROAverage', SUM(ISNULL(BodyHours,0)+ISNULL(StructHours,0)+ISNULL(OtherHours,0)+ISNULL(RefinishHours,0)+ISNULL(GlassHours,0)+ISNULL(FrameHours,0)+ISNULL(MechHours,0)) AS 'LaborHours', ROUND(AVG(ISNULL(BodyHours,0)+ISNULL(StructHours,0)+ISNULL(OtherHours,0)+ISNULL(RefinishHours,0)+ISNULL(GlassHours,0)+ISNULL(FrameHours,0)+ISNULL(MechHours,0)), 2) AS 'AvgLabor', ROUND(AVG(CAST(CASE WHEN Delivered IS NOT NULL AND Arrived IS NOT NULL THEN ABS(DATEDIFF(day, Delivered, Arrived)) + 1 WHEN Delivered IS NULL THEN 1 WHEN Delivered IS NOT NULL AND Arrived IS NULL THEN ABS(DATEDIFF(day, Delivered, Estimated)) + 1 END AS float)), 2) AS 'DaysInShopAvg', ROUND(SUM(CAST(CASE WHEN Delivered IS NOT NULL AND Arrived IS NOT NULL THEN ABS(DATEDIFF(day, Delivered, Arrived)) + 1 WHEN Delivered IS NULL THEN 1 WHEN Delivered IS NOT NULL AND Arrived IS NULL THEN ABS(DATEDIFF(day, Delivered, Estimated)) + 1 END AS float)), 2) AS 'DaysInShopTotal' FROM WorkOrder WHERE WorkOrder.Archived = 0 AND WorkOrder.Closed IS NOT NULL " + whereInsuranceCompany + "GROUP BY Category ORDER BY SUM(GrandTotal) DESC ";
                 // Create connection to Db through OleDb.
                 OleDbConnection Connection = new OleDbConnection(ConnectionString);
 
@@ -379,7 +379,7 @@ namespace zennoZo
                 OleDbCommand Command = new OleDbCommand(QueryStr, Connection);
                 // The parameter is added only when the marker exists, keeping the marker and
                 // parameter counts equal. For example, zero markers means zero parameters.
-                if (wereInsuranceCompany.Length > 0)
+                if (whereInsuranceCompany.Length > 0)
                 {
                     // Bound as the first and only positional parameter. The P1 name is not used by
                     // OLE DB.

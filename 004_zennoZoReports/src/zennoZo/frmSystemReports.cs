@@ -486,8 +486,7 @@ namespace zennoZo
             // GetReportSettings returns the form's single reportSettings instance. Every report
             // built in one session therefore receives that same object, refreshed from the
             // controls on each call.
-            SystemReportSettings settings = new SystemReportSettings();
-            settings = GetReportSettings();
+            SystemReportSettings settings = GetReportSettings();
 
             // Cases are grouped by region but not in tree order. Several regions ("Financial",
             // "Statistical", "Graphs" and others) appear more than once, so search the whole

@@ -153,9 +153,7 @@ namespace zennoZo.Reports.CSI.Subreports
         private string GetSortString()
         {
             // An empty sort string keeps the row order returned by the query.
-            string value = "";
-
-            return value;
+            return "";
 
         }
         protected override void Dispose( bool disposing )

@@ -953,9 +953,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
 
 		private string GetSortString()
 		{
-			string strSort = "";
-			
-			strSort = ReportSettings.GetOrderByString();
+			string strSort = ReportSettings.GetOrderByString();
 			
 			return strSort;
 		}

@@ -154,9 +154,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
 
 		private string GetSortString()
 		{
-			string orderBy = "";
-
-			orderBy = ReportSettings.GetOrderByString();
+			string orderBy = ReportSettings.GetOrderByString();
 			return orderBy;
 
 		}

@@ -79,9 +79,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
 
 		private string GetSortString()
 		{
-			string sort = "";
-
-			sort = ReportSettings.GetOrderByString();
+			string sort = ReportSettings.GetOrderByString();
 
 			return sort;
 		}

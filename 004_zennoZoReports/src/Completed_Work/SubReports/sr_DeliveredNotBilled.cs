@@ -40,48 +40,48 @@ namespace zennoZo.Reports.Completed_Work.SubReports
         private string GetFilterString()
         {
             string sFilterString = "";
-            int inull = 0;
+            int filterCount = 0;
 
             if (ReportSettings.Customer.Trim().Length > 0)
             {
-                inull += 1;
+                filterCount += 1;
                 // The counter decides whether an AND prefix is needed: the first non-blank setting
                 // starts the expression and every later one is appended with " AND ".
-                if (inull > 1)
+                if (filterCount > 1)
                     sFilterString += " AND ProfileDescriptionL1 = '" + EscapeFilterValue(ReportSettings.Customer) + "'";
                 else
                     sFilterString += "ProfileDescriptionL1 = '" + EscapeFilterValue(ReportSettings.Customer) + "'";
             }
             if (ReportSettings.ServiceRep.Trim().Length > 0)
             {
-                inull += 1;
-                if (inull > 1)
+                filterCount += 1;
+                if (filterCount > 1)
                     sFilterString += " AND ServiceRep = '" + EscapeFilterValue(ReportSettings.ServiceRep) + "'";
                 else
                     sFilterString += "ServiceRep = '" + EscapeFilterValue(ReportSettings.ServiceRep) + "'";
             }
             if (ReportSettings.Category.Trim().Length > 0)
             {
-                inull += 1;
-                if (inull > 1)
+                filterCount += 1;
+                if (filterCount > 1)
                     sFilterString += " AND Category = '" + EscapeFilterValue(ReportSettings.Category) + "'";
                 else
                     sFilterString += "Category = '" + EscapeFilterValue(ReportSettings.Category) + "'";
             }
             if (ReportSettings.Department.Trim().Length > 0)
             {
-                inull += 1;
+                filterCount += 1;
                 // The department value is matched against either Department or Status, so a status
                 // name entered as a department also filters rows.
-                if (inull > 1)
+                if (filterCount > 1)
                     sFilterString += " AND (Department = '" + EscapeFilterValue(ReportSettings.Department) + "' OR [Status] = '" + EscapeFilterValue(ReportSettings.Department) + "')";
                 else
                     sFilterString += "(Department = '" + EscapeFilterValue(ReportSettings.Department) + "' OR [Status] = '" + EscapeFilterValue(ReportSettings.Department) + "')";
             }
             if (ReportSettings.InsuranceCompany.Trim().Length > 0)
             {
-                inull += 1;
-                if (inull > 1)
+                filterCount += 1;
+                if (filterCount > 1)
                     sFilterString += " AND InsuranceDescriptionL1 = '" + EscapeFilterValue(ReportSettings.InsuranceCompany) + "'";
                 else
                     sFilterString += "InsuranceDescriptionL1 = '" + EscapeFilterValue(ReportSettings.InsuranceCompany) + "'";
@@ -93,8 +93,7 @@ namespace zennoZo.Reports.Completed_Work.SubReports
 
         private string GetSortString()
         {
-            string sSortString = "";           
-            sSortString = ReportSettings.GetOrderByString();
+            string sSortString = ReportSettings.GetOrderByString();
             return sSortString;
         }
         /// <summary>

@@ -282,9 +282,7 @@ namespace zennoZo.Reports.Labor.Subreports
 
         private string GetSortString()
         {
-            string retVal = "";
-
-            return retVal;
+            return "";
         }
 
         private string GetFilterString()

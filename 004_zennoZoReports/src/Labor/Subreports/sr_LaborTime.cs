@@ -23,9 +23,7 @@ namespace zennoZo.Reports.Labor.Subreports
         private string GetSortString()
         {
             // An empty sort keeps the row order returned by the repository.
-            string sort = "";
-
-            return sort;
+            return "";
         }
 
         private string GetFilterString()

@@ -105,9 +105,9 @@ namespace zennoZo.Reports.Labor.Subreports {
 			lblAmount.Text = langService.GetString("Amount");
 			// Only the amount box gets currency formatting; hours keep the OutputFormat set in the
 			// designer.
-			List<TextBox> lstubicarfecha = new List<TextBox>();
-			lstubicarfecha.Add(txtAmount);
-			ReportFormatHelper.FormatTextBoxCurrencyFields(lstubicarfecha);
+			List<TextBox> lstCurrencyFields = new List<TextBox>();
+			lstCurrencyFields.Add(txtAmount);
+			ReportFormatHelper.FormatTextBoxCurrencyFields(lstCurrencyFields);
 		}
 
 		private void reportFooter1_Format(object sender, EventArgs e) {
@@ -145,9 +145,9 @@ namespace zennoZo.Reports.Labor.Subreports {
 
 				// The grand total amount gets the same currency formatting as each group's amount,
 				// so the two columns line up.
-				List<TextBox> lstubicarfecha = new List<TextBox>();
-				lstubicarfecha.Add(txtAmountTotal);
-				ReportFormatHelper.FormatTextBoxCurrencyFields(lstubicarfecha);
+				List<TextBox> lstCurrencyFields = new List<TextBox>();
+				lstCurrencyFields.Add(txtAmountTotal);
+				ReportFormatHelper.FormatTextBoxCurrencyFields(lstCurrencyFields);
 			} catch {
 			}
 		}

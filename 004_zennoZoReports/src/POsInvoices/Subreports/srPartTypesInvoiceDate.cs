@@ -1051,10 +1051,9 @@ namespace zennoZo.Reports.POsInvoices.Subreports
                 this.CalculatedFields.Add("c_SupAmt");
 
                 //Total Report Sum:
-                DataTable dtTotalAmount = new DataTable();
                 // This separate query returns a single total. Its first cell becomes the
                 // denominator for each part type's utilization share.
-                dtTotalAmount = db.POsInvoices_PartTypesInvoiceDate_AmountTotat(ReportSettings.BeginDate, ReportSettings.EndDate, ReportSettings.SearchAllRecords, ReportSettings.Vendor);
+                DataTable dtTotalAmount = db.POsInvoices_PartTypesInvoiceDate_AmountTotat(ReportSettings.BeginDate, ReportSettings.EndDate, ReportSettings.SearchAllRecords, ReportSettings.Vendor);
                 this.totalReportAmount = Convert.ToDecimal(dtTotalAmount.Rows[0][0]);
             }
             catch (Exception){}

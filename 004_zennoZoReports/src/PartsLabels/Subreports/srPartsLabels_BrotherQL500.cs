@@ -475,16 +475,12 @@ namespace zennoZo.Reports.PartsLabels.Subreports
 
         private string GetFilterString()
         {
-            string filterString = "";
-
-            return filterString;
+            return "";
         }
 
         private string GetSortString()
         {
-            string sortString = "";
-
-            return sortString;
+            return "";
         }
 
     }

@@ -491,16 +491,12 @@ namespace zennoZo.Reports.PartsLabels.Subreports
 
         private string GetFilterString()
         {
-            string tempFilterString = "";
-
-            return tempFilterString;
+            return "";
         }
 
         private string GetSortString()
         {
-            string tempSortString = "";
-            
-            return tempSortString;
+            return "";
         }
     }
 }

@@ -118,15 +118,12 @@ namespace zennoZo.Reports.PartsLabels.Subreports
 
         private string GetFilterString()
         {
-            string filter = "";
-            return filter;
+            return "";
         }
 
         private string GetSortString()
         {
-            string sort = "";
-
-            return sort;
+            return "";
         }
 
         #endregion

@@ -124,16 +124,12 @@ namespace zennoZo.Reports.PartsLabels.Subreports
 
         private string GetFilterString()
         {
-            string sFilter = "";
-
-            return sFilter;
+            return "";
         }
 
         private string GetSortString()
         {
-            string sSortString = "";
-
-            return sSortString;
+            return "";
         }
 
         #endregion

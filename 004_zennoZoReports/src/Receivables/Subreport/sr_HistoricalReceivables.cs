@@ -836,8 +836,7 @@ namespace zennoZo.Reports.Receivables.Subreport
         private string GetSortString()
         {
             // An empty Sort leaves the rows in the order the repository returned them.
-            string sorting = "";
-            return sorting;
+            return "";
         }
 
         /// <summary>

@@ -387,8 +387,7 @@ namespace zennoZo.Reports.Receivables.Subreport
 
     private string GetSortString()
     {
-      string sortString = "";
-      return sortString;
+      return "";
     }
     private string GetFilterString()
     {

@@ -468,9 +468,7 @@ namespace zennoZo.Reports.Receivables.Subreport
         /// </summary>
         private string GetSortString()
         {
-            string s = "";
-
-            return s;
+            return "";
         }
         /// <summary>
         /// Builds a DataView RowFilter. An empty string means no filter. Single quotes are doubled

@@ -540,9 +540,7 @@ namespace zennoZo.Reports.Receivables.Subreport
         /// </summary>
         private string GetSortString()
         {
-            String returnString = "";
-
-            return returnString;
+            return "";
         }
         private string GetFilterString()
         {

@@ -206,8 +206,7 @@ namespace zennoZo.Reports.Receivables.Subreport {
 
         // Helpers
         private string GetSortString() {
-            string sort = "";
-            return sort;
+            return "";
         }
 
         /// <summary>

@@ -68,9 +68,7 @@ namespace zennoZo.Reports.Receivables.Subreport
         /// </summary>
         private string GetSortString()
         {
-            string sortString = "";
-
-            return sortString;
+            return "";
         }
 
         /// <summary>

@@ -1051,9 +1051,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
 
         string GetSortString()
         {
-            string sort = "";
-
-            return sort;
+            return "";
         }
         #endregion
 

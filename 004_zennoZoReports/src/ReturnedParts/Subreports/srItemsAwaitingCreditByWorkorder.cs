@@ -881,8 +881,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
         }
         private string GetSortString()
         {
-            string sortString = "";            
-            return sortString;
+            return "";
         }
 	}
 }

@@ -937,9 +937,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
 
 		private string GetSortString()
 		{
-			string sortString = "";
-
-			return sortString;
+			return "";
 
 		}
 		#endregion

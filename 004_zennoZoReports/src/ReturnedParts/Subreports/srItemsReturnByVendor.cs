@@ -196,8 +196,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
         /// </summary>
         private String GetSortString()
         {
-            String sort = "";
-            return sort;
+            return "";
         }
         #endregion
     }

@@ -185,9 +185,7 @@ namespace zennoZo.Reports.ReturnedParts.Subreports
         }
         private string GetSortString()
         {
-            string s = "";
-
-            return s;
+            return "";
         }
     }
 }

@@ -36,8 +36,7 @@ namespace zennoZo.Reports.Statistical.Subreports
         this.CalculatedFields.Add("c_SupQty");
         this.CalculatedFields.Add("c_SupAmt");
 
-        DataTable dtAmountTotal = new DataTable();
-        dtAmountTotal = db.Statistical_PartTypes_AmountTotal(ReportSettings.BeginDate, ReportSettings.EndDate, ReportSettings.SearchAllRecords, ReportSettings.Vendor);
+        DataTable dtAmountTotal = db.Statistical_PartTypes_AmountTotal(ReportSettings.BeginDate, ReportSettings.EndDate, ReportSettings.SearchAllRecords, ReportSettings.Vendor);
         // Only the first cell of the first row is used, as the denominator for each type's share.
         totalReportAmount = Convert.ToDecimal(dtAmountTotal.Rows[0][0]);
       }
@@ -201,7 +200,7 @@ namespace zennoZo.Reports.Statistical.Subreports
         // separate query in DataInitialize, so the shares add up to 1 only when that query's total
         // matches the sum of the c_TotalAmount subtotals. Example: a type totalling 250 with a
         // report total of 1000 shows 0.25. If the report total is 0, the share falls back to 0.
-        utilizationTotal = totalReportAmount != 0 ? (decimal)totalAmount / totalReportAmount : 0;
+        utilizationTotal = totalReportAmount != 0 ? totalAmount / totalReportAmount : 0;
         this.txtUtilizationPercent.Value = utilizationTotal;
       }
       catch (Exception ex)

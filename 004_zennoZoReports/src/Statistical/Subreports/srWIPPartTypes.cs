@@ -52,8 +52,7 @@ namespace zennoZo.Reports.Statistical.Subreports
                 this.CalculatedFields.Add("c_SupQty");
                 this.CalculatedFields.Add("c_SupAmt");
 
-                System.Data.DataTable dtTotalAmt = new System.Data.DataTable();
-                dtTotalAmt = db.Statistical_WIPPartTypes_AmountTotal(ReportSettings.EndDate, ReportSettings.SearchAllRecords, ReportSettings.Vendor);
+                System.Data.DataTable dtTotalAmt = db.Statistical_WIPPartTypes_AmountTotal(ReportSettings.EndDate, ReportSettings.SearchAllRecords, ReportSettings.Vendor);
                 // Denominator for every part type's share of the whole; read from a separate total
                 // query rather than from the summed rows.
                 totalReportAmount = Convert.ToDecimal(dtTotalAmt.Rows[0][0]);

@@ -203,11 +203,10 @@ namespace zennoZo.Reports.Statistical.Subreports
 			decimal aDailyVolume = new decimal(0.0);
 
 			//Get the totals
-			DataTable totalsTable = new DataTable();
 			// The footer averages come from a second query over the same insurer and dates instead
 			// of the detail rows, since averaging per-category averages would weight categories
 			// equally.
-			totalsTable = db.Statistical_TotalsByInsurance(ReportSettings.InsuranceCompany, ReportSettings.BeginDate, ReportSettings.EndDate, ReportSettings.SearchAllRecords);
+			DataTable totalsTable = db.Statistical_TotalsByInsurance(ReportSettings.InsuranceCompany, ReportSettings.BeginDate, ReportSettings.EndDate, ReportSettings.SearchAllRecords);
 			totalsTable.DefaultView.RowFilter = GetFilterString();
 			totalsTable = totalsTable.DefaultView.ToTable();
 
@@ -264,16 +263,12 @@ namespace zennoZo.Reports.Statistical.Subreports
 		#region Report Helper Functions
 		private string GetFilterString()
 		{
-			string filter = "";
-
-			return filter;
+			return "";
 		}
 
 		private string GetSortString()
 		{
-			string sort = "";
-
-			return sort;
+			return "";
 		}
 		#endregion
 

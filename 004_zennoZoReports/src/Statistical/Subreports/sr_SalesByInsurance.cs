@@ -88,9 +88,7 @@ namespace zennoZo.Reports.Statistical.Subreports
 
 		private string GetSortString() 
 		{
-			string sortString = "";
-
-			return sortString;
+			return "";
 		} 
 
 		private void sr_SalesByInsurance_DataInitialize( object sender, EventArgs e )
@@ -271,12 +269,11 @@ namespace zennoZo.Reports.Statistical.Subreports
             decimal dDaysInShopAvg = 0.0M;
             decimal dAverageDailyVolume = 0.0M;
 
-            DataTable dtReportFooterData = new DataTable();
             // The same date range, search flag and company filter are used as for the detail rows,
             // so the footer matches the listed companies. Only the first row of the result is
             // read, so at least one row must remain after filtering. The totals query has no
             // company column, so a filtered report takes its totals from its own company row.
-            dtReportFooterData = GetFilterString().Length > 0 ? dtReportData : db.Statistical_Totals(ReportSettings.BeginDate, ReportSettings.EndDate, ReportSettings.SearchAllRecords);
+            DataTable dtReportFooterData = GetFilterString().Length > 0 ? dtReportData : db.Statistical_Totals(ReportSettings.BeginDate, ReportSettings.EndDate, ReportSettings.SearchAllRecords);
 
             dtReportFooterData.DefaultView.RowFilter = GetFilterString();
             dtReportFooterData = dtReportFooterData.DefaultView.ToTable();

@@ -890,8 +890,7 @@ namespace zennoZo.Reports.Statistical.Subreports
             decimal decDaysInShopAvg = 0.0M;
             decimal decAvgDaysScheduled = 0.0M;
 
-            DataTable dtTotals = new DataTable();
-            dtTotals = GetFilterString().Length > 0 ? dtReportData : db.Statistical_Totals(ReportSettings.BeginDate,
+            DataTable dtTotals = GetFilterString().Length > 0 ? dtReportData : db.Statistical_Totals(ReportSettings.BeginDate,
                                              ReportSettings.EndDate,
                                              ReportSettings.SearchAllRecords);
             
@@ -964,8 +963,7 @@ namespace zennoZo.Reports.Statistical.Subreports
 
         private string GetSortString()
         {
-            string strSort = "";
-            return strSort;
+            return "";
         }
 
         #endregion

@@ -821,13 +821,12 @@ namespace zennoZo.Reports.Statistical.Subreports {
             decimal d2 = 0.0M;
             decimal d3 = 0.0M;
             decimal d4 = 0.0M;
-            DataTable dt = new DataTable();
             
             // Totals come from a separate query with the same date range and the same make filter,
             // so the footer matches the rows shown. Only the first row of the filtered result is
             // read. The totals query has no make column, so a filtered report takes its totals
             // from its own make row.
-            dt = GetFilterString().Length > 0 ? dtReportData : db.Statistical_Totals(ReportSettings.BeginDate, ReportSettings.EndDate, ReportSettings.SearchAllRecords);
+            DataTable dt = GetFilterString().Length > 0 ? dtReportData : db.Statistical_Totals(ReportSettings.BeginDate, ReportSettings.EndDate, ReportSettings.SearchAllRecords);
             dt.DefaultView.RowFilter = GetFilterString();
             dt = dt.DefaultView.ToTable();
             
@@ -893,8 +892,7 @@ namespace zennoZo.Reports.Statistical.Subreports {
         /// </summary>
         private string GetSortString()
         {
-            string s = "";
-            return s;
+            return "";
         }
 
         #endregion Filters and Sorts

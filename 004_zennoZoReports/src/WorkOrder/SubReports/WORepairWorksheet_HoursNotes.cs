@@ -276,8 +276,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
                 db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 
-                DataTable setSH02D = new DataTable();
-                setSH02D = db.WorkOrder_RepairWorksheet_HoursNotes(WorkOrder);
+                DataTable setHoursNotes = db.WorkOrder_RepairWorksheet_HoursNotes(WorkOrder);
 
                 // All three columns are strings, so Hours holds the database value's text and
                 // txtHours applies its OutputFormat to that text.
@@ -288,38 +287,38 @@ namespace zennoZo.Reports.WorkOrder.SubReports
                 
                 // Only row 0 of the query result is read. An empty result throws here and the
                 // catch passes the error on. A null or zero value leaves that kind out of the list.
-                if (setSH02D.Rows[0]["BodyHours"] != DBNull.Value && Convert.ToDecimal(setSH02D.Rows[0]["BodyHours"]) != 0)
+                if (setHoursNotes.Rows[0]["BodyHours"] != DBNull.Value && Convert.ToDecimal(setHoursNotes.Rows[0]["BodyHours"]) != 0)
                 {
-                    setLabor.Rows.Add(langService.GetString("BL"), langService.GetString("Body_Labor"), setSH02D.Rows[0]["BodyHours"].ToString());
+                    setLabor.Rows.Add(langService.GetString("BL"), langService.GetString("Body_Labor"), setHoursNotes.Rows[0]["BodyHours"].ToString());
                 }
-                if (setSH02D.Rows[0]["RefinishHours"] != DBNull.Value && Convert.ToDecimal(setSH02D.Rows[0]["RefinishHours"]) != 0)
+                if (setHoursNotes.Rows[0]["RefinishHours"] != DBNull.Value && Convert.ToDecimal(setHoursNotes.Rows[0]["RefinishHours"]) != 0)
                 {
-                    setLabor.Rows.Add(langService.GetString("RL"), langService.GetString("Refinish_Labor"), setSH02D.Rows[0]["RefinishHours"].ToString());
+                    setLabor.Rows.Add(langService.GetString("RL"), langService.GetString("Refinish_Labor"), setHoursNotes.Rows[0]["RefinishHours"].ToString());
                 }
-                if (setSH02D.Rows[0]["MechHours"] != DBNull.Value && Convert.ToDecimal(setSH02D.Rows[0]["MechHours"]) != 0)
+                if (setHoursNotes.Rows[0]["MechHours"] != DBNull.Value && Convert.ToDecimal(setHoursNotes.Rows[0]["MechHours"]) != 0)
                 {
-                    setLabor.Rows.Add(langService.GetString("ML"), langService.GetString("Mechanical_Labor"), setSH02D.Rows[0]["MechHours"].ToString());
+                    setLabor.Rows.Add(langService.GetString("ML"), langService.GetString("Mechanical_Labor"), setHoursNotes.Rows[0]["MechHours"].ToString());
                 }
-                if (setSH02D.Rows[0]["FrameHours"] != DBNull.Value && Convert.ToDecimal(setSH02D.Rows[0]["FrameHours"]) != 0)
+                if (setHoursNotes.Rows[0]["FrameHours"] != DBNull.Value && Convert.ToDecimal(setHoursNotes.Rows[0]["FrameHours"]) != 0)
                 {
-                    setLabor.Rows.Add(langService.GetString("FL"), langService.GetString("Frame_Labor"), setSH02D.Rows[0]["FrameHours"].ToString());
+                    setLabor.Rows.Add(langService.GetString("FL"), langService.GetString("Frame_Labor"), setHoursNotes.Rows[0]["FrameHours"].ToString());
                 }
-                if (setSH02D.Rows[0]["StructHours"] != DBNull.Value && Convert.ToDecimal(setSH02D.Rows[0]["StructHours"]) != 0)
+                if (setHoursNotes.Rows[0]["StructHours"] != DBNull.Value && Convert.ToDecimal(setHoursNotes.Rows[0]["StructHours"]) != 0)
                 {
-                    setLabor.Rows.Add(langService.GetString("SL"), langService.GetString("Structural_Labor"), setSH02D.Rows[0]["StructHours"].ToString());
+                    setLabor.Rows.Add(langService.GetString("SL"), langService.GetString("Structural_Labor"), setHoursNotes.Rows[0]["StructHours"].ToString());
                 }
-                if (setSH02D.Rows[0]["GlassHours"] != DBNull.Value && Convert.ToDecimal(setSH02D.Rows[0]["GlassHours"]) != 0)
+                if (setHoursNotes.Rows[0]["GlassHours"] != DBNull.Value && Convert.ToDecimal(setHoursNotes.Rows[0]["GlassHours"]) != 0)
                 {
-                    setLabor.Rows.Add(langService.GetString("GL"), langService.GetString("Glass_Labor"), setSH02D.Rows[0]["GlassHours"].ToString());
+                    setLabor.Rows.Add(langService.GetString("GL"), langService.GetString("Glass_Labor"), setHoursNotes.Rows[0]["GlassHours"].ToString());
                 }
-                if (setSH02D.Rows[0]["OtherHours"] != DBNull.Value && Convert.ToDecimal(setSH02D.Rows[0]["OtherHours"]) != 0)
+                if (setHoursNotes.Rows[0]["OtherHours"] != DBNull.Value && Convert.ToDecimal(setHoursNotes.Rows[0]["OtherHours"]) != 0)
                 {
                     // Other labor has no short code, so its Type cell stays empty.
-                    setLabor.Rows.Add("", langService.GetString("Other_Labor"), setSH02D.Rows[0]["OtherHours"].ToString());
+                    setLabor.Rows.Add("", langService.GetString("Other_Labor"), setHoursNotes.Rows[0]["OtherHours"].ToString());
                 }
 
                 // Read even when ShowNotes is false; the footer decides whether to print it.
-                InternalNotes = setSH02D.Rows[0]["InternalNotes"].ToString();
+                InternalNotes = setHoursNotes.Rows[0]["InternalNotes"].ToString();
 
                 // If every kind was skipped, the table has no rows and ActiveReports raises
                 // NoData.

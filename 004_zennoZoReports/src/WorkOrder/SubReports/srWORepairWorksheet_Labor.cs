@@ -58,9 +58,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
 					ConnectionString.user, 
 					ConnectionString.password);
 
-				DataTable queryResult = new DataTable();
-
-				queryResult = db.WorkOrder_RepairWorksheet_LineItems_Labor(this.WorkOrder, this.GLCode);
+				DataTable queryResult = db.WorkOrder_RepairWorksheet_LineItems_Labor(this.WorkOrder, this.GLCode);
 
 				// The report is bound to a new table copied from the default view, not to the
 				// query result itself.

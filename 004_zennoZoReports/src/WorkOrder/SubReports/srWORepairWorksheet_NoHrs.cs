@@ -45,9 +45,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
                  , ConnectionString.user
                  , ConnectionString.password);
 
-                System.Data.DataTable dt = new System.Data.DataTable();
-
-                dt = db.WorkOrder_RepairWorksheet_LineItems(WorkOrder);
+                System.Data.DataTable dt = db.WorkOrder_RepairWorksheet_LineItems(WorkOrder);
 
                 // The rows are copied into a new table through the default view before being bound
                 // as the data source.

@@ -35,9 +35,7 @@ namespace zennoZo.Reports.WorkOrder.SubReports
                 db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 
-                DataTable dtItems = new DataTable();
-
-                dtItems = db.WorkOrder_RepairWorksheet_LineItems(WorkOrder);
+                DataTable dtItems = db.WorkOrder_RepairWorksheet_LineItems(WorkOrder);
 
                 // The view is copied to a new table, and that copy becomes the report's rows.
                 DataSource = dtItems.DefaultView.ToTable();

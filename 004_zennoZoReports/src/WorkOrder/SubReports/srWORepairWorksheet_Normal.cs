@@ -22,11 +22,10 @@ namespace zennoZo.Reports.WorkOrder.SubReports
                 db = new ReportRepository(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
                 langService = new torbeLia.LanguageService(ConnectionString.server, ConnectionString.database, ConnectionString.user, ConnectionString.password);
 
-                System.Data.DataTable srOperation = new System.Data.DataTable();
-                srOperation = db.WorkOrder_RepairWorksheet_LineItems(this.WorkOrder);
+                System.Data.DataTable dtItems = db.WorkOrder_RepairWorksheet_LineItems(this.WorkOrder);
                 // The report binds to a copy of the view rather than to the table the repository
                 // returned.
-                this.DataSource = srOperation.DefaultView.ToTable();
+                this.DataSource = dtItems.DefaultView.ToTable();
             }
             catch (System.Exception)
             {

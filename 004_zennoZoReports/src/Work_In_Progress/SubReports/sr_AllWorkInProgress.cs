@@ -77,9 +77,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
 
         private string GetSortString()
         {
-            string strSortString = "";
-
-            strSortString = ReportSettings.GetOrderByString();
+            string strSortString = ReportSettings.GetOrderByString();
 
             return strSortString;
         }

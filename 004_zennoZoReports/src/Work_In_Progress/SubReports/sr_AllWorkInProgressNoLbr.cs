@@ -158,8 +158,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
 
         private string GetSortString()
         {
-            string sSortString = "";
-            sSortString = ReportSettings.GetOrderByString();
+            string sSortString = ReportSettings.GetOrderByString();
             
             return sSortString;
         }

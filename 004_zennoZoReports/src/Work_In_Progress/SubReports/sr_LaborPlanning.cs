@@ -95,9 +95,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             // An empty sort leaves rows in the order the repository returned them. Grouping on
             // LongDate starts a new group each time the value changes, so rows for one day must
             // already arrive next to each other.
-            string strSort = "";
-
-            return strSort;
+            return "";
         }
 
         private void sr_LaborPlanning_DataInitialize(object sender, System.EventArgs eArgs)

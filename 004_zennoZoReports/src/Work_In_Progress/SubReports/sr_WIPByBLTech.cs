@@ -90,8 +90,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
         /// </summary>
         private string GetSortString()
         {
-            string sortString = "";
-            sortString = "BodyTech " + (ReportSettings.GetOrderByString().Length > 0 ? ", " + ReportSettings.GetOrderByString() : "");
+            string sortString = "BodyTech " + (ReportSettings.GetOrderByString().Length > 0 ? ", " + ReportSettings.GetOrderByString() : "");
 
             return sortString;
         }

@@ -815,8 +815,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports {
 		/// An empty sort string leaves rows in the order the repository returned them.
 		/// </summary>
 		private string GetSortString() {
-			string sortBy = "";
-			return sortBy;
+			return "";
 		}
 
 		/// <summary>

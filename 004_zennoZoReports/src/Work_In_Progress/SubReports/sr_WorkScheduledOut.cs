@@ -94,9 +94,7 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports {
 		} // private string GetFilterString
 
 		private string GetSortString() {
-			string sSort = "";
-
-			return sSort;
+			return "";
 		} // private string GetSortString
 
 		private void sr_WorkScheduledOut_DataInitialize(object sender, EventArgs e) {
