@@ -103,9 +103,8 @@ namespace zennoZo.Reports.WorkOrder
             }
         }
         /// <summary>
-        /// Runs per row. A null GLTaxRate or SupTotal counts as zero. A non-numeric one throws inside
-        /// Convert.ToDecimal, and the error is only logged, so that row's computed fields may be
-        /// stale or empty.
+        /// Runs per row. A null GLTaxRate or SupTotal counts as zero (ConvertHelper.GetDecimal). Any
+        /// other error is only logged, so that row's computed fields may be stale or empty.
         /// </summary>
         private void Supplement_Totals_FetchData(object sender, FetchEventArgs eArgs)
         {
@@ -113,11 +112,11 @@ namespace zennoZo.Reports.WorkOrder
             {
                 // GLTaxRate is stored as a whole percent, so it is scaled by .01 before
                 // multiplying. Example: rate 8.25 and SupTotal 200.00 give TotalTax 16.50.
-                this.Fields["TotalTax"].Value = ToDecimalOrZero(this.Fields["GLTaxRate"].Value) * .01m * ToDecimalOrZero(this.Fields["SupTotal"].Value);
+                this.Fields["TotalTax"].Value = ConvertHelper.GetDecimal(this.Fields["GLTaxRate"].Value) * .01m * ConvertHelper.GetDecimal(this.Fields["SupTotal"].Value);
 
                 // Reads TotalTax back from the field set just above, so the tax line must run
                 // first; 200.00 + 16.50 gives 216.50.
-                this.Fields["SupplementTotal"].Value = ToDecimalOrZero(this.Fields["SupTotal"].Value) + Convert.ToDecimal(this.Fields["TotalTax"].Value);
+                this.Fields["SupplementTotal"].Value = ConvertHelper.GetDecimal(this.Fields["SupTotal"].Value) + Convert.ToDecimal(this.Fields["TotalTax"].Value);
             }
             catch (Exception ex)
             {
@@ -169,10 +168,6 @@ namespace zennoZo.Reports.WorkOrder
         #endregion
 
         #region Helper Methods
-        private static decimal ToDecimalOrZero(object value)
-        {
-            return (value == null || value is DBNull) ? 0m : Convert.ToDecimal(value);
-        }
         /// <summary>
         /// Zero margins on all sides; the layout positions itself within the 8.3 inch print width.
         /// </summary>

@@ -68,13 +68,13 @@ namespace zennoZo.Reports.Statistical.Subreports
                 decimal frameHours = 0m;
                 decimal mechHours = 0m;
 
-                bodyHours = ToDecimalOrZero(this.Fields["BodyHours"].Value);
-                structHours = ToDecimalOrZero(this.Fields["StructHours"].Value);
-                otherHours = ToDecimalOrZero(this.Fields["OtherHours"].Value);
-                refinishHours = ToDecimalOrZero(this.Fields["RefinishHours"].Value);
-                glassHours = ToDecimalOrZero(this.Fields["GlassHours"].Value);
-                frameHours = ToDecimalOrZero(this.Fields["FrameHours"].Value);
-                mechHours = ToDecimalOrZero(this.Fields["MechHours"].Value);
+                bodyHours = ConvertHelper.GetDecimal(this.Fields["BodyHours"].Value);
+                structHours = ConvertHelper.GetDecimal(this.Fields["StructHours"].Value);
+                otherHours = ConvertHelper.GetDecimal(this.Fields["OtherHours"].Value);
+                refinishHours = ConvertHelper.GetDecimal(this.Fields["RefinishHours"].Value);
+                glassHours = ConvertHelper.GetDecimal(this.Fields["GlassHours"].Value);
+                frameHours = ConvertHelper.GetDecimal(this.Fields["FrameHours"].Value);
+                mechHours = ConvertHelper.GetDecimal(this.Fields["MechHours"].Value);
 
                 // Labour hours for an order are the sum of all seven labour categories. A DBNull
                 // category counts as zero hours.
@@ -192,11 +192,6 @@ namespace zennoZo.Reports.Statistical.Subreports
             catch (Exception)
             {
             }
-        }
-
-        private static decimal ToDecimalOrZero(object value)
-        {
-            return value == DBNull.Value ? 0m : Convert.ToDecimal(value);
         }
 
         private string GetFilterString()

@@ -1088,9 +1088,9 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             try
             {
                 // Runs once per fetched row. A null hour column counts as zero.
-                decimal b = ToHours(this.Fields["BodyHours"].Value);
-                decimal r = ToHours(this.Fields["RefinishHours"].Value);
-                decimal o = ToHours(this.Fields["OtherHours"].Value);
+                decimal b = ConvertHelper.GetDecimal(this.Fields["BodyHours"].Value);
+                decimal r = ConvertHelper.GetDecimal(this.Fields["RefinishHours"].Value);
+                decimal o = ConvertHelper.GetDecimal(this.Fields["OtherHours"].Value);
                 // Example: 2.5 body, 1.0 refinish and 0.5 other hours give a TotalHours of 4.0 for
                 // the row, which then feeds both the day subtotal and the grand total.
                 decimal total = b + r + o;
@@ -1100,11 +1100,6 @@ namespace zennoZo.Reports.Work_In_Progress.SubReports
             {
 
             }
-        }
-
-        private static decimal ToHours(object value)
-        {
-            return (value == null || value is DBNull) ? 0m : Convert.ToDecimal(value);
         }
 
         private void sr_WorkScheduledInByDay_NoData(object sender, EventArgs e)
