@@ -97,6 +97,14 @@ namespace Tests
         }
 
         [Fact]
+        public void SalesByLocationNamesTheCityOfNineDigitZipCodes()
+        {
+            string db = SampleData.NewDatabase("sysstat");
+            TestDatabase.Execute(db, "UPDATE WorkOrder SET ContactZip = ContactZip + '-1234'");
+            Assert.Contains("1,253.60", Line(Print("Sales By Location", null, db), "62563 Rochester"));
+        }
+
+        [Fact]
         public void MonthlySalesVolumeAndJobsByRepHonourTheirFilters()
         {
             Assert.EndsWith(" 1616", Line(Print("Monthly Sales Volume", s => s.SetInsuranceCompanyFilter("Beacon Casualty Co")), "11-2026").TrimEnd());
