@@ -76,6 +76,7 @@ namespace zennoZo.Reports.WorkOrder
                 txtCustPhone.Text = ReportFormatHelper.GetFormatedPhoneNumber(Convert.ToString(dtCustomer.Rows[0]["Phone"]));
 
                 txtYearMake.Text = Convert.ToString(dtCustomer.Rows[0]["YearMake"]);
+                txtModel.Text = Convert.ToString(dtCustomer.Rows[0]["Model"]);
                 txtKilometers.Text = Convert.ToString(dtCustomer.Rows[0]["Mileage"]);
                 txtPlate.Text = Convert.ToString(dtCustomer.Rows[0]["PlateNumber"]);
                 txtVIN.Text = Convert.ToString(dtCustomer.Rows[0]["VIN"]);

@@ -737,7 +737,7 @@ namespace zennoZo
                 }
                 else if (reportName == langService.GetString("RPT_CanadaAlternativeInvoice"))
                 {
-                    report = new TormeTorInvoiceWithTax(workOrder);
+                    report = new TormeTorInvoice(workOrder);
                 }
                 else if (reportName == langService.GetString("RPT_CanadaAlternativeInvoiceWithTax"))
                 {
