@@ -193,13 +193,27 @@ namespace Tests
         {
             // A shop without a reply address still gets the work order's own owner, not sample text.
             Run(() => new ReportSelector().ProcessWorkorderFormReport("Canada Repair Authorization", "110007", "", false, false, true, true, true, true, true, true));
-            Assert.Matches(@"File Number\s+110007\s+Vehicle Owner\s+Tom Nguyen", Printed("CA_RepairAuthorization"));
+            string authorization = Printed("CA_RepairAuthorization");
+            Assert.Matches(@"File Number\s+110007\s+Vehicle Owner\s+Tom Nguyen", authorization);
+            Assert.Matches(@"2021 Toyota\s+Camry", authorization);
+            // The alternative invoice without tax is its own form, not the one with tax.
+            Run(() => new ReportSelector().ProcessWorkorderFormReport("Canada Alternative Invoice", "110007", "", false, false, true, true, true, true, true, true));
+            Assert.Contains("Invoice # 110007", Printed("TormeTorInvoice"));
             TestDatabase.Execute(db, "UPDATE CompanyInfo SET ReplyAddress = @p0", "office@riverside.example");
             Run(() => new ReportSelector().ProcessWorkorderFormReport("Canada Payment Request", "110007", "", false, false, true, true, true, true, true, true));
             string text = Printed("CA_PaymentRequest");
             Assert.Matches(@"Phone 217-555-0100\s+E-mail office@riverside\.example\s+Fax 217-555-0101", text);
             Assert.Matches(@"Regarding:\s+Tom Nguyen", text);
             Assert.Matches(@"Total Repairs\s+\D*961\.00\s+Vehicle Owner\s+\D*250\.00\s+Insurance Payable\s+\D*711\.00", text);
+        }
+
+        // A work order number that matches no work order stops the form with an error box; nothing prints.
+        [Fact]
+        public void AnUnknownWorkOrderStopsTheFormWithAnError()
+        {
+            foreach (string form in new[] { "AIG - Direction to Pay", "Insurance FAX Cover Sheet" })
+                Assert.ThrowsAny<Exception>(() => Run(() => new ReportSelector().ProcessWorkorderFormReport(form, "999999", "", false, false, true, true, true, true, true, true)));
+            Assert.False(Directory.Exists(printDir));
         }
 
         // A form name the selector does not know prints the pre-repair inspection worksheet.

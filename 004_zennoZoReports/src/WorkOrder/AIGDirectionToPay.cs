@@ -1672,9 +1672,8 @@ namespace zennoZo.Reports.WorkOrder {
 
 		/// <summary>
 		/// Runs each time the detail section is formatted. The whole body sits in one try/catch, so
-		/// if either query returns no rows, Rows[0] throws and every assignment after that point is
-		/// skipped: the form then prints with the designer's English labels and empty data fields,
-		/// with no error shown.
+		/// if either query returns no rows, Rows[0] throws and the exception is passed on: the
+		/// report run fails instead of printing a form with empty data fields.
 		/// </summary>
 		private void Detail_Format(object sender, System.EventArgs e) {
 			try {
@@ -1763,7 +1762,7 @@ namespace zennoZo.Reports.WorkOrder {
 				lblCS5.Text = langService.GetString("CS");
 				lblCS6.Text = langService.GetString("CS");
 				lblCS7.Text = langService.GetString("CS");
-			} catch (System.Exception) { }
+			} catch (System.Exception) { throw; }
 		}
 	}
 }

@@ -95,7 +95,7 @@ namespace zennoZo.Reports.WorkOrder
       }
       catch (System.Exception)
       {
-
+        throw;
       }
     }
 
