@@ -1197,7 +1197,7 @@ namespace zennoZo.Reports.WorkOrder
                 this.lblDateOfLoss.Text = langService.GetString("Date_of_Loss").ToUpper() + ":";
                 this.lblBlueRibbonRepair.Text = langService.GetString("Blue_Ribbon_Repair_Facility") + ":";
                 this.lblDisclaimer1.Text = langService.GetString("NationwideRA_Disclaimer1");
-                this.lblVehicleOwnerLeasor2.Text = "(" + langService.GetString("Vehicle_Owner") + " / " + langService.GetString("Leasors_Name") + ")";
+                this.lblVehicleOwnerLeasor2.Text = "(" + langService.GetString("Vehicle_Owner") + " / " + langService.GetString("Leasors_Signature") + ")";
                 this.lblDate1.Text = "(" + langService.GetString("Date") + ")";
                 this.lblDisclaimer2.Text = langService.GetString("NationwideRA_Disclaimer2");
                 this.lblOnDate.Text = langService.GetString("on_date");
@@ -1211,7 +1211,7 @@ namespace zennoZo.Reports.WorkOrder
                 this.lblGrossEstimateAmount.Text = langService.GetString("Gross_Estimate_Amount_CS");
                 this.lblCustomerResponsibility.Text = langService.GetString("Customer_Responsibility_Deductible_etc_CS");
                 this.lblNetAmountDue.Text = langService.GetString("Net_Amount_Due_CS");
-                this.lblVehicleOwnerLeasor3.Text = "(" + langService.GetString("Vehicle_Owner") + " / " + langService.GetString("Leasors_Name") + ")";
+                this.lblVehicleOwnerLeasor3.Text = "(" + langService.GetString("Vehicle_Owner") + " / " + langService.GetString("Leasors_Signature") + ")";
                 this.lblDate2.Text = "(" + langService.GetString("Date") + ")";
                 this.lblDisclaimer8.Text = langService.GetString("NationwideRA_Disclaimer8");
                 this.lblRepairerSignature2.Text = "(" + langService.GetString("Repairers_Signature") + ")";
